@@ -1,0 +1,62 @@
+namespace Telnolio.ProjektObjects
+{
+    /// <summary>
+    /// This gives one view over the separate PrioritetaZaSZPTV properties of the four heat source
+    /// types, for ordering them in a list.
+    /// </summary>
+    public class PrioritetaElementaZaSZPTV
+    {
+        Element element;
+
+        public Element Element
+        {
+            get { return element; }
+            set { element = value; }
+        }
+
+        public PrioritetaElementaZaSZPTV(Element element)
+        {
+            this.element = element;
+        }
+
+        public string Opis
+        {
+            get { return Element.SkupenOpis; }
+        }
+        /// <summary>
+        /// Any other element type reads as priority 0, and a value set on it is silently dropped.
+        /// </summary>
+        public int Prioriteta
+        {
+            get
+            {
+                if (Element is PodsistemKurilnaNaprava)
+                    return ((PodsistemKurilnaNaprava)Element).PrioritetaZaSZPTV;
+
+                if (Element is SolarniToplotniSistem)
+                    return ((SolarniToplotniSistem)Element).PrioritetaZaSZPTV;
+
+                if (Element is DaljinskoOgrevanje)
+                    return ((DaljinskoOgrevanje)Element).PrioritetaZaSZPTV;
+
+                if (Element is ToplotnaCrpalka)
+                    return ((ToplotnaCrpalka)Element).PrioritetaZaSZPTV;
+
+                
+                return 0;
+            }
+            set
+            {
+                if (Element is PodsistemKurilnaNaprava)
+                    ((PodsistemKurilnaNaprava)Element).PrioritetaZaSZPTV = value;
+                else if (Element is SolarniToplotniSistem)
+                    ((SolarniToplotniSistem)Element).PrioritetaZaSZPTV = value;
+                else if (Element is DaljinskoOgrevanje)
+                    ((DaljinskoOgrevanje)Element).PrioritetaZaSZPTV = value;
+                else if (Element is ToplotnaCrpalka)
+                    ((ToplotnaCrpalka)Element).PrioritetaZaSZPTV = value;
+                
+            }
+        }
+    }
+}
