@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using ZedGraph;
-using Telnolio.DataAccess;
 using Telnolio.ProjektObjects.ConaObjects;
 using ElveRen;
 

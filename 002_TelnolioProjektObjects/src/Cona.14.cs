@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Telnolio.ProjektObjects;
-using Telnolio.DataAccessLayer;
 using ElveRen;
 using Telnolio.Utils;
 using Telnolio.ProjektObjects.ConaObjects;

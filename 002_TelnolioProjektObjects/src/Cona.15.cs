@@ -1,7 +1,6 @@
 #region Using directives
 
 using System;
-using TormedexFX;
 using ElveRen;
 using Telnolio.Utils;
 using Telnolio.ProjektObjects.ConaObjects;
@@ -10,7 +9,7 @@ using Telnolio.ProjektObjects.ConaObjects;
 
 namespace Telnolio.ProjektObjects
 {
-    public partial class Cona : BindingClass
+    public partial class Cona
     {
         #region Methods
 

@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Generic;
-using Telnolio.DataAccess;
 using Telnolio.DataSets;
 using Telnolio.Utils;
-using Telnolio.ProjektObjects.HVACObjects;
-using Telnolio.ProjektObjects.SSObjects;
 using Telnolio.ProjektObjects.ConaObjects;
 using ElveRen;
-using Telnolio.ProjektObjects.AvtomatiObjects;
 
 namespace Telnolio.ProjektObjects
 {

@@ -1,4 +1,3 @@
-using Telnolio.ProjektDataSetTableAdapters;
 
 namespace Telnolio.ProjektObjects
 {

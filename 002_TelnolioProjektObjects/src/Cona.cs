@@ -1,8 +1,6 @@
 using System;
 using Telnolio.DataSets;
 using Telnolio.DataSets.ProjektDataSetTableAdapters;
-using Telnolio.ProjektObjects.ProjektDBKataloski;
-using Telnolio.DataSets.JRCADataSetTableAdapters;
 using ElveRen;
 
 namespace Telnolio.ProjektObjects

@@ -1,21 +1,8 @@
-using Telnolio.DataAccessLayer;
-
 using Telnolio.ProjektObjects.ConaObjects;
-using Telnolio.ProjektObjects.Seznami;
-using Telnolio.UI.Projekt.Wizard;
-using Telnolio.DataAccessLayer.SifrantiTableAdapters;
 using Telnolio.DataSets;
 using ElveRen;
 using Telnolio.DataSets.ProjektDataSetTableAdapters;
 using DSProjekt = Telnolio.DataSets.ProjektDataSet;
-using Tormedex5Common.XML;
-using Tormedex5Common;
-using Telnolio.ProjektObjects.External.SOLPROP;
-using Telnolio.ProjektObjects.External.KONDIC;
-using Telnolio.ProjektObjects.External.WIS;
-using Telnolio.ProjektObjects.External.LETALNA;
-using Telnolio.ProjektObjects.Izdelki;
-using BRASABEX.Exceptions;
 
 
 namespace Telnolio.ProjektObjects
@@ -142,7 +129,6 @@ namespace Telnolio.ProjektObjects
     private TormedexBindingList<PrezracevalneIzgubeMetodaA> prezracevalneIzgubeMetodaA;
     private TormedexBindingList<PrezracevalneIzgubeMetodaB> prezracevalneIzgubeMetodaB;
     private TormedexBindingList<DobitekNotranjihVirovMetodaA> dobitkiNotranjihVirovMetodaA;
-    private TormedexBindingList<DobitekNotranjihVirovMetodaB> dobitkiNotranjihVirovMetodaB;
     private TormedexBindingList<DobitekNotranjihVirov13790Tokovi> dobitkiNotranjihVirov13790Tokovi;
     private TormedexBindingList<DobitekNotranjihVirov13790Podrobno> dobitkiNotranjihVirov13790Podrobno; 
     private TormedexBindingList<PodsistemOgrevala> podsistemOgrevala;

@@ -8,7 +8,6 @@ using Telnolio.DataSets;
 using Telnolio.ProjektObjects.ConaObjects;
 using Telnolio.Utils;
 using ElveRen;
-using Telnolio.ProjektObjects.TehnologijaObjects;
 
 namespace Telnolio.ProjektObjects
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Telnolio;
+using Telnolio.DataSets;
 
 namespace Telnolio.ProjektObjects
 {

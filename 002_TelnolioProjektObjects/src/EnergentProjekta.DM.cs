@@ -1,7 +1,6 @@
 using System.Data.OleDb;
 using System.Xml;
 using Telnolio.DataSets;
-using DM = ControlsLibrary.DataAccess;
 using ElveRen;
 
 namespace Telnolio.ProjektObjects

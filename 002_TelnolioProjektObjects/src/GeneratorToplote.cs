@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.Windows.Forms;
 using Telnolio.DataSets;
-using Telnolio.Utilities;
 
 namespace Telnolio.ProjektObjects
 {

@@ -1,5 +1,4 @@
 using Telnolio.DataSets.ProjektDataSetTableAdapters;
-using Telnolio.ElveRen.Grafi.Custom;
 using Telnolio.ProjektObjects;
 using System.Xml;
 using System.Windows.Forms;

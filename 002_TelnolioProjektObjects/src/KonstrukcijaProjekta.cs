@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Telnolio.DataAccess;
 using Telnolio.DataSets;
 using System.Windows.Forms;
 using System.Drawing;

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Data;
 using Telnolio.DataSets.ProjektDataSetTableAdapters;
 using System.Windows.Forms;
+using Telnolio.DataSets;
 
 namespace Telnolio.ProjektObjects
 {

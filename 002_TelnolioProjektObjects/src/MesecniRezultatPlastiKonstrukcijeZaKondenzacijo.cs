@@ -1,4 +1,3 @@
-using Telnolio.PorocilaProjekta;
 
 namespace Telnolio.ProjektObjects
 {

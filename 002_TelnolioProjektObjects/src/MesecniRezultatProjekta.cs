@@ -3,7 +3,6 @@ using System.Xml;
 using Telnolio.DataSets;
 using Telnolio.DataSets.ProjektDataSetTableAdapters;
 
-using Telnolio.ProjektObjects.PropertyInfos;
 
 namespace Telnolio.ProjektObjects
 {

@@ -1,6 +1,5 @@
 #region Using directives
 
-using Telnolio.ProjektData;
 using System.Windows.Forms;
 
 #endregion

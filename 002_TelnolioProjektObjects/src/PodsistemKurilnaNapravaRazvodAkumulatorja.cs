@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.Windows.Forms;
 using System.Xml;
-using Telnolio.Data;
-using Telnolio.Extensions;
 using ZedGraph;
 using Telnolio.DataSets;
 

@@ -3,11 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using ElveRen;
 using Telnolio.DataSets;
-using Telnolio.Exceptions;
-using Telnolio.UiElements.Forms;
 using Telnolio.Utils;
-using Telnolio.ReportObjects;
-using Telnolio.DataAccessLayer;
 using Telnolio.ProjektObjects.ConaObjects;
 using MessageBox = System.Windows.Forms.MessageBox;
 
@@ -604,12 +600,6 @@ namespace Telnolio.ProjektObjects
 
     #region Lastnosti za tabele na izpisu
 
-    /// <summary>
-    /// Tables for the report; they hold whatever the caller assigns, and this class does not fill
-    /// them.
-    /// </summary>
-    TormedexBindingList<MatrixCell> sisten15603Table6, sisten15603Table8Imported, sisten15603Table8Exported;
-
     public TormedexBindingList<MatrixCell> SISTEN15603Table6
     {
       get { return sisten15603Table6; }
@@ -753,8 +743,6 @@ namespace Telnolio.ProjektObjects
 
     #region Lastnosti za kotle
 
-    TormedexBindingList<Kotel> kotli;
-
     public TormedexBindingList<Kotel> Kotli
     {
       get { return kotli; }
@@ -887,8 +875,6 @@ namespace Telnolio.ProjektObjects
     #endregion
 
     #region Daljinsko ogrevanje
-
-    TormedexBindingList<DaljinskoOgrevanje> daljinskoOgrevanje;
 
     public TormedexBindingList<DaljinskoOgrevanje> DaljinskoOgrevanje
     {

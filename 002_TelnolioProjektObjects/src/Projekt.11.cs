@@ -2,12 +2,8 @@ using System;
 using System.Collections.Generic;
 
 using Telnolio;
-using Telnolio.InputClasses;
-using Telnolio.DataObjects;
-using Telnolio.HTModelObjects;
 using Telnolio.DataSets;
 using Telnolio.DataSets.ProjektDataSetTableAdapters;
-using Telnolio.DataSets.Extensions;
 using Telnolio.Utils;
 
 using ElveRen;
@@ -120,8 +116,6 @@ namespace Telnolio.ProjektObjects
             }
         }
 
-        private List<VnesenaToplotaDaljinskegaOgrevanjaVRazvodniSistemOgreval> vnesenaToplotaDaljinskaOgrevanjaVRazvodniSistemOgreval;
-
         public List<VnesenaToplotaDaljinskegaOgrevanjaVRazvodniSistemOgreval> VnesenaToplotaDaljinskaOgrevanjaVRazvodniSistemOgreval
         {
             get
@@ -131,8 +125,6 @@ namespace Telnolio.ProjektObjects
         }
         #endregion
         #endregion
-
-        private ElveRen.TormedexBindingList<SPTE> spte;
 
         public ElveRen.TormedexBindingList<SPTE> SPTE
         {
@@ -288,8 +280,6 @@ namespace Telnolio.ProjektObjects
             }
         }
 
-        private List<VnesenaToplotaSPTEVRazvodniSistemOgreval> vnesenaToplotaSPTEVRazvodniSistemOgreval;
-
         public List<VnesenaToplotaSPTEVRazvodniSistemOgreval> VnesenaToplotaSPTEVRazvodniSistemOgreval
         {
             get
@@ -298,8 +288,6 @@ namespace Telnolio.ProjektObjects
             }
         }
         
-        private TormedexBindingList<GeotermalnaEnergija> geotermalnaEnergija;
-
         public TormedexBindingList<GeotermalnaEnergija> GeotermalnaEnergija
         {
             get
@@ -436,8 +424,6 @@ namespace Telnolio.ProjektObjects
                 }
             }
         }
-
-        private List<VnesenaToplotaGeotermalneEnergijeVRazvodniSistemOgreval> vnesenaToplotaGeotermalnaEnergijaVRazvodniSistemOgreval;
 
         public List<VnesenaToplotaGeotermalneEnergijeVRazvodniSistemOgreval> VnesenaToplotaGeotermalnaEnergijaVRazvodniSistemOgreval
         {

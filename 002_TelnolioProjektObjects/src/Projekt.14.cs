@@ -5,7 +5,6 @@ using System.Xml;
 using ICSharpCode.SharpZipLib.Zip;
 using System.IO;
 using System.Windows.Forms;
-using Telnolio.Constants;
 using ElveRen;
 using Telnolio.DataSets;
 using System.Reflection;
@@ -14,88 +13,6 @@ namespace Telnolio.ProjektObjects
 {
     public partial class Projekt
     {
-        private SifrantiDataSet sifrantiDataSet = new SifrantiDataSet();
-        public SifrantiDataSet SifrantiDataSet
-        {
-            get
-            {
-                return this.sifrantiDataSet;
-            }
-        }
-
-        public TormedexBindingList<MesecniRezultatProjekta> MesecniRezultati { get; set; }
-        public List<TipKonstrukcij> TipiKonstrukcijProjektne { get; set; }
-        public TormedexBindingList<EnergentProjekta> EnergentiProjekta { get; set; }
-        public TormedexBindingList<Cona> Cone { get; set; }
-        public TormedexBindingList<PodsistemRazvodOgrevalnegaSistema> PodsistemiRazvodOgrevalnegaSistema { get; set; }
-        public TormedexBindingList<SistemZaPripravoTopleVode> SistemZaPripravoTopleVode { get; set; }
-        public TormedexBindingList<PodsistemKurilnaNaprava> PodsistemiKurilnaNaprava { get; set; }
-        public TormedexBindingList<SolarniToplotniSistem> SolarniToplotniSistem { get; set; }
-        public TormedexBindingList<ToplotnaCrpalka> ToplotneCrpalke { get; set; }
-        public TormedexBindingList<GeneratorToplote> GeneratorjiToplote { get; set; }
-        public TormedexBindingList<GeneratorHlada> GeneratorjiHlada { get; set; }
-        public TormedexBindingList<SprejemnikSoncneEnergije> SprejemnikiSoncneEnergije { get; set; }
-        public TormedexBindingList<SSEULRS422002> SSEULRS422002 { get; set; }
-        public TormedexBindingList<SoncnoSevanjeProjekta> SoncnaSevanjaProjekta { get; set; }
-        public TormedexBindingList<KlasifikacijaObjekta> KlasifikacijeObjekta { get; set; }
-        public TormedexBindingList<PVSistem> PVSistemi { get; set; }
-        public TormedexBindingList<Kotel> Kotli { get; set; }
-        public TormedexBindingList<DaljinskoOgrevanje> DaljinskoOgrevanje { get; set; }
-        public TormedexBindingList<SPTE> SPTE { get; set; }
-        public TormedexBindingList<GeotermalnaEnergija> GeotermalnaEnergija { get; set; }
-        public double QHndRef { get; set; }
-        public int X { get; set; }
-        public int Y { get; set; }
-        public string NaslovObjekta { get; set; }
-        public string PostaObjekta { get; set; }
-        public string PostnaStevilkaObjekta { get; set; }
-        public string ParcelnaStevilka { get; set; }
-        public string Kraj { get; set; }
-        public double BrutoOgrevanaProstornina { get; set; }
-        public double NetoOgrevanaProstornina { get; set; }
-        public double CelotnaZunanjaPovrsina { get; set; }
-        public double FaktorOblike { get; set; }
-        public double Qp { get; set; }
-        public double CO2 { get; set; }
-        public double HtCrtica { get; set; }
-        public double Ht { get; set; }
-        public double Hv { get; set; }
-        public double A { get; set; }
-        public double QCnd { get; set; }
-        public double Qf { get; set; }
-        //spremenljivka za izkaz vhodne energije za celoten objekt
-        public double Qfhskupni { get; set; }
-        public double Qfcskupni { get; set; }
-        public double QfV { get; set; }
-        public double Qfst { get; set; }
-        public double Qfw { get; set; }
-        public double Qfh { get; set; }
-        public double Qfc { get; set; }
-        public double Qfl { get; set; }
-        public double Qfaux { get; set; }
-        public double QHnd { get; set; }
-        public double Hveadj { get; set; }
-        public double EmisijeCO2 { get; set; }
-        public double z { get; set; }
-        public double QfDO { get; set; }
-        public int SifraKatastrskeObcine { get; set; }
-        /// <summary>
-        /// Ratio of the renewable share: QfV plus the listed final-energy terms, divided by a sum
-        /// of those same terms. When every term in the denominator is zero, the double division
-        /// gives NaN or an infinity instead of throwing, and the certificate export writes that
-        /// value as is.
-        /// </summary>
-        public double DelezOVE
-        {
-            get
-            {
-                double OVEtoplotna = QfV;
-                double OVEelektricna = Qfst + Qfw + Qfh + Qfc + Qfl + Qfaux;
-                double Energija = Qfh+Qfc+Qfst+Qfw+Qfl+Qfaux+Qfh;
-                return (OVEtoplotna + OVEelektricna) / Energija;
-            }
-        }
-
         /// <summary>
         /// Appends one &lt;cona&gt; child with the mapped zone id and the share "delez". The lookup
         /// on the dictionary throws KeyNotFoundException when the zone's ConaID has no entry, so
@@ -362,7 +279,7 @@ namespace Telnolio.ProjektObjects
             // energy_ element even when no project energy source uses it. The table must be filled
             // before this runs; an empty table leaves only the project's own types.
             Dictionary<int, double> energentiEI = new Dictionary<int, double>();
-            foreach (SifrantiDataSet.TipEnergentaZaEIRow row in sifrantiDataSet.TipEnergentaZaEI)
+            foreach (SifrantiDataSet.TipEnergentaZaEIRow row in SifrantiDataSet.TipEnergentaZaEI)
             {
                 energentiEI.Add(row.TipEnergentaZaEIID, 0);
                 // The row whose EIXMLSuffix is "dt" is seeded with QfDO rather than zero. Project
@@ -392,7 +309,7 @@ namespace Telnolio.ProjektObjects
             // order.
             foreach (int ekey in energentiEI.Keys)
             {
-                SifrantiDataSet.TipEnergentaZaEIRow row = sifrantiDataSet.TipEnergentaZaEI.FindByTipEnergentaZaEIID(ekey);
+                SifrantiDataSet.TipEnergentaZaEIRow row = SifrantiDataSet.TipEnergentaZaEI.FindByTipEnergentaZaEIID(ekey);
                 XmlElement energyElement = doc.CreateElement("energy_" + row.EIXMLSuffix);
                     energyElement.AppendChild(doc.CreateTextNode(XmlConvert.ToString(energentiEI[ekey])));
                 projektiElement.AppendChild(energyElement);

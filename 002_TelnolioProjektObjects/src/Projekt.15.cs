@@ -6,33 +6,16 @@ using System.IO;
 using ICSharpCode.SharpZipLib.Zip;
 using System.IO.Compression;
 using System.Xml;
-using Telnolio.RacunskiJedra;
 using System.Data;
-using ElveRen.Utils;
-using VelriLixCollections = VelriLix.Framework.Collections;
 using System.Windows.Forms;
-using VelriLix.Framework.Collections;
 using System.Linq;
 using ElveRen;
-using Telnolio.RacunskiJedraCS1;
 using Microsoft.CSharp.RuntimeBinder;
 
 namespace Telnolio.ProjektObjects
 {
     public partial class Projekt
     {
-        #region Lokalne spremenljivke
-
-        private DataAccess dataAccess;
-        private MaterialiManager materialiManager;
-        private KonstrukcijeManager konstrukcijeManager;
-
-        private string oznakaProjekta;
-        private string imeProjekta;
-        private DateTime narejen;
-
-        #endregion
-
         #region Import xmlja
 
         public bool ImportFromXML(XmlElement element, string oznakaProjekta, string imeProjekta, bool showProgress, UvazanjeProjektaSetStatusMessage setStatusMessage, UvazanjeProjektaAddLogMessage addLogMessage)

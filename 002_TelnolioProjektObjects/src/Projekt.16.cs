@@ -1,12 +1,8 @@
 using System;
 using Telnolio.DataSets;
 using Telnolio.DataSets.ProjektDataSetTableAdapters;
-using Telnolio.ProjektObjects.ContainerForms;
-using Telnolio.Connection;
-using Telnolio.ProjektObjects.ConaForms;
 using Telnolio.ProjektObjects.ConaObjects;
 using System.Windows.Forms;
-using Telnolio.TormedexGraph;
 
 namespace Telnolio.ProjektObjects
 {

@@ -3,8 +3,6 @@ using ZedGraph;
 using System.Drawing;
 using System.IO;
 using System.Drawing.Imaging;
-using Telnolio.DataAccess;
-using Telnolio.DataAccess.KOLEKCIJE_PROJEKT;
 
 namespace Telnolio.ProjektObjects
 {
@@ -283,7 +281,6 @@ namespace Telnolio.ProjektObjects
         }
 
         #region Getter and setter
-        int projektID;
         public int ProjektID
         {
             get { return projektID; }
@@ -293,14 +290,12 @@ namespace Telnolio.ProjektObjects
             set { Modified = (projektID != value) ? true : false; projektID = value; }
         }
 
-        Guid projektGUID;
         public Guid ProjektGUID
         {
             get { return projektGUID; }
             set { Modified = (projektGUID != value) ? true : false; projektGUID = value; }
         }
 
-        string projektant;
         public string Projektant
         {
             get { return projektant; }
@@ -309,118 +304,101 @@ namespace Telnolio.ProjektObjects
             set { Modified = (projektant != value) ? true : false; projektant = value; }
         }
 
-        string projektantSifra;
         public string ProjektantSifra
         {
             get { return projektantSifra; }
             set { Modified = (projektantSifra != value) ? true : false; projektantSifra = value; }
         }
 
-        string podjetjeProjektanta;
         public string PodjetjeProjektanta
         {
             get { return podjetjeProjektanta; }
             set { Modified = (podjetjeProjektanta != value) ? true : false; podjetjeProjektanta = value; }
         }
 
-        string podjetjeProjektantaSifra;
         public string PodjetjeProjektantaSifra
         {
             get { return podjetjeProjektantaSifra; }
             set { Modified = (podjetjeProjektantaSifra != value) ? true : false; podjetjeProjektantaSifra = value; }
         }
 
-        string podjetje;
         public string Podjetje
         {
             get { return podjetje; }
             set { Modified = (podjetje != value) ? true : false; podjetje = value; }
         }
 
-        string podjetjeSifra;
         public string PodjetjeSifra
         {
             get { return podjetjeSifra; }
             set { Modified = (podjetjeSifra != value) ? true : false; podjetjeSifra = value; }
         }
 
-        string oznakaProjekta;
         public string OznakaProjekta
         {
             get { return oznakaProjekta; }
             set { Modified = (oznakaProjekta != value) ? true : false; oznakaProjekta = value; }
         }
 
-        string odgovorniProjektant;
         public string OdgovorniProjektant
         {
             get { return odgovorniProjektant; }
             set { Modified = (odgovorniProjektant != value) ? true : false; odgovorniProjektant = value; }
         }
 
-        string odgovorniProjektantSifra;
         public string OdgovorniProjektantSifra
         {
             get { return odgovorniProjektantSifra; }
             set { Modified = (odgovorniProjektantSifra != value) ? true : false; odgovorniProjektantSifra = value; }
         }
 
-        string imeProjekta;
         public string ImeProjekta
         {
             get { return imeProjekta; }
             set { Modified = (imeProjekta != value) ? true : false; imeProjekta = value; }
         }
 
-        string stevilkaProjekta;
         public string StevilkaProjekta
         {
             get { return stevilkaProjekta; }
             set { Modified = (stevilkaProjekta != value) ? true : false; stevilkaProjekta = value; }
         }
 
-        string investitor;
         public string Investitor
         {
             get { return investitor; }
             set { Modified = (investitor != value) ? true : false; investitor = value; }
         }
 
-        string naslovInvestitorja;
         public string NaslovInvestitorja
         {
             get { return naslovInvestitorja; }
             set { Modified = (naslovInvestitorja != value) ? true : false; naslovInvestitorja = value; }
         }
 
-        string postaInvestitorja;
         public string PostaInvestitorja
         {
             get { return postaInvestitorja; }
             set { Modified = (postaInvestitorja != value) ? true : false; postaInvestitorja = value; }
         }
 
-        string postnaStevilkaInvestitorja;
         public string PostnaStevilkaInvestitorja
         {
             get { return postnaStevilkaInvestitorja; }
             set { Modified = (postnaStevilkaInvestitorja != value) ? true : false; postnaStevilkaInvestitorja = value; }
         }
-        string drzavaInvestitorja;
         public string DrzavaInvestitorja
         {
             get { return drzavaInvestitorja; }
             set { Modified = (drzavaInvestitorja != value) ? true : false; drzavaInvestitorja = value; }
         }
 
-        string naseljeObjekta;
         public string NaseljeObjekta
         {
             get { return naseljeObjekta; }
             set { Modified = (naseljeObjekta != value) ? true : false; naseljeObjekta = value; }
         }
 
-        int x;
         public int X
         {
             get { return x; }
@@ -432,7 +410,6 @@ namespace Telnolio.ProjektObjects
                 x = value; }
         }
 
-        int y;
         public int Y
         {
             get { return y; }
@@ -444,84 +421,72 @@ namespace Telnolio.ProjektObjects
                 y = value; }
         }
 
-        string naslovObjekta;
         public string NaslovObjekta
         {
             get { return naslovObjekta; }
             set { Modified = (naslovObjekta != value) ? true : false; naslovObjekta = value; }
         }
 
-        string postaObjekta;
         public string PostaObjekta
         {
             get { return postaObjekta; }
             set { Modified = (postaObjekta != value) ? true : false; postaObjekta = value; }
         }
 
-        string postnaStevilkaObjekta;
         public string PostnaStevilkaObjekta
         {
             get { return postnaStevilkaObjekta; }
             set { Modified = (postnaStevilkaObjekta != value) ? true : false; postnaStevilkaObjekta = value; }
         }
 
-        string drzavaObjekta;
         public string DrzavaObjekta
         {
             get { return drzavaObjekta; }
             set { Modified = (drzavaObjekta != value) ? true : false; drzavaObjekta = value; }
         }
 
-        string parcelnaStevilka;
         public string ParcelnaStevilka
         {
             get { return parcelnaStevilka; }
             set { Modified = (parcelnaStevilka != value) ? true : false; parcelnaStevilka = value; }
         }
 
-        string katastrskaObcina;
         public string KatastrskaObcina
         {
             get { return katastrskaObcina; }
             set { Modified = (katastrskaObcina != value) ? true : false; katastrskaObcina = value; }
         }
 
-        int namembnostStavbeID;
         public int NamembnostStavbeID
         {
             get { return namembnostStavbeID; }
             set { Modified = (namembnostStavbeID != value) ? true : false; namembnostStavbeID = value; }
         }
 
-        int vrstaStavbeID;
         public int VrstaStavbeID
         {
             get { return vrstaStavbeID; }
             set { Modified = (vrstaStavbeID != value) ? true : false; vrstaStavbeID = value; }
         }
 
-        string etaznost;
         public string Etaznost
         {
             get { return etaznost; }
             set { Modified = (etaznost != value) ? true : false; etaznost = value; }
         }
 
-        string avtor;
         public string Avtor
         {
             get { return avtor; }
             set { Modified = (avtor != value) ? true : false; avtor = value; }
         }
 
-        string kraj;
         public string Kraj
         {
             get { return kraj; }
             set { Modified = (kraj != value) ? true : false; kraj = value; }
         }
 
-        DateTime datum;
         public DateTime Datum
         {
             get { return datum; }
@@ -530,14 +495,12 @@ namespace Telnolio.ProjektObjects
             set { Modified = (datum != value) ? true : false; datum = value; }
         }
 
-        bool enostavnaNetoProstornina;
         public bool EnostavnaNetoProstornina
         {
             get { return enostavnaNetoProstornina; }
             set { Modified = (enostavnaNetoProstornina != value) ? true : false; enostavnaNetoProstornina = value; }
         }
 
-        double brutoOgrevanaProstornina;
         public double BrutoOgrevanaProstornina
         {
             get { return brutoOgrevanaProstornina; }
@@ -546,14 +509,12 @@ namespace Telnolio.ProjektObjects
             set { Modified = (brutoOgrevanaProstornina != value) ? true : false; brutoOgrevanaProstornina = value; }
         }
 
-        double netoOgrevanaProstornina;
         public double NetoOgrevanaProstornina
         {
             get { return netoOgrevanaProstornina; }
             set { Modified = (netoOgrevanaProstornina != value) ? true : false; netoOgrevanaProstornina = value; }
         }
 
-        bool enostavnaUporabnaPovrsina;
         public bool EnostavnaUporabnaPovrsina
         {
             get { return enostavnaUporabnaPovrsina; }
@@ -570,420 +531,360 @@ namespace Telnolio.ProjektObjects
             set { Modified = (uporabnaPovrsinaStavbe != value) ? true : false; uporabnaPovrsinaStavbe = value; }
         }
 
-        double projektnaTemperatura;
         public double ProjektnaTemperatura
         {
             get { return projektnaTemperatura; }
             set { Modified = (projektnaTemperatura != value) ? true : false; projektnaTemperatura = value; }
         }
 
-        double notranjaTemperatura;
         public double NotranjaTemperatura
         {
             get { return notranjaTemperatura; }
             set { Modified = (notranjaTemperatura != value) ? true : false; notranjaTemperatura = value; }
         }
 
-        double zunanjaTemperatura;
         public double ZunanjaTemperatura
         {
             get { return zunanjaTemperatura; }
             set { Modified = (zunanjaTemperatura != value) ? true : false; zunanjaTemperatura = value; }
         }
 
-        double notranjaVlaznost;
         public double NotranjaVlaznost
         {
             get { return notranjaVlaznost; }
             set { Modified = (notranjaVlaznost != value) ? true : false; notranjaVlaznost = value; }
         }
 
-        double zunanjaVlaznost;
         public double ZunanjaVlaznost
         {
             get { return zunanjaVlaznost; }
             set { Modified = (zunanjaVlaznost != value) ? true : false; zunanjaVlaznost = value; }
         }
 
-        double faktorPrekinitveOgrevanja;
         public double FaktorPrekinitveOgrevanja
         {
             get { return faktorPrekinitveOgrevanja; }
             set { Modified = (faktorPrekinitveOgrevanja != value) ? true : false; faktorPrekinitveOgrevanja = value; }
         }
 
-        int steviloStanovanjskihEnot;
         public int SteviloStanovanjskihEnot
         {
             get { return steviloStanovanjskihEnot; }
             set { Modified = (steviloStanovanjskihEnot != value) ? true : false; steviloStanovanjskihEnot = value; }
         }
 
-        int soncniKolektorID;
         public int SoncniKolektorID
         {
             get { return soncniKolektorID; }
             set { Modified = (soncniKolektorID != value) ? true : false; soncniKolektorID = value; }
         }
 
-        double soncniKolektorPovrsina;
         public double SoncniKolektorPovrsina
         {
             get { return soncniKolektorPovrsina; }
             set { Modified = (soncniKolektorPovrsina != value) ? true : false; soncniKolektorPovrsina = value; }
         }
 
-        int nacinUpostevanjaToplotnihMostovID;
         public int NacinUpostevanjaToplotnihMostovID
         {
             get { return nacinUpostevanjaToplotnihMostovID; }
             set { Modified = (nacinUpostevanjaToplotnihMostovID != value) ? true : false; nacinUpostevanjaToplotnihMostovID = value; }
         }
 
-        bool poenostavljenIzracun50m2;
         public bool PoenostavljenIzracun50m2
         {
             get { return poenostavljenIzracun50m2; }
             set { Modified = (poenostavljenIzracun50m2 != value) ? true : false; poenostavljenIzracun50m2 = value; }
         }
 
-        int temperaturnoObmocje;
         public int TemperaturnoObmocje
         {
             get { return temperaturnoObmocje; }
             set { Modified = (temperaturnoObmocje != value) ? true : false; temperaturnoObmocje = value; }
         }
 
-        bool temperatureKonstrukcijOdstopajo;
         public bool TemperatureKonstrukcijOdstopajo
         {
             get { return temperatureKonstrukcijOdstopajo; }
             set { Modified = (temperatureKonstrukcijOdstopajo != value) ? true : false; temperatureKonstrukcijOdstopajo = value; }
         }
 
-        int obmocjeOgrevanjaID;
         public int ObmocjeOgrevanjaID
         {
             get { return obmocjeOgrevanjaID; }
             set { Modified = (obmocjeOgrevanjaID != value) ? true : false; obmocjeOgrevanjaID = value; }
         }
 
-        double celotnaZunanjaPovrsina;
         public double CelotnaZunanjaPovrsina
         {
             get { return celotnaZunanjaPovrsina; }
             set { Modified = (celotnaZunanjaPovrsina != value) ? true : false; celotnaZunanjaPovrsina = value; }
         }
 
-        double celotnaZunanjaPovrsinaOvojNeprozorniElementi;
         public double CelotnaZunanjaPovrsinaOvojNeprozorniElementi
         {
             get { return celotnaZunanjaPovrsinaOvojNeprozorniElementi; }
             set { Modified = (celotnaZunanjaPovrsinaOvojNeprozorniElementi != value) ? true : false; celotnaZunanjaPovrsinaOvojNeprozorniElementi = value; }
         }
 
-        double celotnaZunanjaPovrsinaOvojProzorniElementi;
         public double CelotnaZunanjaPovrsinaOvojProzorniElementi
         {
             get { return celotnaZunanjaPovrsinaOvojProzorniElementi; }
             set { Modified = (celotnaZunanjaPovrsinaOvojProzorniElementi != value) ? true : false; celotnaZunanjaPovrsinaOvojProzorniElementi = value; }
         }
 
-        double celotnaZunanjaPovrsinaTlaNaTerenu;
         public double CelotnaZunanjaPovrsinaTlaNaTerenu
         {
             get { return celotnaZunanjaPovrsinaTlaNaTerenu; }
             set { Modified = (celotnaZunanjaPovrsinaTlaNaTerenu != value) ? true : false; celotnaZunanjaPovrsinaTlaNaTerenu = value; }
         }
 
-        double celotnaZunanjaPovrsinaTlaDvignjenaNadTeren;
         public double CelotnaZunanjaPovrsinaTlaDvignjenaNadTeren
         {
             get { return celotnaZunanjaPovrsinaTlaDvignjenaNadTeren; }
             set { Modified = (celotnaZunanjaPovrsinaTlaDvignjenaNadTeren != value) ? true : false; celotnaZunanjaPovrsinaTlaDvignjenaNadTeren = value; }
         }
 
-        double celotnaZunanjaPovrsinaNeogrevanaKlet;
         public double CelotnaZunanjaPovrsinaNeogrevanaKlet
         {
             get { return celotnaZunanjaPovrsinaNeogrevanaKlet; }
             set { Modified = (celotnaZunanjaPovrsinaNeogrevanaKlet != value) ? true : false; celotnaZunanjaPovrsinaNeogrevanaKlet = value; }
         }
 
-        double celotnaZunanjaPovrsinaOgrevanaKlet;
         public double CelotnaZunanjaPovrsinaOgrevanaKlet
         {
             get { return celotnaZunanjaPovrsinaOgrevanaKlet; }
             set { Modified = (celotnaZunanjaPovrsinaOgrevanaKlet != value) ? true : false; celotnaZunanjaPovrsinaOgrevanaKlet = value; }
         }
 
-        double faktorOblike;
         public double FaktorOblike
         {
             get { return faktorOblike; }
             set { Modified = (faktorOblike != value) ? true : false; faktorOblike = value; }
         }
 
-        double temperaturniPrimankljaj;
         public double TemperaturniPrimankljaj
         {
             get { return temperaturniPrimankljaj; }
             set { Modified = (temperaturniPrimankljaj != value) ? true : false; temperaturniPrimankljaj = value; }
         }
 
-        double dovoljenaLetnaPotrebnaToplotaZaOgrevanje;
         public double DovoljenaLetnaPotrebnaToplotaZaOgrevanje
         {
             get { return dovoljenaLetnaPotrebnaToplotaZaOgrevanje; }
             set { Modified = (dovoljenaLetnaPotrebnaToplotaZaOgrevanje != value) ? true : false; dovoljenaLetnaPotrebnaToplotaZaOgrevanje = value; }
         }
 
-        double dovoljenaLetnaDovedenaToplota;
         public double DovoljenaLetnaDovedenaToplota
         {
             get { return dovoljenaLetnaDovedenaToplota; }
             set { Modified = (dovoljenaLetnaDovedenaToplota != value) ? true : false; dovoljenaLetnaDovedenaToplota = value; }
         }
 
-        double dovoljeniHtMaxCrtica;
         public double DovoljeniHtMaxCrtica
         {
             get { return dovoljeniHtMaxCrtica; }
             set { Modified = (dovoljeniHtMaxCrtica != value) ? true : false; dovoljeniHtMaxCrtica = value; }
         }
 
-        bool objektNad1500MNM;
         public bool ObjektNad1500MNM
         {
             get { return objektNad1500MNM; }
             set { Modified = (objektNad1500MNM != value) ? true : false; objektNad1500MNM = value; }
         }
 
-        double q;
         public double Q
         {
             get { return q; }
             set { Modified = (q != value) ? true : false; q = value; }
         }
 
-        double qAu;
         public double QAu
         {
             get { return qAu; }
             set { Modified = (qAu != value) ? true : false; qAu = value; }
         }
 
-        double qVe;
         public double QVe
         {
             get { return qVe; }
             set { Modified = (qVe != value) ? true : false; qVe = value; }
         }
 
-        double qp;
         public double Qp
         {
             get { return qp; }
             set { Modified = (qp != value) ? true : false; qp = value; }
         }
 
-        double qpAu;
         public double QpAu
         {
             get { return qpAu; }
             set { Modified = (qpAu != value) ? true : false; qpAu = value; }
         }
 
-        double qpVe;
         public double QpVe
         {
             get { return qpVe; }
             set { Modified = (qpVe != value) ? true : false; qpVe = value; }
         }
 
-        double cO2;
         public double CO2
         {
             get { return cO2; }
             set { Modified = (cO2 != value) ? true : false; cO2 = value; }
         }
 
-        double cO2Au;
         public double CO2Au
         {
             get { return cO2Au; }
             set { Modified = (cO2Au != value) ? true : false; cO2Au = value; }
         }
 
-        double cO2Ve;
         public double CO2Ve
         {
             get { return cO2Ve; }
             set { Modified = (cO2Ve != value) ? true : false; cO2Ve = value; }
         }
 
-        double htCrtica;
         public double HtCrtica
         {
             get { return htCrtica; }
             set { Modified = (htCrtica != value) ? true : false; htCrtica = value; }
         }
 
-        double htCrticaMax;
         public double HtCrticaMax
         {
             get { return htCrticaMax; }
             set { Modified = (htCrticaMax != value) ? true : false; htCrticaMax = value; }
         }
 
-        double hd;
         public double Hd
         {
             get { return hd; }
             set { Modified = (hd != value) ? true : false; hd = value; }
         }
 
-        double hdOvojStavbe;
         public double HdOvojStavbe
         {
             get { return hdOvojStavbe; }
             set { Modified = (hdOvojStavbe != value) ? true : false; hdOvojStavbe = value; }
         }
 
-        double hdLinijskiToplotniMostovi;
         public double HdLinijskiToplotniMostovi
         {
             get { return hdLinijskiToplotniMostovi; }
             set { Modified = (hdLinijskiToplotniMostovi != value) ? true : false; hdLinijskiToplotniMostovi = value; }
         }
 
-        double hdTockovniToplotniMostovi;
         public double HdTockovniToplotniMostovi
         {
             get { return hdTockovniToplotniMostovi; }
             set { Modified = (hdTockovniToplotniMostovi != value) ? true : false; hdTockovniToplotniMostovi = value; }
         }
 
-        double ht;
         public double Ht
         {
             get { return ht; }
             set { Modified = (ht != value) ? true : false; ht = value; }
         }
 
-        double hv;
         public double Hv
         {
             get { return hv; }
             set { Modified = (hv != value) ? true : false; hv = value; }
         }
 
-        double hvMetodaA;
         public double HvMetodaA
         {
             get { return hvMetodaA; }
             set { Modified = (hvMetodaA != value) ? true : false; hvMetodaA = value; }
         }
 
-        double hvMetodaB;
         public double HvMetodaB
         {
             get { return hvMetodaB; }
             set { Modified = (hvMetodaB != value) ? true : false; hvMetodaB = value; }
         }
 
-        double hs;
         public double Hs
         {
             get { return hs; }
             set { Modified = (hs != value) ? true : false; hs = value; }
         }
 
-        double hsTlaNaTerenu;
         public double HsTlaNaTerenu
         {
             get { return hsTlaNaTerenu; }
             set { Modified = (hsTlaNaTerenu != value) ? true : false; hsTlaNaTerenu = value; }
         }
 
-        double hsTlaDvignjenaNadTeren;
         public double HsTlaDvignjenaNadTeren
         {
             get { return hsTlaDvignjenaNadTeren; }
             set { Modified = (hsTlaDvignjenaNadTeren != value) ? true : false; hsTlaDvignjenaNadTeren = value; }
         }
 
-        double hsOgrevanaKlet;
         public double HsOgrevanaKlet
         {
             get { return hsOgrevanaKlet; }
             set { Modified = (hsOgrevanaKlet != value) ? true : false; hsOgrevanaKlet = value; }
         }
 
-        double hsNeogrevanaKlet;
         public double HsNeogrevanaKlet
         {
             get { return hsNeogrevanaKlet; }
             set { Modified = (hsNeogrevanaKlet != value) ? true : false; hsNeogrevanaKlet = value; }
         }
 
-        double hlh;
         public double Hlh
         {
             get { return hlh; }
             set { Modified = (hlh != value) ? true : false; hlh = value; }
         }
 
-        double cm;
         public double Cm
         {
             get { return cm; }
             set { Modified = (cm != value) ? true : false; cm = value; }
         }
 
-        double a;
         public double A
         {
             get { return a; }
             set { Modified = (a != value) ? true : false; a = value; }
         }
 
-        double qVeMax;
         public double QVeMax
         {
             get { return qVeMax; }
             set { Modified = (qVeMax != value) ? true : false; qVeMax = value; }
         }
 
-        string komentar;
         public string Komentar
         {
             get { return komentar; }
             set { Modified = (komentar != value) ? true : false; komentar = value; }
         }
 
-        int tipPrikljucitveGeneratorjevToploteID;
         public int TipPrikljucitveGeneratorjevToploteID
         {
             get { return tipPrikljucitveGeneratorjevToploteID; }
             set { Modified = (tipPrikljucitveGeneratorjevToploteID != value) ? true : false; tipPrikljucitveGeneratorjevToploteID = value; }
         }
 
-        bool novaStavba;
         public bool NovaStavba
         {
             get { return novaStavba; }
             set { Modified = (novaStavba != value) ? true : false; novaStavba = value; }
         }
 
-        double qCnd;
         public double QCnd
         {
             get { return qCnd; }
             set { Modified = (qCnd != value) ? true : false; qCnd = value; }
         }
 
-        bool preracunajProjekt;
         public bool PreracunajProjekt
         {
             get { return preracunajProjekt; }
@@ -991,7 +892,6 @@ namespace Telnolio.ProjektObjects
             set { Modified = (preracunajProjekt != value) ? true : false; preracunajProjekt = value; }
         }
 
-        double qf;
         public double Qf
         {
             get { return qf; }
@@ -1008,91 +908,78 @@ namespace Telnolio.ProjektObjects
             set { Modified = (qfhskupni != value) ? true : false; qfhskupni = value; }
         }
 
-        double qhf;
         public double Qhf
         {
             get { return qhf; }
             set { Modified = (qhf != value) ? true : false; qhf = value; }
         }
 
-        double qhZvezdicaf;
         public double QhZvezdicaf
         {
             get { return qhZvezdicaf; }
             set { Modified = (qhZvezdicaf != value) ? true : false; qhZvezdicaf = value; }
         }
 
-        double qfcskupni;
         public double Qfcskupni
         {
             get { return qfcskupni; }
             set { Modified = (qfcskupni != value) ? true : false; qfcskupni = value; }
         }
 
-        double qcf;
         public double Qcf
         {
             get { return qcf; }
             set { Modified = (qcf != value) ? true : false; qcf = value; }
         }
 
-        double qcZvezdicaf;
         public double QcZvezdicaf
         {
             get { return qcZvezdicaf; }
             set { Modified = (qcZvezdicaf != value) ? true : false; qcZvezdicaf = value; }
         }
 
-        double qfV;
         public double QfV
         {
             get { return qfV; }
             set { Modified = (qfV != value) ? true : false; qfV = value; }
         }
 
-        double qvaux;
         public double Qvaux
         {
             get { return qvaux; }
             set { Modified = (qvaux != value) ? true : false; qvaux = value; }
         }
 
-        double qfst;
         public double Qfst
         {
             get { return qfst; }
             set { Modified = (qfst != value) ? true : false; qfst = value; }
         }
 
-        double qstZvezdicaf;
         public double QstZvezdicaf
         {
             get { return qstZvezdicaf; }
             set { Modified = (qstZvezdicaf != value) ? true : false; qstZvezdicaf = value; }
         }
 
-        double qfw;
         public double Qfw
         {
             get { return qfw; }
             set { Modified = (qfw != value) ? true : false; qfw = value; }
         }
 
-        double qwf;
         public double Qwf
         {
             get { return qwf; }
             set { Modified = (qwf != value) ? true : false; qwf = value; }
         }
 
-        double qhoutg;
         public double Qhoutg
         {
             get { return qhoutg; }
             set { Modified = (qhoutg != value) ? true : false; qhoutg = value; }
         }
 
-        double qhZvezdicaoutg;
         public double QhZvezdicaoutg
         {
             get { return qhZvezdicaoutg; }

@@ -2,7 +2,6 @@
 
 using ICSharpCode.SharpZipLib.Zip;
 using System.Windows.Forms;
-using Telnolio.Controls;
 
 #endregion
 

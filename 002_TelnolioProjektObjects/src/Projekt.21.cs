@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using Telnolio.DataAccess;
-using Telnolio.ElveRen;
 using System.Xml.Serialization;
 
 namespace Telnolio.ProjektObjects

@@ -3,7 +3,6 @@
 using System;
 using System.Data;
 using System.Security.Cryptography;
-using Telnolio.DataAccess.CustomDataSets.DataControls;
 using ICSharpCode.SharpZipLib.Zip;
 using ElveRen;
 

@@ -3,8 +3,6 @@ using System.Xml;
 using System.Data.Common;
 using System.Text;
 using System.Data.SqlClient;
-using tormedex4.Podatkovna_baza;
-using Telnolio.Returns;
 namespace Telnolio.ProjektObjects
 {
 	public partial class Projekt

@@ -1,7 +1,6 @@
 using System.Xml.XPath;
 using ZedGraph;
 using System.Xml.Serialization;
-using Telnolio.DBObjects;
 
 namespace Telnolio.ProjektObjects
 {

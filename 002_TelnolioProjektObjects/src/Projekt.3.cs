@@ -9,14 +9,8 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using ICSharpCode.SharpZipLib.Zip;
 using Telnolio.DataSets;
-using Telnolio.DataAccess;
 
-using Telnolio.Tools;
-using Telnolio.ProjektObjects.PodsistemOgrevalaObjects;
 using Telnolio.ProjektObjects.ConaObjects;
-using Telnolio.ProjektObjects.GeneratorToploteObjects;
-using Telnolio.ProjektObjects.SistemZaPripravoTopleVodeObjects;
-using Telnolio.ProjektObjects.PodsistemKurilnaNapravaObjects;
 
 namespace Telnolio.ProjektObjects
 {

@@ -1,6 +1,5 @@
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using Telnolio.DataAccess;
 
 namespace Telnolio.ProjektObjects
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using ICSharpCode.SharpZipLib.Zip;
 using Telnolio.Utils;
-using Telnolio.DataAccess;
 using Telnolio.ProjektObjects.ConaObjects;
 
 namespace Telnolio.ProjektObjects

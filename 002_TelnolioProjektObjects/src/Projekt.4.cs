@@ -4,7 +4,6 @@ using System.Reflection;
 using Telnolio.DataSets;
 using System.Windows.Forms;
 using ICSharpCode.SharpZipLib.Zip;
-using Telnolio.DataAccess;
 
 namespace Telnolio.ProjektObjects
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using Telnolio.DataSets;
-using Telnolio.DataAccess;
 using ElveRen;
 using Telnolio.ProjektObjects.ConaObjects;
 

@@ -5,7 +5,6 @@ using Telnolio.DataSets;
 using Telnolio.ProjektObjects.ConaObjects;
 using Telnolio.DataSets.ProjektDataSetTableAdapters;
 using ElveRen;
-using Telnolio.ProjektObjects.SharedObjects;
 using System.Xml.Serialization;
 
 namespace Telnolio.ProjektObjects

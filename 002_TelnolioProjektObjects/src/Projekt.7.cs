@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using Telnolio.CalculationObjects;
 using Telnolio.DataSets;
 using ElveRen;
-using Telnolio.Database;
-using Telnolio.Interfaces;
 using System.Windows.Forms;
 
 

@@ -2,11 +2,8 @@ using System.Collections.Generic;
 
 using ElveRen;
 
-using Telnolio.DataAccess;
 using Telnolio.DataSets;
 using Telnolio.ProjektObjects.ConaObjects;
-using Telnolio.Baza;
-using Telnolio.Const;
 using ZedGraph;
 
 namespace Telnolio.ProjektObjects

@@ -76,7 +76,6 @@ namespace Telnolio.ProjektObjects
 		/// Paired with uporabnaPovrsinaStavbe in the same way as the volume flag above.
 		/// </summary>
 		private bool enostavnaUporabnaPovrsina;
-		private double uporabnaPovrsinaStavbe;
 		private double projektnaTemperatura;
 		private double notranjaTemperatura;
 		private double zunanjaTemperatura;
@@ -177,7 +176,6 @@ namespace Telnolio.ProjektObjects
 		 private bool preracunajProjekt;
 
 		 private double qf;
-		 private double qfhskupni;
 		 private double qhf;
 		 private double qhZvezdicaf;
 		 private double qfcskupni;

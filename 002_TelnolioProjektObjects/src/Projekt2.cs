@@ -2,10 +2,7 @@ using System.Windows.Forms;
 
 using Telnolio.DataSets;
 using Telnolio.DataSets.ProjektDataSetTableAdapters;
-using Telnolio.DataAccess;
 using ElveRen;
-using Telnolio.Helpers;
-using Telnolio.Globals;
 using ZedGraph;
 
 namespace Telnolio.ProjektObjects
@@ -14,7 +11,6 @@ namespace Telnolio.ProjektObjects
     {
         #region Delegati in javni dogodki
 
-        public delegate void BrisanjeConeEventHandler(object sender, bool brisanje);
         /// <summary>
         /// The handler reports whether the calculation succeeded by setting the ref flag, which the
         /// raiser reads back.

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using Telnolio.ProgramLib;
 using Telnolio.DataSets.ProjektDataSetTableAdapters;
 using Telnolio.DataSets;
 

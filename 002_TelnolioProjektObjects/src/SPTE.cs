@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Telnolio.DataSets.ProjektDataSetTableAdapters;
 using Telnolio.DataSets;
 using System.Xml;
-using Telnolio.DataAccess.ProjektTableAdapters;
 using ElveRen;
 using Telnolio.ProjektObjects.ConaObjects;
 

@@ -2,10 +2,8 @@
 
 using System.Xml;
 using Telnolio.DataSets.ProjektDataSetTableAdapters;
-using Telnolio.DataAccess;
 using Telnolio.DataSets;
 using System.Xml.Serialization;
-using Telnolio.ProjektObjects.Lib;
 
 #endregion NAMESPACES
 

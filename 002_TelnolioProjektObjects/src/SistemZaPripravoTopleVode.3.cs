@@ -4,9 +4,6 @@ using Telnolio.DataSets;
 using Telnolio.Utils;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using ProjectObjectsResources;
-using Telnolio.DataAccess;
-using Telnolio.Transfer;
 
 using System.Runtime.CompilerServices;
 

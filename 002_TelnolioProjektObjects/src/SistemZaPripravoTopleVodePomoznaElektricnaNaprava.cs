@@ -1,5 +1,4 @@
 using System.Xml;
-using Telnolio.DataAccess;
 
 namespace Telnolio.ProjektObjects
 {
@@ -72,7 +71,7 @@ namespace Telnolio.ProjektObjects
         {
             get
             {
-                Telnolio.DataAccess.SifrantiDataSet.MocPomoznihElektricnihNapravPKNRow mocPomoznihElektricnihNapravPKNRow = SifrantiDataSet.MocPomoznihElektricnihNapravPKN.FindByMocPomozneElektricneNapravePKNID(MocPomozneElektricneNapravePKNID);
+                Telnolio.DataSets.SifrantiDataSet.MocPomoznihElektricnihNapravPKNRow mocPomoznihElektricnihNapravPKNRow = SifrantiDataSet.MocPomoznihElektricnihNapravPKN.FindByMocPomozneElektricneNapravePKNID(MocPomozneElektricneNapravePKNID);
                 return mocPomoznihElektricnihNapravPKNRow.Opis;
             }
         }

@@ -1,6 +1,5 @@
 using Telnolio.DataSets;
 using System.Xml;
-using Telnolio.DataAccess;
 using Telnolio;
 using Telnolio.ProjektObjects;
 
@@ -69,7 +68,7 @@ namespace Telnolio.ProjektObjects
         {
             get
             {
-                Telnolio.DataAccess.SifrantiDataSet.SpecificneDnevneRabeEnergijeZaToploVodoSZPTVRow specificnaDnevnaRabaEnergijeZaToploVodoSZPTVRow = SifrantiDataSet.SpecificneDnevneRabeEnergijeZaToploVodoSZPTV.FindBySpecificnaDnevnaRabaEnergijeZaToploVodoSZPTVID(SpecificnaDnevnaRabaEnergijeZaToploVodoSZPTVID);
+                Telnolio.DataSets.SifrantiDataSet.SpecificneDnevneRabeEnergijeZaToploVodoSZPTVRow specificnaDnevnaRabaEnergijeZaToploVodoSZPTVRow = SifrantiDataSet.SpecificneDnevneRabeEnergijeZaToploVodoSZPTV.FindBySpecificnaDnevnaRabaEnergijeZaToploVodoSZPTVID(SpecificnaDnevnaRabaEnergijeZaToploVodoSZPTVID);
                 return specificnaDnevnaRabaEnergijeZaToploVodoSZPTVRow.SpecificnaDnevnaRabaEnergijeZaToploVodoSZPTV;
             }
         }
@@ -78,7 +77,7 @@ namespace Telnolio.ProjektObjects
         {
             get
             {
-                Telnolio.DataAccess.SifrantiDataSet.SpecificneDnevneRabeEnergijeZaToploVodoSZPTVRow specificnaDnevnaRabaEnergijeZaToploVodoSZPTVRow = SifrantiDataSet.SpecificneDnevneRabeEnergijeZaToploVodoSZPTV.FindBySpecificnaDnevnaRabaEnergijeZaToploVodoSZPTVID(SpecificnaDnevnaRabaEnergijeZaToploVodoSZPTVID);
+                Telnolio.DataSets.SifrantiDataSet.SpecificneDnevneRabeEnergijeZaToploVodoSZPTVRow specificnaDnevnaRabaEnergijeZaToploVodoSZPTVRow = SifrantiDataSet.SpecificneDnevneRabeEnergijeZaToploVodoSZPTV.FindBySpecificnaDnevnaRabaEnergijeZaToploVodoSZPTVID(SpecificnaDnevnaRabaEnergijeZaToploVodoSZPTVID);
                 return specificnaDnevnaRabaEnergijeZaToploVodoSZPTVRow.OpisA;
             }
         }

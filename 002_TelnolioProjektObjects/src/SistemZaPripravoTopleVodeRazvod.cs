@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Telnolio.DataSets.ProjektDataSet;
+using static Telnolio.DataSets.ProjektDataSet;
 using System.Xml;
 
 namespace Telnolio.ProjektObjects

@@ -1,4 +1,4 @@
-using Telnolio.DataSets.ProjektDataSet;
+using static Telnolio.DataSets.ProjektDataSet;
 using System.Xml;
 using System.Windows.Forms;
 

@@ -1,4 +1,3 @@
-using Telnolio.Utility.SistemskeKomponente;
 using Telnolio.DataSets;
 using System.Windows.Forms;
 using System.Xml;

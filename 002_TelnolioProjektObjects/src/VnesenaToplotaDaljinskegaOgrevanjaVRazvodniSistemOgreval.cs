@@ -2,7 +2,6 @@
 
 
 using Telnolio.DataSets;
-using Telnolio.DataAccess;
 
 #endregion NAMESPACES
 

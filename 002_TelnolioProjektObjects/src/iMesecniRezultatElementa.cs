@@ -1,5 +1,4 @@
 using System.Xml;
-using Telnolio.DataAccess;
 
 namespace Telnolio.ProjektObjects
 {

@@ -206,7 +206,10 @@ namespace ElveRen
         {
             // GetComboBoxInfo requires cbSize set to the struct size before the call.
             cbi.cbSize = Marshal.SizeOf(cbi);
-            return GetComboBoxInfo(Handle, ref cbi);
+            // Without user32 (Mono off Windows) there is no native list to watch, so the list
+            // handle stays zero and no ItemHover comes from the list.
+            try { return GetComboBoxInfo(Handle, ref cbi); }
+            catch (TypeLoadException) { return false; }
         }
 
         /// <summary>

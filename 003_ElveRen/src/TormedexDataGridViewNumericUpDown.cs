@@ -48,7 +48,10 @@ namespace ElveRen
 
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
-            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            // Mono's DataGridViewTextBoxCell puts its own text box in place of the grid's editing
+            // control here, so the base is skipped there.
+            if (Type.GetType("Mono.Runtime") == null)
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
             //process control
             TormedexDataGridViewNumericUpDownEditingControl ctl = this.DataGridView.EditingControl as TormedexDataGridViewNumericUpDownEditingControl;
             // Each cell takes its limits from the column it sits in, so one column's settings

@@ -45,7 +45,10 @@ namespace ElveRen
 
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
-            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            // Mono's DataGridViewTextBoxCell puts its own text box in place of the grid's editing
+            // control here, so the base is skipped there.
+            if (Type.GetType("Mono.Runtime") == null)
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
             //process control
             TormedexDataGridViewNumericUpDownWithEllipsesEditingControl ctl = this.DataGridView.EditingControl as TormedexDataGridViewNumericUpDownWithEllipsesEditingControl;
             // Spinner settings come from the column that holds this cell.

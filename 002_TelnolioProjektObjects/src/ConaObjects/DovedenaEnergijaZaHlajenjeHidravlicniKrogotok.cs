@@ -3,7 +3,6 @@ using System.Xml;
 using System.Windows.Forms;
 
 using Telnolio.DataSets.ProjektDataSetTableAdapters;
-using Telnolio.DataSets.ProjektDataSetTableAdapters.QueriesTableAdapters;
 using Telnolio.DataSets;
 
 

@@ -1,8 +1,6 @@
 using System;
 
 using Telnolio.DataSets;
-using Telnolio.ElveRen;
-using Telnolio.ProjektObjects.SifrantiObjects;
 
 namespace Telnolio.ProjektObjects.ConaObjects
 {

@@ -1,5 +1,4 @@
 using Telnolio.DataSets;
-using Telnolio.ElveRen;
 
 namespace Telnolio.ProjektObjects.ConaObjects
 {

@@ -3,17 +3,15 @@ using Telnolio.DataSets;
 using System.Linq;
 using System.Xml.Serialization;
 using System.Windows.Forms;
-using Telnolio.ProjektObjects.KomponentaObjects;
 using Telnolio.Utils;
 using ElveRen;
-using Telnolio.ProjektObjects.ProjektObjects;
 
 namespace Telnolio.ProjektObjects.ConaObjects
 {
     /// <summary>
     /// HVAC sistemi
     /// </summary>
-    public class HVACSistem : ElementCone
+    public partial class HVACSistem : ElementCone
     {
         #region izracun
 

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using Telnolio.ProjektObjects.ConaObjects;
-using Telnolio.DataAccess.ProjektTableAdapters;
-using Telnolio.DataAccess;
-using Telnolio.DataAccess.HVACSistemTableAdapters;
 
 namespace Telnolio.ProjektObjects.ConaObjects
 {

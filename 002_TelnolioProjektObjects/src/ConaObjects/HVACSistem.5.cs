@@ -1,4 +1,3 @@
-using Telnolio.ProjektData;
 
 namespace Telnolio.ProjektObjects.ConaObjects
 {

@@ -3,17 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
 using System.Windows.Forms;
-using Telnolio.BindableObjectsSupport;
 using ElveRen;
-using Telnolio.Language;
-using Telnolio.DataSets.IzracunDataSet;
-using Telnolio.DataSets.ReportsDataSet;
 using Telnolio.DataSets;
-using Telnolio.DataSets.ProjektDataSet;
-using Telnolio.Calculate.OpalniSistemiIzracun;
-using Telnolio.Calculate;
-using Telnolio.Library;
-using Telnolio.Calculate.CommonExport;
+using static Telnolio.DataSets.ProjektDataSet;
 
 namespace Telnolio.ProjektObjects.ConaObjects
 {

@@ -1,12 +1,7 @@
 using System.Windows.Forms;
 using Telnolio.DataSets;
-using Telnolio.ProjektObjects.ProjektObjects;
 using System.Xml;
-using Telnolio.Data_Access.Formulas;
-using Telnolio.ProjektObjects.ElementObjects;
 using Telnolio.ProjektObjects;
-using Telnolio.Data_Access.DrawQuadObjects;
-using Telnolio.Data_Access;
 
 namespace Telnolio.ProjektObjects.ConaObjects
 {

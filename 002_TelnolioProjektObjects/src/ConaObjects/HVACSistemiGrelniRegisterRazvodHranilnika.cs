@@ -10,7 +10,7 @@ namespace Telnolio.ProjektObjects.ConaObjects
 		private Telnolio.DataSets.ProjektDataSet.HVACSistemiGrelniRegisterRazvodHranilnikaRow hVACSistemiGrelniRegisterRazvodHranilnikaRow;
 		// Internal fields //
 		
-		private Telnolio.ProjektObjects.ConaObjects.Cona izbranaCona;
+		private Telnolio.ProjektObjects.Cona izbranaCona;
 		private int izbranaConaID;
 		
 		// external fields //

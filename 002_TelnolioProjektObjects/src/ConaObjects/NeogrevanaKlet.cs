@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Windows.Forms;
 using Telnolio.ProjektObjects.ConaObjects;
-using Telnolio.DataAccess;
 using Telnolio.DataSets;
 
 namespace Telnolio.ProjektObjects.ConaObjects

@@ -1,5 +1,4 @@
 using Telnolio.DataSets;
-using Telnolio.ProjektObjects.ConstructionLayerObject;
 using System;
 using System.Collections.Generic;
 using System.Xml;

@@ -61,7 +61,7 @@ namespace Telnolio.ProjektObjects.ConaObjects
             {
                 // A typed dataset FindBy returns null when the key has no row. An ID with no
                 // matching power class therefore throws here instead of returning an empty text.
-                return Telnolio.DataAccess.DataSets.SifrantiDataSet.NazivnaElektricnaMocVentilatorjevInRegulatorjev.FindByNazivnaElektricnaMocVentilatorjaInRegulatorjaID(this.NazivnaElektricnaMocVentilatorjaInRegulatorjaID).Opis;
+                return SifrantiDataSet.NazivnaElektricnaMocVentilatorjevInRegulatorjev.FindByNazivnaElektricnaMocVentilatorjaInRegulatorjaID(this.NazivnaElektricnaMocVentilatorjaInRegulatorjaID).Opis;
             }
         }
 

@@ -59,7 +59,7 @@ namespace Telnolio.ProjektObjects.ConaObjects
             {
                 // FindBy returns null for an unknown key. A power class ID with no row in the
                 // lookup table therefore throws here.
-                return Telnolio.DataAccess.DataSets.SifrantiDataSet.NazivnaElektricnaMocVentilatorjev.FindByNazivnaElektricnaMocVentilatorjaID(this.NazivnaElektricnaMocVentilatorjaID).Opis;
+                return SifrantiDataSet.NazivnaElektricnaMocVentilatorjev.FindByNazivnaElektricnaMocVentilatorjaID(this.NazivnaElektricnaMocVentilatorjaID).Opis;
             }
         }
 

@@ -1,6 +1,6 @@
 using System;
 using System.Xml;
-using Telnolio.DataSets.ProjektDataSet;
+using static Telnolio.DataSets.ProjektDataSet;
 using Telnolio.DataSets.ProjektDataSetTableAdapters;
 using System.Windows.Forms;
 

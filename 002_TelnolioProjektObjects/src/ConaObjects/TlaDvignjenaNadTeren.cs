@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml;
 
 using Telnolio.DataSets;
-using Telnolio.DataAccess;
 using ElveRen;
 
 namespace Telnolio.ProjektObjects.ConaObjects
