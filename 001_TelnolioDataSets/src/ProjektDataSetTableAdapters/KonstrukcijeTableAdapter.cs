@@ -137,8 +137,6 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			tableMapping.SourceTable = "Table";
 			tableMapping.DataSetTable = "Konstrukcije";
 			tableMapping.ColumnMappings.Add("KonstrukcijaID", "KonstrukcijaID");
-			tableMapping.ColumnMappings.Add("ProjektID", "ProjektID");
-			tableMapping.ColumnMappings.Add("TipKonstrukcijeID", "TipKonstrukcijeID");
 			this._adapter.TableMappings.Add(tableMapping);
 			this._adapter.DeleteCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.DeleteCommand.Connection = this.Connection;
@@ -147,17 +145,13 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "KonstrukcijaID", SourceVersion = global::System.Data.DataRowVersion.Original });
 			this._adapter.InsertCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.InsertCommand.Connection = this.Connection;
-			this._adapter.InsertCommand.CommandText = @"INSERT INTO [Konstrukcije] ([ProjektID], [TipKonstrukcijeID]) VALUES (@p1, @p2)";
+			this._adapter.InsertCommand.CommandText = @"INSERT INTO [Konstrukcije] () VALUES ()";
 			this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ProjektID" });
-			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "TipKonstrukcijeID" });
 			this._adapter.UpdateCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.UpdateCommand.Connection = this.Connection;
-			this._adapter.UpdateCommand.CommandText = @"UPDATE [Konstrukcije] SET [ProjektID] = @p1, [TipKonstrukcijeID] = @p2 WHERE (([KonstrukcijaID] = @p3))";
+			this._adapter.UpdateCommand.CommandText = @"UPDATE [Konstrukcije] SET  WHERE (([KonstrukcijaID] = @p1))";
 			this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ProjektID" });
-			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "TipKonstrukcijeID" });
-			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p3", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "KonstrukcijaID", SourceVersion = global::System.Data.DataRowVersion.Original });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "KonstrukcijaID", SourceVersion = global::System.Data.DataRowVersion.Original });
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -175,26 +169,17 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			this._commandCollection = new global::System.Data.SqlServerCe.SqlCeCommand[1];
 			this._commandCollection[0] = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._commandCollection[0].Connection = this.Connection;
-			this._commandCollection[0].CommandText = @"SELECT KonstrukcijaID, ProjektID, TipKonstrukcijeID FROM Konstrukcije WHERE ProjektID = @ProjektID";
+			this._commandCollection[0].CommandText = @"SELECT KonstrukcijaID FROM Konstrukcije";
 			this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-			this._commandCollection[0].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@ProjektID", DbType = global::System.Data.DbType.Int32, Size = 4, IsNullable = true, SourceColumn = "ProjektID" });
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 		[global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-		[global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
-		public virtual int FillByProjektID(ProjektDataSet.KonstrukcijeDataTable dataTable, global::System.Nullable<int> ProjektID)
+		[global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+		public virtual int Fill(ProjektDataSet.KonstrukcijeDataTable dataTable)
 		{
 			this.Adapter.SelectCommand = this.CommandCollection[0];
-			if ((ProjektID.HasValue == true))
-			{
-				this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ProjektID.Value));
-			}
-			else
-			{
-				this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
-			}
 			if ((this.ClearBeforeFill == true))
 			{
 				dataTable.Clear();

@@ -19,6 +19,29 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 
 		private bool _clearBeforeFill;
 
+		public void CorrectIdentityValueAfterUpdate(bool enabled)
+		{
+			if(enabled)
+			{
+				this.Adapter.RowUpdated += new global::System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(this.AdapterOnRowUpdated);
+			}
+			else
+			{
+				this.Adapter.RowUpdated -= new global::System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(this.AdapterOnRowUpdated);
+			}
+		}
+
+		private void AdapterOnRowUpdated(object sender, global::System.Data.SqlServerCe.SqlCeRowUpdatedEventArgs args)
+		{
+			if ((args.StatementType == global::System.Data.StatementType.Insert && args.Status == global::System.Data.UpdateStatus.Continue))
+			{
+				global::System.Data.SqlServerCe.SqlCeCommand idCommand = new global::System.Data.SqlServerCe.SqlCeCommand("SELECT @@IDENTITY", this.Connection);
+				args.Row.Table.Columns["PlastID"].ReadOnly = false;
+				args.Row["PlastID"] = System.Convert.ToInt32(idCommand.ExecuteScalar());
+				args.Row.Table.Columns["PlastID"].ReadOnly = true;
+			}
+		}
+
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 		public PlastiKonstrukcijeTableAdapter()
@@ -113,35 +136,25 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
 			tableMapping.SourceTable = "Table";
 			tableMapping.DataSetTable = "PlastiKonstrukcije";
-			tableMapping.ColumnMappings.Add("KonstrukcijaID", "KonstrukcijaID");
 			tableMapping.ColumnMappings.Add("PlastID", "PlastID");
-			tableMapping.ColumnMappings.Add("ProjektID", "ProjektID");
-			tableMapping.ColumnMappings.Add("Debelina", "Debelina");
+			tableMapping.ColumnMappings.Add("KonstrukcijaID", "KonstrukcijaID");
 			this._adapter.TableMappings.Add(tableMapping);
 			this._adapter.DeleteCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.DeleteCommand.Connection = this.Connection;
-			this._adapter.DeleteCommand.CommandText = "DELETE FROM [PlastiKonstrukcije] WHERE (([KonstrukcijaID] = @p1) AND ([PlastID] = @p2))";
+			this._adapter.DeleteCommand.CommandText = "DELETE FROM [PlastiKonstrukcije] WHERE (([PlastID] = @p1))";
 			this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
-			this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "KonstrukcijaID", SourceVersion = global::System.Data.DataRowVersion.Original });
-			this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "PlastID", SourceVersion = global::System.Data.DataRowVersion.Original });
+			this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "PlastID", SourceVersion = global::System.Data.DataRowVersion.Original });
 			this._adapter.InsertCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.InsertCommand.Connection = this.Connection;
-			this._adapter.InsertCommand.CommandText = @"INSERT INTO [PlastiKonstrukcije] ([KonstrukcijaID], [PlastID], [ProjektID], [Debelina]) VALUES (@p1, @p2, @p3, @p4)";
+			this._adapter.InsertCommand.CommandText = @"INSERT INTO [PlastiKonstrukcije] ([KonstrukcijaID]) VALUES (@p1)";
 			this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
 			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "KonstrukcijaID" });
-			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "PlastID" });
-			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p3", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ProjektID" });
-			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p4", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "Debelina" });
 			this._adapter.UpdateCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.UpdateCommand.Connection = this.Connection;
-			this._adapter.UpdateCommand.CommandText = @"UPDATE [PlastiKonstrukcije] SET [KonstrukcijaID] = @p1, [PlastID] = @p2, [ProjektID] = @p3, [Debelina] = @p4 WHERE (([KonstrukcijaID] = @p5) AND ([PlastID] = @p6))";
+			this._adapter.UpdateCommand.CommandText = @"UPDATE [PlastiKonstrukcije] SET [KonstrukcijaID] = @p1 WHERE (([PlastID] = @p2))";
 			this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
 			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "KonstrukcijaID" });
-			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "PlastID" });
-			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p3", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ProjektID" });
-			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p4", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "Debelina" });
-			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p5", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "KonstrukcijaID", SourceVersion = global::System.Data.DataRowVersion.Original });
-			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p6", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "PlastID", SourceVersion = global::System.Data.DataRowVersion.Original });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "PlastID", SourceVersion = global::System.Data.DataRowVersion.Original });
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -159,26 +172,17 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			this._commandCollection = new global::System.Data.SqlServerCe.SqlCeCommand[1];
 			this._commandCollection[0] = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._commandCollection[0].Connection = this.Connection;
-			this._commandCollection[0].CommandText = @"SELECT PlastiKonstrukcije.KonstrukcijaID, PlastiKonstrukcije.PlastID, PlastiKonstrukcije.ProjektID, PlastiKonstrukcije.Debelina FROM PlastiKonstrukcije INNER JOIN Konstrukcije ON PlastiKonstrukcije.KonstrukcijaID = Konstrukcije.KonstrukcijaID WHERE Konstrukcije.ProjektID = @ProjektID";
+			this._commandCollection[0].CommandText = @"SELECT PlastID, KonstrukcijaID FROM PlastiKonstrukcije";
 			this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-			this._commandCollection[0].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@ProjektID", DbType = global::System.Data.DbType.Int32, Size = 4, IsNullable = true, SourceColumn = "ProjektID" });
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 		[global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-		[global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
-		public virtual int FillByProjektID(ProjektDataSet.PlastiKonstrukcijeDataTable dataTable, global::System.Nullable<int> ProjektID)
+		[global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+		public virtual int Fill(ProjektDataSet.PlastiKonstrukcijeDataTable dataTable)
 		{
 			this.Adapter.SelectCommand = this.CommandCollection[0];
-			if ((ProjektID.HasValue == true))
-			{
-				this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ProjektID.Value));
-			}
-			else
-			{
-				this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
-			}
 			if ((this.ClearBeforeFill == true))
 			{
 				dataTable.Clear();

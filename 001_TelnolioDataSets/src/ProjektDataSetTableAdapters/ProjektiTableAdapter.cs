@@ -137,10 +137,6 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			tableMapping.SourceTable = "Table";
 			tableMapping.DataSetTable = "Projekti";
 			tableMapping.ColumnMappings.Add("ProjektID", "ProjektID");
-			tableMapping.ColumnMappings.Add("Naziv", "Naziv");
-			tableMapping.ColumnMappings.Add("G", "G");
-			tableMapping.ColumnMappings.Add("D", "D");
-			tableMapping.ColumnMappings.Add("I", "I");
 			this._adapter.TableMappings.Add(tableMapping);
 			this._adapter.DeleteCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.DeleteCommand.Connection = this.Connection;
@@ -149,21 +145,13 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ProjektID", SourceVersion = global::System.Data.DataRowVersion.Original });
 			this._adapter.InsertCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.InsertCommand.Connection = this.Connection;
-			this._adapter.InsertCommand.CommandText = @"INSERT INTO [Projekti] ([Naziv], [G], [D], [I]) VALUES (@p1, @p2, @p3, @p4)";
+			this._adapter.InsertCommand.CommandText = @"INSERT INTO [Projekti] () VALUES ()";
 			this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", IsNullable = true, SourceColumn = "Naziv" });
-			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", DbType = global::System.Data.DbType.Guid, IsNullable = true, SourceColumn = "G" });
-			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p3", DbType = global::System.Data.DbType.DateTime, IsNullable = true, SourceColumn = "D" });
-			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p4", DbType = global::System.Data.DbType.Binary, IsNullable = true, SourceColumn = "I" });
 			this._adapter.UpdateCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.UpdateCommand.Connection = this.Connection;
-			this._adapter.UpdateCommand.CommandText = @"UPDATE [Projekti] SET [Naziv] = @p1, [G] = @p2, [D] = @p3, [I] = @p4 WHERE (([ProjektID] = @p5))";
+			this._adapter.UpdateCommand.CommandText = @"UPDATE [Projekti] SET  WHERE (([ProjektID] = @p1))";
 			this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", IsNullable = true, SourceColumn = "Naziv" });
-			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", DbType = global::System.Data.DbType.Guid, IsNullable = true, SourceColumn = "G" });
-			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p3", DbType = global::System.Data.DbType.DateTime, IsNullable = true, SourceColumn = "D" });
-			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p4", DbType = global::System.Data.DbType.Binary, IsNullable = true, SourceColumn = "I" });
-			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p5", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ProjektID", SourceVersion = global::System.Data.DataRowVersion.Original });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ProjektID", SourceVersion = global::System.Data.DataRowVersion.Original });
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -181,11 +169,11 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			this._commandCollection = new global::System.Data.SqlServerCe.SqlCeCommand[2];
 			this._commandCollection[0] = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._commandCollection[0].Connection = this.Connection;
-			this._commandCollection[0].CommandText = @"SELECT ProjektID, Naziv, G, D, I FROM Projekti";
+			this._commandCollection[0].CommandText = @"SELECT ProjektID FROM Projekti";
 			this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
 			this._commandCollection[1] = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._commandCollection[1].Connection = this.Connection;
-			this._commandCollection[1].CommandText = @"SELECT ProjektID, Naziv, G, D, I FROM Projekti WHERE ProjektID = @ProjektID";
+			this._commandCollection[1].CommandText = @"SELECT ProjektID FROM Projekti WHERE ProjektID = @ProjektID";
 			this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
 			this._commandCollection[1].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@ProjektID", DbType = global::System.Data.DbType.Int32, Size = 4, IsNullable = true, SourceColumn = "ProjektID" });
 		}

@@ -19,6 +19,29 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 
 		private bool _clearBeforeFill;
 
+		public void CorrectIdentityValueAfterUpdate(bool enabled)
+		{
+			if(enabled)
+			{
+				this.Adapter.RowUpdated += new global::System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(this.AdapterOnRowUpdated);
+			}
+			else
+			{
+				this.Adapter.RowUpdated -= new global::System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(this.AdapterOnRowUpdated);
+			}
+		}
+
+		private void AdapterOnRowUpdated(object sender, global::System.Data.SqlServerCe.SqlCeRowUpdatedEventArgs args)
+		{
+			if ((args.StatementType == global::System.Data.StatementType.Insert && args.Status == global::System.Data.UpdateStatus.Continue))
+			{
+				global::System.Data.SqlServerCe.SqlCeCommand idCommand = new global::System.Data.SqlServerCe.SqlCeCommand("SELECT @@IDENTITY", this.Connection);
+				args.Row.Table.Columns["TipKonstrukcijeID"].ReadOnly = false;
+				args.Row["TipKonstrukcijeID"] = System.Convert.ToInt32(idCommand.ExecuteScalar());
+				args.Row.Table.Columns["TipKonstrukcijeID"].ReadOnly = true;
+			}
+		}
+
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 		public TipiKonstrukcijTableAdapter()
@@ -114,7 +137,6 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			tableMapping.SourceTable = "Table";
 			tableMapping.DataSetTable = "TipiKonstrukcij";
 			tableMapping.ColumnMappings.Add("TipKonstrukcijeID", "TipKonstrukcijeID");
-			tableMapping.ColumnMappings.Add("TipKonstrukcije", "TipKonstrukcije");
 			this._adapter.TableMappings.Add(tableMapping);
 			this._adapter.DeleteCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.DeleteCommand.Connection = this.Connection;
@@ -123,17 +145,13 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "TipKonstrukcijeID", SourceVersion = global::System.Data.DataRowVersion.Original });
 			this._adapter.InsertCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.InsertCommand.Connection = this.Connection;
-			this._adapter.InsertCommand.CommandText = @"INSERT INTO [TipiKonstrukcij] ([TipKonstrukcijeID], [TipKonstrukcije]) VALUES (@p1, @p2)";
+			this._adapter.InsertCommand.CommandText = @"INSERT INTO [TipiKonstrukcij] () VALUES ()";
 			this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "TipKonstrukcijeID" });
-			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", IsNullable = true, SourceColumn = "TipKonstrukcije" });
 			this._adapter.UpdateCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.UpdateCommand.Connection = this.Connection;
-			this._adapter.UpdateCommand.CommandText = @"UPDATE [TipiKonstrukcij] SET [TipKonstrukcijeID] = @p1, [TipKonstrukcije] = @p2 WHERE (([TipKonstrukcijeID] = @p3))";
+			this._adapter.UpdateCommand.CommandText = @"UPDATE [TipiKonstrukcij] SET  WHERE (([TipKonstrukcijeID] = @p1))";
 			this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "TipKonstrukcijeID" });
-			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", IsNullable = true, SourceColumn = "TipKonstrukcije" });
-			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p3", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "TipKonstrukcijeID", SourceVersion = global::System.Data.DataRowVersion.Original });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "TipKonstrukcijeID", SourceVersion = global::System.Data.DataRowVersion.Original });
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -151,7 +169,7 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			this._commandCollection = new global::System.Data.SqlServerCe.SqlCeCommand[1];
 			this._commandCollection[0] = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._commandCollection[0].Connection = this.Connection;
-			this._commandCollection[0].CommandText = @"SELECT TipKonstrukcijeID, TipKonstrukcije FROM TipiKonstrukcij";
+			this._commandCollection[0].CommandText = @"SELECT TipKonstrukcijeID FROM TipiKonstrukcij";
 			this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
 		}
 

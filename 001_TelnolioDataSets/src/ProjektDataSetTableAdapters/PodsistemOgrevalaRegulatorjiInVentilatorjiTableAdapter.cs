@@ -1,0 +1,226 @@
+namespace Telnolio.DataSets.ProjektDataSetTableAdapters
+{
+	/// <summary>
+	///Represents the connection and commands used to retrieve and save data.
+	///</summary>
+	[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+	[global::System.ComponentModel.ToolboxItem(true)]
+	[global::System.ComponentModel.DataObjectAttribute(true)]
+	[global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
+		", Version=10.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+	[global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+	public class PodsistemOgrevalaRegulatorjiInVentilatorjiTableAdapter : global::System.ComponentModel.Component
+	{
+		private global::System.Data.SqlServerCe.SqlCeDataAdapter _adapter;
+
+		private global::System.Data.SqlServerCe.SqlCeConnection _connection;
+
+		private global::System.Data.SqlServerCe.SqlCeCommand[] _commandCollection;
+
+		private bool _clearBeforeFill;
+
+		public void CorrectIdentityValueAfterUpdate(bool enabled)
+		{
+			if(enabled)
+			{
+				this.Adapter.RowUpdated += new global::System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(this.AdapterOnRowUpdated);
+			}
+			else
+			{
+				this.Adapter.RowUpdated -= new global::System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(this.AdapterOnRowUpdated);
+			}
+		}
+
+		private void AdapterOnRowUpdated(object sender, global::System.Data.SqlServerCe.SqlCeRowUpdatedEventArgs args)
+		{
+			if ((args.StatementType == global::System.Data.StatementType.Insert && args.Status == global::System.Data.UpdateStatus.Continue))
+			{
+				global::System.Data.SqlServerCe.SqlCeCommand idCommand = new global::System.Data.SqlServerCe.SqlCeCommand("SELECT @@IDENTITY", this.Connection);
+				args.Row.Table.Columns["ElementPodrobnostID"].ReadOnly = false;
+				args.Row["ElementPodrobnostID"] = System.Convert.ToInt32(idCommand.ExecuteScalar());
+				args.Row.Table.Columns["ElementPodrobnostID"].ReadOnly = true;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+		public PodsistemOgrevalaRegulatorjiInVentilatorjiTableAdapter()
+		{
+			this.ClearBeforeFill = true;
+		}
+
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+		private global::System.Data.SqlServerCe.SqlCeDataAdapter Adapter
+		{
+			get
+			{
+				if ((this._adapter == null))
+				{
+					this.InitAdapter();
+				}
+				return this._adapter;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+		internal global::System.Data.SqlServerCe.SqlCeConnection Connection
+		{
+			get
+			{
+				if ((this._connection == null))
+				{
+					this.InitConnection();
+				}
+				return this._connection;
+			}
+			set
+			{
+				this._connection = value;
+				if ((this.Adapter.InsertCommand != null))
+				{
+					this.Adapter.InsertCommand.Connection = value;
+				}
+				if ((this.Adapter.DeleteCommand != null))
+				{
+					this.Adapter.DeleteCommand.Connection = value;
+				}
+				if ((this.Adapter.UpdateCommand != null))
+				{
+					this.Adapter.UpdateCommand.Connection = value;
+				}
+				for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1))
+				{
+					if ((this.CommandCollection[i] != null))
+					{
+						((global::System.Data.SqlServerCe.SqlCeCommand)(this.CommandCollection[i])).Connection = value;
+					}
+				}
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+		protected global::System.Data.SqlServerCe.SqlCeCommand[] CommandCollection
+		{
+			get
+			{
+				if ((this._commandCollection == null))
+				{
+					this.InitCommandCollection();
+				}
+				return this._commandCollection;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+		public bool ClearBeforeFill
+		{
+			get
+			{
+				return this._clearBeforeFill;
+			}
+			set
+			{
+				this._clearBeforeFill = value;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+		private void InitAdapter()
+		{
+			this._adapter = new global::System.Data.SqlServerCe.SqlCeDataAdapter();
+			global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+			tableMapping.SourceTable = "Table";
+			tableMapping.DataSetTable = "PodsistemOgrevalaRegulatorjiInVentilatorji";
+			tableMapping.ColumnMappings.Add("ElementPodrobnostID", "ElementPodrobnostID");
+			tableMapping.ColumnMappings.Add("ProjektID", "ProjektID");
+			tableMapping.ColumnMappings.Add("ElementID", "ElementID");
+			tableMapping.ColumnMappings.Add("ConaID", "ConaID");
+			this._adapter.TableMappings.Add(tableMapping);
+			this._adapter.DeleteCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
+			this._adapter.DeleteCommand.Connection = this.Connection;
+			this._adapter.DeleteCommand.CommandText = "DELETE FROM [PodsistemOgrevalaRegulatorjiInVentilatorji] WHERE (([ElementPodrobnostID] = @p1))";
+			this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
+			this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ElementPodrobnostID", SourceVersion = global::System.Data.DataRowVersion.Original });
+			this._adapter.InsertCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
+			this._adapter.InsertCommand.Connection = this.Connection;
+			this._adapter.InsertCommand.CommandText = @"INSERT INTO [PodsistemOgrevalaRegulatorjiInVentilatorji] ([ProjektID], [ElementID], [ConaID]) VALUES (@p1, @p2, @p3)";
+			this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ProjektID" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ElementID" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p3", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ConaID" });
+			this._adapter.UpdateCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
+			this._adapter.UpdateCommand.Connection = this.Connection;
+			this._adapter.UpdateCommand.CommandText = @"UPDATE [PodsistemOgrevalaRegulatorjiInVentilatorji] SET [ProjektID] = @p1, [ElementID] = @p2, [ConaID] = @p3 WHERE (([ElementPodrobnostID] = @p4))";
+			this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ProjektID" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ElementID" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p3", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ConaID" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p4", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ElementPodrobnostID", SourceVersion = global::System.Data.DataRowVersion.Original });
+		}
+
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+		private void InitConnection()
+		{
+			this._connection = new global::System.Data.SqlServerCe.SqlCeConnection();
+			this._connection.ConnectionString = Telnolio.Properties.Settings.Default.TormedexConnectionString;
+		}
+
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+		private void InitCommandCollection()
+		{
+			this._commandCollection = new global::System.Data.SqlServerCe.SqlCeCommand[1];
+			this._commandCollection[0] = new global::System.Data.SqlServerCe.SqlCeCommand();
+			this._commandCollection[0].Connection = this.Connection;
+			this._commandCollection[0].CommandText = @"SELECT ElementPodrobnostID, ProjektID, ElementID, ConaID FROM PodsistemOgrevalaRegulatorjiInVentilatorji WHERE ProjektID = @ProjektID";
+			this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+			this._commandCollection[0].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@ProjektID", DbType = global::System.Data.DbType.Int32, Size = 4, IsNullable = true, SourceColumn = "ProjektID" });
+		}
+
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+		[global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+		[global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+		public virtual int FillByProjektID(ProjektDataSet.PodsistemOgrevalaRegulatorjiInVentilatorjiDataTable dataTable, global::System.Nullable<int> ProjektID)
+		{
+			this.Adapter.SelectCommand = this.CommandCollection[0];
+			if ((ProjektID.HasValue == true))
+			{
+				this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ProjektID.Value));
+			}
+			else
+			{
+				this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+			}
+			if ((this.ClearBeforeFill == true))
+			{
+				dataTable.Clear();
+			}
+			int returnValue = this.Adapter.Fill(dataTable);
+			return returnValue;
+		}
+
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+		[global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+		public virtual int Update(global::System.Data.DataRow dataRow)
+		{
+			return this.Adapter.Update(new global::System.Data.DataRow[] {
+						dataRow});
+		}
+
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+		[global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+		public virtual int Update(global::System.Data.DataRow[] dataRows)
+		{
+			return this.Adapter.Update(dataRows);
+		}
+	}
+}
