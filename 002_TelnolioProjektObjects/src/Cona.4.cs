@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using ElveRen;
 using Telnolio.DataSets;
 using Telnolio.ProjektObjects.ConaObjects;
+using ElementiCone = Telnolio.Utils.TormedexUtils.ElementiCone;
 
 #endregion
 

@@ -12,6 +12,16 @@ namespace Telnolio.ProjektObjects
     /// </summary>
     public partial class Cona
     {        
+        /// <summary>
+        /// TipZnizanjaTemperatureObKoncuTednaID: new zones get 1, no weekend set-back.
+        /// </summary>
+        public enum TipiZnizanjaTemperatureObKoncuTedna
+        {
+            Ne = 1,
+            Da,
+            Bilinearno
+        }
+
         #region DovedenaEnergijaZaHlajenje
 
         public DovedenaEnergijaZaHlajenje DodajDovedenoEnergijoZaHlajenje()

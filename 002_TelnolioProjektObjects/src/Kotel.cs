@@ -13,6 +13,14 @@ namespace Telnolio.ProjektObjects
     /// </summary>
     public class Kotel : ElementProjekta
     {       
+        /// <summary>
+        /// TipKotlaID of the TipiKotlov code table; a new boiler gets the first entry.
+        /// </summary>
+        public enum TipKotla
+        {
+            EnosobniInKombinirani = 1
+        }
+
         private ProjektDataSet.KotliRow kotelRow;
         public ProjektDataSet.KotliRow KotelRow
         {

@@ -11,6 +11,28 @@ namespace Telnolio.ProjektObjects
 	
 	public class PodsistemRazvodOgrevalnegaSistema : ElementProjekta
 	{
+		/// <summary>
+		/// NapakaID of this element: 0 or its own errors from the 1700 range.
+		/// </summary>
+		public static class NapakeLista
+		{
+			public enum Napake
+			{
+				BrezNapake = 0,
+				NiPodsistemaOgrevala = 1701,
+				NapakaElementaProjekta = 1702
+			}
+		}
+
+		/// <summary>
+		/// TipSistemaPROSID: 1 local, 2 central system.
+		/// </summary>
+		public enum PROSTipiSistemov
+		{
+			lokalni = 1,
+			centralni = 2
+		}
+
 		#region Curent row
 		/// <summary>
 		/// Trenutna vrstica v DataSetu

@@ -10,6 +10,18 @@ namespace Telnolio.ProjektObjects
 	/// </summary>
 	public class PodsistemRazvodOgrevalnegaSistemaRazvod : ElementPodrobnost
 	{
+		/// <summary>
+		/// NapakaID of a run; the owning element then records the next code (1709, 1711).
+		/// </summary>
+		public static class NapakeLista
+		{
+			public enum Napake
+			{
+				NimaCone = 1708,
+				NapakaCone = 1710
+			}
+		}
+
 		ProjektDataSet.PodsistemRazvodOgrevalnegaSistemaRazvodRow podsistemRazvodOgrevalnegaSistemaRazvodRow;
 
         /// <summary>

@@ -375,7 +375,7 @@ namespace Telnolio.ProjektObjects
                         // are saved with the project. A plain reference to any other material is
                         // written inside its construction and is expected to resolve from shared
                         // data on load. Null materials are skipped.
-                        if (plast.Material != null && (plast.Material.Vrsta == Constants.Constants.MaterialVrsta.MaterialZObstojecoZidavo || plast.Material.Opuscen))
+                        if (plast.Material != null && (plast.Material.Vrsta == (int)Telnolio.Utils.TormedexUtils.VrsteMateriala.Moji || plast.Material.Opuscen))
                         {
                             // List.Contains uses Material's equality, which is reference equality
                             // unless Material overrides it. This keeps each shared material to one

@@ -4910,14 +4910,14 @@ namespace Telnolio.ProjektObjects
             // older files.
             if (importHelper.SaveFileVersion < 13)
             {
-                tipIzracunaNotranjihDobitkovID = (int)pTipIzracunaNotranjihDobitkov.ENA_CONA;
+                tipIzracunaNotranjihDobitkovID = (int)Telnolio.Utils.TormedexUtils.TipiIzracunovNotranjihDobitkov.Osnoven;
             }
             else
             {
                 // The element name is spelled "TipIzracaNotranjihDobitkovID". It must match the
                 // name used when saving, or the value silently falls back to one zone.
                 childNode = (XmlElement)element.SelectSingleNode("TipIzracaNotranjihDobitkovID");
-                tipIzracunaNotranjihDobitkovID = (int)pTipIzracunaNotranjihDobitkov.ENA_CONA;
+                tipIzracunaNotranjihDobitkovID = (int)Telnolio.Utils.TormedexUtils.TipiIzracunovNotranjihDobitkov.Osnoven;
                 if (childNode != null)
                 {
                     if (!childNode.IsEmpty)
@@ -5218,7 +5218,7 @@ namespace Telnolio.ProjektObjects
 
             // Files without this element use the dynamic method for the building's heat capacity.
             childNode = (XmlElement)element.SelectSingleNode("TipIzracunaToplotneKapaciteteStavbeID");
-            tipIzracunaToplotneKapaciteteStavbeID = (int)pTipIzracunaToplotneKapaciteteStavbe.DINAMICNI;
+            tipIzracunaToplotneKapaciteteStavbeID = (int)Telnolio.Utils.TormedexUtils.TipiIzracunaToplotneKapaciteteStavbe.SISTENISO13790;
             if (childNode != null)
             {
                 if (!childNode.IsEmpty)
@@ -5272,5 +5272,11 @@ namespace Telnolio.ProjektObjects
             PripraviMesecniRezultatiInfo();
 
         }
+
+        // Lookup IDs that files without these elements fall back to (ID 1, as when the row's
+        // column is null).
+        enum pNacinGradnje { NOVOGRADNJA = 1 }
+        enum pLegaStavebe { SAMOSTOJNA = 1 }
+        enum pZavetrovanost { BLAGA_ZAVETRJENOST = 1 }
     }
 }

@@ -116,7 +116,7 @@ namespace Telnolio.ProjektObjects
             // 45.
             ProjektDataSet.PVSistemRow pvSistemRow = ProjektDataSet.PVSistem.NewPVSistemRow();
             pvSistemRow.ProjektID = ProjektID;
-            pvSistemRow.ElementTip = (byte)Dokument.Element.Tip.PVSistem;
+            pvSistemRow.ElementTip = (byte)Telnolio.Utils.TormedexUtils.Elementi.PV;
             pvSistemRow.SifraElementa = "";
             pvSistemRow.OpisElementa = "";
             pvSistemRow.A = 0.0;

@@ -9,6 +9,15 @@ namespace Telnolio.ProjektObjects
     /// </summary>
     public class SkupinaMaterialovTormedexInSplosni : SkupinaMaterialov
     {
+        /// <summary>
+        /// Vrsta of the materials of this group, as TormedexUtils.VrsteMateriala.
+        /// </summary>
+        public enum eSkupineMaterialov
+        {
+            Tormedex = 1,
+            Splosni = 2
+        }
+
         public override bool DovoliDodajanje
         {
             get { return false; }

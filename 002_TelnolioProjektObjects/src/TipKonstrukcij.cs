@@ -11,6 +11,22 @@ namespace Telnolio.ProjektObjects
     public abstract class TipKonstrukcij
     {
         /// <summary>
+        /// VrstaKonstrukcije of the own constructions, as TormedexUtils.VrsteKonstrukcij.
+        /// </summary>
+        public enum DelovanjeToplotneZascite
+        {
+            Moje = 3
+        }
+
+        /// <summary>
+        /// UsmeritevID of the Usmeritve code table; 1 is south.
+        /// </summary>
+        public enum USMERITVE
+        {
+            JUG = 1
+        }
+
+        /// <summary>
         /// Base for a construction type bound to one TipiKonstrukcijRow. Subclasses decide which
         /// constructions of the type are loaded and whether constructions may be added.
         /// </summary>

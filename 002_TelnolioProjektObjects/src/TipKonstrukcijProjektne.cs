@@ -12,6 +12,16 @@ namespace Telnolio.ProjektObjects
 	/// </summary>
 	public class TipKonstrukcijProjektne : TipKonstrukcij
 	{
+		/// <summary>
+		/// Projekt.TipIzracunaID of the two regulations with their own limits, as
+		/// TormedexUtils.TipiIzracuna.
+		/// </summary>
+		public enum TIP_IZRACUNA
+		{
+			ULr522010 = 1,
+			ULr422002 = 4
+		}
+
 		private Projekt projekt;
 		public Projekt Projekt
 		{

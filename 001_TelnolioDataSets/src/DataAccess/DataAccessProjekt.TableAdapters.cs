@@ -9,6 +9,12 @@ namespace Telnolio.DataSets
 	public partial class DataAccessProjekt
 	{
 		private ProjektiTableAdapter projektiTableAdapter;
+		private SkupineMaterialovTableAdapter skupineMaterialovTableAdapter;
+		private MaterialiTableAdapter materialiTableAdapter;
+		private DovoljeneVrednostiDebelineMaterialaTableAdapter dovoljeneVrednostiDebelineMaterialaTableAdapter;
+		private TipiKonstrukcijTableAdapter tipiKonstrukcijTableAdapter;
+		private KonstrukcijeTableAdapter konstrukcijeTableAdapter;
+		private PlastiKonstrukcijeTableAdapter plastiKonstrukcijeTableAdapter;
 		private EnergentiProjektaTableAdapter energentiProjektaTableAdapter;
 		private KlasifikacijeObjektaTableAdapter klasifikacijeObjektaTableAdapter;
 		private SoncnaSevanjaProjektaTableAdapter soncnaSevanjaProjektaTableAdapter;
@@ -80,16 +86,30 @@ namespace Telnolio.DataSets
 		private SoncniSprejemnikiTableAdapter soncniSprejemnikiTableAdapter;
 		private SSEULRS422002TableAdapter sSEULRS422002TableAdapter;
 		private VnesenaToplotaGeneratorjevToploteVRazvodneSistemeOgrevalTableAdapter vnesenaToplotaGeneratorjevToploteVRazvodneSistemeOgrevalTableAdapter;
-		private SkupineMaterialovTableAdapter skupineMaterialovTableAdapter;
-		private MaterialiTableAdapter materialiTableAdapter;
-		private DovoljeneVrednostiDebelineMaterialaTableAdapter dovoljeneVrednostiDebelineMaterialaTableAdapter;
-		private TipiKonstrukcijTableAdapter tipiKonstrukcijTableAdapter;
-		private KonstrukcijeTableAdapter konstrukcijeTableAdapter;
-		private PlastiKonstrukcijeTableAdapter plastiKonstrukcijeTableAdapter;
 
 		public ProjektiTableAdapter ProjektiTableAdapter
 		{
 			get { return projektiTableAdapter; }
+		}
+
+		public MaterialiTableAdapter MaterialiTableAdapter
+		{
+			get { return materialiTableAdapter; }
+		}
+
+		public DovoljeneVrednostiDebelineMaterialaTableAdapter DovoljeneVrednostiDebelineMaterialaTableAdapter
+		{
+			get { return dovoljeneVrednostiDebelineMaterialaTableAdapter; }
+		}
+
+		public KonstrukcijeTableAdapter KonstrukcijeTableAdapter
+		{
+			get { return konstrukcijeTableAdapter; }
+		}
+
+		public PlastiKonstrukcijeTableAdapter PlastiKonstrukcijeTableAdapter
+		{
+			get { return plastiKonstrukcijeTableAdapter; }
 		}
 
 		public EnergentiProjektaTableAdapter EnergentiProjektaTableAdapter
@@ -442,31 +462,31 @@ namespace Telnolio.DataSets
 			get { return vnesenaToplotaGeneratorjevToploteVRazvodneSistemeOgrevalTableAdapter; }
 		}
 
-		public MaterialiTableAdapter MaterialiTableAdapter
-		{
-			get { return materialiTableAdapter; }
-		}
-
-		public DovoljeneVrednostiDebelineMaterialaTableAdapter DovoljeneVrednostiDebelineMaterialaTableAdapter
-		{
-			get { return dovoljeneVrednostiDebelineMaterialaTableAdapter; }
-		}
-
-		public KonstrukcijeTableAdapter KonstrukcijeTableAdapter
-		{
-			get { return konstrukcijeTableAdapter; }
-		}
-
-		public PlastiKonstrukcijeTableAdapter PlastiKonstrukcijeTableAdapter
-		{
-			get { return plastiKonstrukcijeTableAdapter; }
-		}
-
 		private void InitTableAdapters()
 		{
 			projektiTableAdapter = new ProjektiTableAdapter();
 			projektiTableAdapter.Connection = connection;
 			projektiTableAdapter.CorrectIdentityValueAfterUpdate(true);
+			skupineMaterialovTableAdapter = new SkupineMaterialovTableAdapter();
+			skupineMaterialovTableAdapter.Connection = connection;
+			skupineMaterialovTableAdapter.CorrectIdentityValueAfterUpdate(true);
+			materialiTableAdapter = new MaterialiTableAdapter();
+			materialiTableAdapter.Connection = connection;
+			materialiTableAdapter.CorrectIdentityValueAfterUpdate(true);
+			dovoljeneVrednostiDebelineMaterialaTableAdapter = new DovoljeneVrednostiDebelineMaterialaTableAdapter();
+			dovoljeneVrednostiDebelineMaterialaTableAdapter.Connection = connection;
+			dovoljeneVrednostiDebelineMaterialaTableAdapter.CorrectIdentityValueAfterUpdate(true);
+			tipiKonstrukcijTableAdapter = new TipiKonstrukcijTableAdapter();
+			tipiKonstrukcijTableAdapter.Connection = connection;
+			tipiKonstrukcijTableAdapter.CorrectIdentityValueAfterUpdate(true);
+			konstrukcijeTableAdapter = new KonstrukcijeTableAdapter();
+			konstrukcijeTableAdapter.Connection = connection;
+			konstrukcijeTableAdapter.CorrectIdentityValueAfterUpdate(true);
+			konstrukcijeTableAdapter.ClearBeforeFill = false;
+			plastiKonstrukcijeTableAdapter = new PlastiKonstrukcijeTableAdapter();
+			plastiKonstrukcijeTableAdapter.Connection = connection;
+			plastiKonstrukcijeTableAdapter.CorrectIdentityValueAfterUpdate(true);
+			plastiKonstrukcijeTableAdapter.ClearBeforeFill = false;
 			energentiProjektaTableAdapter = new EnergentiProjektaTableAdapter();
 			energentiProjektaTableAdapter.Connection = connection;
 			energentiProjektaTableAdapter.CorrectIdentityValueAfterUpdate(true);
@@ -678,26 +698,6 @@ namespace Telnolio.DataSets
 			vnesenaToplotaGeneratorjevToploteVRazvodneSistemeOgrevalTableAdapter = new VnesenaToplotaGeneratorjevToploteVRazvodneSistemeOgrevalTableAdapter();
 			vnesenaToplotaGeneratorjevToploteVRazvodneSistemeOgrevalTableAdapter.Connection = connection;
 			vnesenaToplotaGeneratorjevToploteVRazvodneSistemeOgrevalTableAdapter.CorrectIdentityValueAfterUpdate(true);
-			skupineMaterialovTableAdapter = new SkupineMaterialovTableAdapter();
-			skupineMaterialovTableAdapter.Connection = connection;
-			skupineMaterialovTableAdapter.CorrectIdentityValueAfterUpdate(true);
-			materialiTableAdapter = new MaterialiTableAdapter();
-			materialiTableAdapter.Connection = connection;
-			materialiTableAdapter.CorrectIdentityValueAfterUpdate(true);
-			dovoljeneVrednostiDebelineMaterialaTableAdapter = new DovoljeneVrednostiDebelineMaterialaTableAdapter();
-			dovoljeneVrednostiDebelineMaterialaTableAdapter.Connection = connection;
-			dovoljeneVrednostiDebelineMaterialaTableAdapter.CorrectIdentityValueAfterUpdate(true);
-			tipiKonstrukcijTableAdapter = new TipiKonstrukcijTableAdapter();
-			tipiKonstrukcijTableAdapter.Connection = connection;
-			tipiKonstrukcijTableAdapter.CorrectIdentityValueAfterUpdate(true);
-			konstrukcijeTableAdapter = new KonstrukcijeTableAdapter();
-			konstrukcijeTableAdapter.Connection = connection;
-			konstrukcijeTableAdapter.CorrectIdentityValueAfterUpdate(true);
-			konstrukcijeTableAdapter.ClearBeforeFill = false;
-			plastiKonstrukcijeTableAdapter = new PlastiKonstrukcijeTableAdapter();
-			plastiKonstrukcijeTableAdapter.Connection = connection;
-			plastiKonstrukcijeTableAdapter.CorrectIdentityValueAfterUpdate(true);
-			plastiKonstrukcijeTableAdapter.ClearBeforeFill = false;
 		}
 
 		/// <summary>
@@ -709,8 +709,8 @@ namespace Telnolio.DataSets
 			materialiTableAdapter.Fill(projektDataSet.Materiali);
 			dovoljeneVrednostiDebelineMaterialaTableAdapter.Fill(projektDataSet.DovoljeneVrednostiDebelineMateriala);
 			tipiKonstrukcijTableAdapter.Fill(projektDataSet.TipiKonstrukcij);
-			konstrukcijeTableAdapter.Fill(projektDataSet.Konstrukcije);
-			plastiKonstrukcijeTableAdapter.Fill(projektDataSet.PlastiKonstrukcije);
+			konstrukcijeTableAdapter.FillByProjektID(projektDataSet.Konstrukcije, 0);
+			plastiKonstrukcijeTableAdapter.FillByProjektID(projektDataSet.PlastiKonstrukcije, 0);
 		}
 
 		/// <summary>
@@ -719,6 +719,8 @@ namespace Telnolio.DataSets
 		private void FillByProjektID(ProjektDataSet dataSet, int projektID)
 		{
 			projektiTableAdapter.FillByProjektID(dataSet.Projekti, projektID);
+			konstrukcijeTableAdapter.FillByProjektID(dataSet.Konstrukcije, projektID);
+			plastiKonstrukcijeTableAdapter.FillByProjektID(dataSet.PlastiKonstrukcije, projektID);
 			energentiProjektaTableAdapter.FillByProjektID(dataSet.EnergentiProjekta, projektID);
 			klasifikacijeObjektaTableAdapter.FillByProjektID(dataSet.KlasifikacijeObjekta, projektID);
 			soncnaSevanjaProjektaTableAdapter.FillByProjektID(dataSet.SoncnaSevanjaProjekta, projektID);
@@ -798,6 +800,24 @@ namespace Telnolio.DataSets
 			{
 				case "Projekti":
 					projektiTableAdapter.Update(rows);
+					break;
+				case "SkupineMaterialov":
+					skupineMaterialovTableAdapter.Update(rows);
+					break;
+				case "Materiali":
+					materialiTableAdapter.Update(rows);
+					break;
+				case "DovoljeneVrednostiDebelineMateriala":
+					dovoljeneVrednostiDebelineMaterialaTableAdapter.Update(rows);
+					break;
+				case "TipiKonstrukcij":
+					tipiKonstrukcijTableAdapter.Update(rows);
+					break;
+				case "Konstrukcije":
+					konstrukcijeTableAdapter.Update(rows);
+					break;
+				case "PlastiKonstrukcije":
+					plastiKonstrukcijeTableAdapter.Update(rows);
 					break;
 				case "EnergentiProjekta":
 					energentiProjektaTableAdapter.Update(rows);
@@ -1011,24 +1031,6 @@ namespace Telnolio.DataSets
 					break;
 				case "VnesenaToplotaGeneratorjevToploteVRazvodneSistemeOgreval":
 					vnesenaToplotaGeneratorjevToploteVRazvodneSistemeOgrevalTableAdapter.Update(rows);
-					break;
-				case "SkupineMaterialov":
-					skupineMaterialovTableAdapter.Update(rows);
-					break;
-				case "Materiali":
-					materialiTableAdapter.Update(rows);
-					break;
-				case "DovoljeneVrednostiDebelineMateriala":
-					dovoljeneVrednostiDebelineMaterialaTableAdapter.Update(rows);
-					break;
-				case "TipiKonstrukcij":
-					tipiKonstrukcijTableAdapter.Update(rows);
-					break;
-				case "Konstrukcije":
-					konstrukcijeTableAdapter.Update(rows);
-					break;
-				case "PlastiKonstrukcije":
-					plastiKonstrukcijeTableAdapter.Update(rows);
 					break;
 			}
 		}

@@ -139,25 +139,43 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			tableMapping.ColumnMappings.Add("ElementID", "ElementID");
 			tableMapping.ColumnMappings.Add("ProjektID", "ProjektID");
 			tableMapping.ColumnMappings.Add("ConaID", "ConaID");
+			tableMapping.ColumnMappings.Add("ElementTip", "ElementTip");
+			tableMapping.ColumnMappings.Add("Moc", "Moc");
+			tableMapping.ColumnMappings.Add("NapakaID", "NapakaID");
+			tableMapping.ColumnMappings.Add("Fiintmn", "Fiintmn");
+			tableMapping.ColumnMappings.Add("Fiintmnu", "Fiintmnu");
+			tableMapping.ColumnMappings.Add("TipDobitkaNotranjegaVira", "TipDobitkaNotranjegaVira");
 			this._adapter.TableMappings.Add(tableMapping);
 			this._adapter.DeleteCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.DeleteCommand.Connection = this.Connection;
-			this._adapter.DeleteCommand.CommandText = "DELETE FROM [DobitkiNotranjihVirovMetodaA] WHERE (([ElementID] = @p1))";
+			this._adapter.DeleteCommand.CommandText = "DELETE FROM [Elementi] WHERE (([ElementID] = @p1))";
 			this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
 			this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ElementID", SourceVersion = global::System.Data.DataRowVersion.Original });
 			this._adapter.InsertCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.InsertCommand.Connection = this.Connection;
-			this._adapter.InsertCommand.CommandText = @"INSERT INTO [DobitkiNotranjihVirovMetodaA] ([ProjektID], [ConaID]) VALUES (@p1, @p2)";
+			this._adapter.InsertCommand.CommandText = @"INSERT INTO [Elementi] ([ProjektID], [ConaID], [ElementTip], [Moc], [NapakaID], [Fiintmn], [Fiintmnu], [TipDobitkaNotranjegaVira]) VALUES (@p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8)";
 			this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
 			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ProjektID" });
 			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ConaID" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p3", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ElementTip" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p4", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "Moc" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p5", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "NapakaID" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p6", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "Fiintmn" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p7", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "Fiintmnu" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p8", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "TipDobitkaNotranjegaVira" });
 			this._adapter.UpdateCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.UpdateCommand.Connection = this.Connection;
-			this._adapter.UpdateCommand.CommandText = @"UPDATE [DobitkiNotranjihVirovMetodaA] SET [ProjektID] = @p1, [ConaID] = @p2 WHERE (([ElementID] = @p3))";
+			this._adapter.UpdateCommand.CommandText = @"UPDATE [Elementi] SET [ProjektID] = @p1, [ConaID] = @p2, [ElementTip] = @p3, [Moc] = @p4, [NapakaID] = @p5, [Fiintmn] = @p6, [Fiintmnu] = @p7, [TipDobitkaNotranjegaVira] = @p8 WHERE (([ElementID] = @p9))";
 			this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
 			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ProjektID" });
 			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ConaID" });
-			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p3", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ElementID", SourceVersion = global::System.Data.DataRowVersion.Original });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p3", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ElementTip" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p4", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "Moc" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p5", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "NapakaID" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p6", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "Fiintmn" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p7", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "Fiintmnu" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p8", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "TipDobitkaNotranjegaVira" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p9", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ElementID", SourceVersion = global::System.Data.DataRowVersion.Original });
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -175,7 +193,7 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			this._commandCollection = new global::System.Data.SqlServerCe.SqlCeCommand[1];
 			this._commandCollection[0] = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._commandCollection[0].Connection = this.Connection;
-			this._commandCollection[0].CommandText = @"SELECT ElementID, ProjektID, ConaID FROM DobitkiNotranjihVirovMetodaA WHERE ProjektID = @ProjektID";
+			this._commandCollection[0].CommandText = @"SELECT [ElementID], [ProjektID], [ConaID], [ElementTip], [Moc], [NapakaID], [Fiintmn], [Fiintmnu], [TipDobitkaNotranjegaVira] FROM [Elementi] WHERE ([ProjektID] = @ProjektID) AND ([ElementTip] = 9)";
 			this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
 			this._commandCollection[0].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@ProjektID", DbType = global::System.Data.DbType.Int32, Size = 4, IsNullable = true, SourceColumn = "ProjektID" });
 		}

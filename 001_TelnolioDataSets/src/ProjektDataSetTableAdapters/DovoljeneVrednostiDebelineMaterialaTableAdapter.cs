@@ -138,6 +138,8 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			tableMapping.DataSetTable = "DovoljeneVrednostiDebelineMateriala";
 			tableMapping.ColumnMappings.Add("DovoljenaVrednostDebelineMaterialaID", "DovoljenaVrednostDebelineMaterialaID");
 			tableMapping.ColumnMappings.Add("MaterialID", "MaterialID");
+			tableMapping.ColumnMappings.Add("DovoljenaVrednostDebeline", "DovoljenaVrednostDebeline");
+			tableMapping.ColumnMappings.Add("ToplotnaPrevodnost", "ToplotnaPrevodnost");
 			this._adapter.TableMappings.Add(tableMapping);
 			this._adapter.DeleteCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.DeleteCommand.Connection = this.Connection;
@@ -146,15 +148,19 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "DovoljenaVrednostDebelineMaterialaID", SourceVersion = global::System.Data.DataRowVersion.Original });
 			this._adapter.InsertCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.InsertCommand.Connection = this.Connection;
-			this._adapter.InsertCommand.CommandText = @"INSERT INTO [DovoljeneVrednostiDebelineMateriala] ([MaterialID]) VALUES (@p1)";
+			this._adapter.InsertCommand.CommandText = @"INSERT INTO [DovoljeneVrednostiDebelineMateriala] ([MaterialID], [DovoljenaVrednostDebeline], [ToplotnaPrevodnost]) VALUES (@p1, @p2, @p3)";
 			this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
 			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "MaterialID" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "DovoljenaVrednostDebeline" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p3", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "ToplotnaPrevodnost" });
 			this._adapter.UpdateCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.UpdateCommand.Connection = this.Connection;
-			this._adapter.UpdateCommand.CommandText = @"UPDATE [DovoljeneVrednostiDebelineMateriala] SET [MaterialID] = @p1 WHERE (([DovoljenaVrednostDebelineMaterialaID] = @p2))";
+			this._adapter.UpdateCommand.CommandText = @"UPDATE [DovoljeneVrednostiDebelineMateriala] SET [MaterialID] = @p1, [DovoljenaVrednostDebeline] = @p2, [ToplotnaPrevodnost] = @p3 WHERE (([DovoljenaVrednostDebelineMaterialaID] = @p4))";
 			this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
 			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "MaterialID" });
-			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "DovoljenaVrednostDebelineMaterialaID", SourceVersion = global::System.Data.DataRowVersion.Original });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "DovoljenaVrednostDebeline" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p3", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "ToplotnaPrevodnost" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p4", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "DovoljenaVrednostDebelineMaterialaID", SourceVersion = global::System.Data.DataRowVersion.Original });
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -172,7 +178,7 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			this._commandCollection = new global::System.Data.SqlServerCe.SqlCeCommand[1];
 			this._commandCollection[0] = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._commandCollection[0].Connection = this.Connection;
-			this._commandCollection[0].CommandText = @"SELECT DovoljenaVrednostDebelineMaterialaID, MaterialID FROM DovoljeneVrednostiDebelineMateriala";
+			this._commandCollection[0].CommandText = @"SELECT [DovoljenaVrednostDebelineMaterialaID], [MaterialID], [DovoljenaVrednostDebeline], [ToplotnaPrevodnost] FROM [DovoljeneVrednostiDebelineMateriala]";
 			this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
 		}
 

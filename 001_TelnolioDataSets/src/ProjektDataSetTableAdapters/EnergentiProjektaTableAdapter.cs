@@ -138,6 +138,20 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			tableMapping.DataSetTable = "EnergentiProjekta";
 			tableMapping.ColumnMappings.Add("EnergentProjektaID", "EnergentProjektaID");
 			tableMapping.ColumnMappings.Add("ProjektID", "ProjektID");
+			tableMapping.ColumnMappings.Add("Energent", "Energent");
+			tableMapping.ColumnMappings.Add("CenaNaEnoto", "CenaNaEnoto");
+			tableMapping.ColumnMappings.Add("KurilnaVrednostNaEnoto", "KurilnaVrednostNaEnoto");
+			tableMapping.ColumnMappings.Add("EmisijaCO2NaEnoto", "EmisijaCO2NaEnoto");
+			tableMapping.ColumnMappings.Add("KolicinaEnergentaLetno", "KolicinaEnergentaLetno");
+			tableMapping.ColumnMappings.Add("Enota", "Enota");
+			tableMapping.ColumnMappings.Add("EmisijaCO2Letno", "EmisijaCO2Letno");
+			tableMapping.ColumnMappings.Add("StrosekLetno", "StrosekLetno");
+			tableMapping.ColumnMappings.Add("FaktorPretvorbe", "FaktorPretvorbe");
+			tableMapping.ColumnMappings.Add("fHsHi", "fHsHi");
+			tableMapping.ColumnMappings.Add("TipBiomaseID", "TipBiomaseID");
+			tableMapping.ColumnMappings.Add("ObnovljivEnergent", "ObnovljivEnergent");
+			tableMapping.ColumnMappings.Add("TipEnergentaZaEIID", "TipEnergentaZaEIID");
+			tableMapping.ColumnMappings.Add("TipEnergentaZaREIID", "TipEnergentaZaREIID");
 			this._adapter.TableMappings.Add(tableMapping);
 			this._adapter.DeleteCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.DeleteCommand.Connection = this.Connection;
@@ -146,15 +160,43 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "EnergentProjektaID", SourceVersion = global::System.Data.DataRowVersion.Original });
 			this._adapter.InsertCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.InsertCommand.Connection = this.Connection;
-			this._adapter.InsertCommand.CommandText = @"INSERT INTO [EnergentiProjekta] ([ProjektID]) VALUES (@p1)";
+			this._adapter.InsertCommand.CommandText = @"INSERT INTO [EnergentiProjekta] ([ProjektID], [Energent], [CenaNaEnoto], [KurilnaVrednostNaEnoto], [EmisijaCO2NaEnoto], [KolicinaEnergentaLetno], [Enota], [EmisijaCO2Letno], [StrosekLetno], [FaktorPretvorbe], [fHsHi], [TipBiomaseID], [ObnovljivEnergent], [TipEnergentaZaEIID], [TipEnergentaZaREIID]) VALUES (@p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12, @p13, @p14, @p15)";
 			this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
 			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ProjektID" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", IsNullable = true, SourceColumn = "Energent" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p3", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "CenaNaEnoto" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p4", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "KurilnaVrednostNaEnoto" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p5", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "EmisijaCO2NaEnoto" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p6", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "KolicinaEnergentaLetno" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p7", IsNullable = true, SourceColumn = "Enota" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p8", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "EmisijaCO2Letno" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p9", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "StrosekLetno" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p10", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "FaktorPretvorbe" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p11", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "fHsHi" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p12", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "TipBiomaseID" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p13", DbType = global::System.Data.DbType.Boolean, IsNullable = true, SourceColumn = "ObnovljivEnergent" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p14", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "TipEnergentaZaEIID" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p15", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "TipEnergentaZaREIID" });
 			this._adapter.UpdateCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.UpdateCommand.Connection = this.Connection;
-			this._adapter.UpdateCommand.CommandText = @"UPDATE [EnergentiProjekta] SET [ProjektID] = @p1 WHERE (([EnergentProjektaID] = @p2))";
+			this._adapter.UpdateCommand.CommandText = @"UPDATE [EnergentiProjekta] SET [ProjektID] = @p1, [Energent] = @p2, [CenaNaEnoto] = @p3, [KurilnaVrednostNaEnoto] = @p4, [EmisijaCO2NaEnoto] = @p5, [KolicinaEnergentaLetno] = @p6, [Enota] = @p7, [EmisijaCO2Letno] = @p8, [StrosekLetno] = @p9, [FaktorPretvorbe] = @p10, [fHsHi] = @p11, [TipBiomaseID] = @p12, [ObnovljivEnergent] = @p13, [TipEnergentaZaEIID] = @p14, [TipEnergentaZaREIID] = @p15 WHERE (([EnergentProjektaID] = @p16))";
 			this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
 			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ProjektID" });
-			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "EnergentProjektaID", SourceVersion = global::System.Data.DataRowVersion.Original });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", IsNullable = true, SourceColumn = "Energent" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p3", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "CenaNaEnoto" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p4", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "KurilnaVrednostNaEnoto" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p5", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "EmisijaCO2NaEnoto" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p6", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "KolicinaEnergentaLetno" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p7", IsNullable = true, SourceColumn = "Enota" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p8", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "EmisijaCO2Letno" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p9", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "StrosekLetno" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p10", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "FaktorPretvorbe" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p11", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "fHsHi" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p12", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "TipBiomaseID" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p13", DbType = global::System.Data.DbType.Boolean, IsNullable = true, SourceColumn = "ObnovljivEnergent" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p14", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "TipEnergentaZaEIID" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p15", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "TipEnergentaZaREIID" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p16", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "EnergentProjektaID", SourceVersion = global::System.Data.DataRowVersion.Original });
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -172,7 +214,7 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			this._commandCollection = new global::System.Data.SqlServerCe.SqlCeCommand[1];
 			this._commandCollection[0] = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._commandCollection[0].Connection = this.Connection;
-			this._commandCollection[0].CommandText = @"SELECT EnergentProjektaID, ProjektID FROM EnergentiProjekta WHERE ProjektID = @ProjektID";
+			this._commandCollection[0].CommandText = @"SELECT [EnergentProjektaID], [ProjektID], [Energent], [CenaNaEnoto], [KurilnaVrednostNaEnoto], [EmisijaCO2NaEnoto], [KolicinaEnergentaLetno], [Enota], [EmisijaCO2Letno], [StrosekLetno], [FaktorPretvorbe], [fHsHi], [TipBiomaseID], [ObnovljivEnergent], [TipEnergentaZaEIID], [TipEnergentaZaREIID] FROM [EnergentiProjekta] WHERE [ProjektID] = @ProjektID";
 			this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
 			this._commandCollection[0].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@ProjektID", DbType = global::System.Data.DbType.Int32, Size = 4, IsNullable = true, SourceColumn = "ProjektID" });
 		}

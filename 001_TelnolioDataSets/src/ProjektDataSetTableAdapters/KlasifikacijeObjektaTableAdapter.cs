@@ -138,6 +138,7 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			tableMapping.DataSetTable = "KlasifikacijeObjekta";
 			tableMapping.ColumnMappings.Add("KlasifikacijaObjektaID", "KlasifikacijaObjektaID");
 			tableMapping.ColumnMappings.Add("ProjektID", "ProjektID");
+			tableMapping.ColumnMappings.Add("EnotnaKlasifikacijaVrstObjektaID", "EnotnaKlasifikacijaVrstObjektaID");
 			this._adapter.TableMappings.Add(tableMapping);
 			this._adapter.DeleteCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.DeleteCommand.Connection = this.Connection;
@@ -146,15 +147,17 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "KlasifikacijaObjektaID", SourceVersion = global::System.Data.DataRowVersion.Original });
 			this._adapter.InsertCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.InsertCommand.Connection = this.Connection;
-			this._adapter.InsertCommand.CommandText = @"INSERT INTO [KlasifikacijeObjekta] ([ProjektID]) VALUES (@p1)";
+			this._adapter.InsertCommand.CommandText = @"INSERT INTO [KlasifikacijeObjekta] ([ProjektID], [EnotnaKlasifikacijaVrstObjektaID]) VALUES (@p1, @p2)";
 			this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
 			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ProjektID" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "EnotnaKlasifikacijaVrstObjektaID" });
 			this._adapter.UpdateCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.UpdateCommand.Connection = this.Connection;
-			this._adapter.UpdateCommand.CommandText = @"UPDATE [KlasifikacijeObjekta] SET [ProjektID] = @p1 WHERE (([KlasifikacijaObjektaID] = @p2))";
+			this._adapter.UpdateCommand.CommandText = @"UPDATE [KlasifikacijeObjekta] SET [ProjektID] = @p1, [EnotnaKlasifikacijaVrstObjektaID] = @p2 WHERE (([KlasifikacijaObjektaID] = @p3))";
 			this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
 			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ProjektID" });
-			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "KlasifikacijaObjektaID", SourceVersion = global::System.Data.DataRowVersion.Original });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "EnotnaKlasifikacijaVrstObjektaID" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p3", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "KlasifikacijaObjektaID", SourceVersion = global::System.Data.DataRowVersion.Original });
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -172,7 +175,7 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			this._commandCollection = new global::System.Data.SqlServerCe.SqlCeCommand[1];
 			this._commandCollection[0] = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._commandCollection[0].Connection = this.Connection;
-			this._commandCollection[0].CommandText = @"SELECT KlasifikacijaObjektaID, ProjektID FROM KlasifikacijeObjekta WHERE ProjektID = @ProjektID";
+			this._commandCollection[0].CommandText = @"SELECT [KlasifikacijaObjektaID], [ProjektID], [EnotnaKlasifikacijaVrstObjektaID] FROM [KlasifikacijeObjekta] WHERE [ProjektID] = @ProjektID";
 			this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
 			this._commandCollection[0].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@ProjektID", DbType = global::System.Data.DbType.Int32, Size = 4, IsNullable = true, SourceColumn = "ProjektID" });
 		}

@@ -138,6 +138,21 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			tableMapping.DataSetTable = "PlastiKonstrukcije";
 			tableMapping.ColumnMappings.Add("PlastID", "PlastID");
 			tableMapping.ColumnMappings.Add("KonstrukcijaID", "KonstrukcijaID");
+			tableMapping.ColumnMappings.Add("Debelina", "Debelina");
+			tableMapping.ColumnMappings.Add("ProjektID", "ProjektID");
+			tableMapping.ColumnMappings.Add("MaterialID", "MaterialID");
+			tableMapping.ColumnMappings.Add("NeUpostevaj", "NeUpostevaj");
+			tableMapping.ColumnMappings.Add("R", "R");
+			tableMapping.ColumnMappings.Add("DeltaT", "DeltaT");
+			tableMapping.ColumnMappings.Add("TemperaturaNaZunanjiStraniSloja", "TemperaturaNaZunanjiStraniSloja");
+			tableMapping.ColumnMappings.Add("TlakNasicenjaVodnePareNaZunanjiStraniSloja", "TlakNasicenjaVodnePareNaZunanjiStraniSloja");
+			tableMapping.ColumnMappings.Add("DelniTlakVodnePareNaZunanjiStraniSloja", "DelniTlakVodnePareNaZunanjiStraniSloja");
+			tableMapping.ColumnMappings.Add("RelativniDifuzijskiUpor", "RelativniDifuzijskiUpor");
+			tableMapping.ColumnMappings.Add("Kondenzacija", "Kondenzacija");
+			tableMapping.ColumnMappings.Add("Xdif", "Xdif");
+			tableMapping.ColumnMappings.Add("Xsk", "Xsk");
+			tableMapping.ColumnMappings.Add("Kapacitivnost", "Kapacitivnost");
+			tableMapping.ColumnMappings.Add("NapakaID", "NapakaID");
 			this._adapter.TableMappings.Add(tableMapping);
 			this._adapter.DeleteCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.DeleteCommand.Connection = this.Connection;
@@ -146,15 +161,45 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "PlastID", SourceVersion = global::System.Data.DataRowVersion.Original });
 			this._adapter.InsertCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.InsertCommand.Connection = this.Connection;
-			this._adapter.InsertCommand.CommandText = @"INSERT INTO [PlastiKonstrukcije] ([KonstrukcijaID]) VALUES (@p1)";
+			this._adapter.InsertCommand.CommandText = @"INSERT INTO [PlastiKonstrukcije] ([KonstrukcijaID], [Debelina], [ProjektID], [MaterialID], [NeUpostevaj], [R], [DeltaT], [TemperaturaNaZunanjiStraniSloja], [TlakNasicenjaVodnePareNaZunanjiStraniSloja], [DelniTlakVodnePareNaZunanjiStraniSloja], [RelativniDifuzijskiUpor], [Kondenzacija], [Xdif], [Xsk], [Kapacitivnost], [NapakaID]) VALUES (@p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12, @p13, @p14, @p15, @p16)";
 			this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
 			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "KonstrukcijaID" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "Debelina" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p3", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ProjektID" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p4", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "MaterialID" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p5", DbType = global::System.Data.DbType.Boolean, IsNullable = true, SourceColumn = "NeUpostevaj" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p6", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "R" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p7", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "DeltaT" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p8", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "TemperaturaNaZunanjiStraniSloja" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p9", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "TlakNasicenjaVodnePareNaZunanjiStraniSloja" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p10", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "DelniTlakVodnePareNaZunanjiStraniSloja" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p11", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "RelativniDifuzijskiUpor" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p12", DbType = global::System.Data.DbType.Boolean, IsNullable = true, SourceColumn = "Kondenzacija" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p13", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "Xdif" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p14", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "Xsk" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p15", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "Kapacitivnost" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p16", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "NapakaID" });
 			this._adapter.UpdateCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.UpdateCommand.Connection = this.Connection;
-			this._adapter.UpdateCommand.CommandText = @"UPDATE [PlastiKonstrukcije] SET [KonstrukcijaID] = @p1 WHERE (([PlastID] = @p2))";
+			this._adapter.UpdateCommand.CommandText = @"UPDATE [PlastiKonstrukcije] SET [KonstrukcijaID] = @p1, [Debelina] = @p2, [ProjektID] = @p3, [MaterialID] = @p4, [NeUpostevaj] = @p5, [R] = @p6, [DeltaT] = @p7, [TemperaturaNaZunanjiStraniSloja] = @p8, [TlakNasicenjaVodnePareNaZunanjiStraniSloja] = @p9, [DelniTlakVodnePareNaZunanjiStraniSloja] = @p10, [RelativniDifuzijskiUpor] = @p11, [Kondenzacija] = @p12, [Xdif] = @p13, [Xsk] = @p14, [Kapacitivnost] = @p15, [NapakaID] = @p16 WHERE (([PlastID] = @p17))";
 			this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
 			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "KonstrukcijaID" });
-			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "PlastID", SourceVersion = global::System.Data.DataRowVersion.Original });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "Debelina" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p3", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ProjektID" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p4", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "MaterialID" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p5", DbType = global::System.Data.DbType.Boolean, IsNullable = true, SourceColumn = "NeUpostevaj" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p6", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "R" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p7", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "DeltaT" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p8", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "TemperaturaNaZunanjiStraniSloja" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p9", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "TlakNasicenjaVodnePareNaZunanjiStraniSloja" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p10", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "DelniTlakVodnePareNaZunanjiStraniSloja" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p11", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "RelativniDifuzijskiUpor" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p12", DbType = global::System.Data.DbType.Boolean, IsNullable = true, SourceColumn = "Kondenzacija" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p13", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "Xdif" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p14", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "Xsk" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p15", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "Kapacitivnost" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p16", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "NapakaID" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p17", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "PlastID", SourceVersion = global::System.Data.DataRowVersion.Original });
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -172,17 +217,26 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			this._commandCollection = new global::System.Data.SqlServerCe.SqlCeCommand[1];
 			this._commandCollection[0] = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._commandCollection[0].Connection = this.Connection;
-			this._commandCollection[0].CommandText = @"SELECT PlastID, KonstrukcijaID FROM PlastiKonstrukcije";
+			this._commandCollection[0].CommandText = @"SELECT [PlastiKonstrukcije].[PlastID], [PlastiKonstrukcije].[KonstrukcijaID], [PlastiKonstrukcije].[Debelina], [PlastiKonstrukcije].[ProjektID], [PlastiKonstrukcije].[MaterialID], [PlastiKonstrukcije].[NeUpostevaj], [PlastiKonstrukcije].[R], [PlastiKonstrukcije].[DeltaT], [PlastiKonstrukcije].[TemperaturaNaZunanjiStraniSloja], [PlastiKonstrukcije].[TlakNasicenjaVodnePareNaZunanjiStraniSloja], [PlastiKonstrukcije].[DelniTlakVodnePareNaZunanjiStraniSloja], [PlastiKonstrukcije].[RelativniDifuzijskiUpor], [PlastiKonstrukcije].[Kondenzacija], [PlastiKonstrukcije].[Xdif], [PlastiKonstrukcije].[Xsk], [PlastiKonstrukcije].[Kapacitivnost], [PlastiKonstrukcije].[NapakaID] FROM [PlastiKonstrukcije] INNER JOIN [Konstrukcije] ON [PlastiKonstrukcije].[KonstrukcijaID] = [Konstrukcije].[KonstrukcijaID] WHERE [Konstrukcije].[ProjektID] = @ProjektID";
 			this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+			this._commandCollection[0].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@ProjektID", DbType = global::System.Data.DbType.Int32, Size = 4, IsNullable = true, SourceColumn = "ProjektID" });
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 		[global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-		[global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-		public virtual int Fill(ProjektDataSet.PlastiKonstrukcijeDataTable dataTable)
+		[global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+		public virtual int FillByProjektID(ProjektDataSet.PlastiKonstrukcijeDataTable dataTable, global::System.Nullable<int> ProjektID)
 		{
 			this.Adapter.SelectCommand = this.CommandCollection[0];
+			if ((ProjektID.HasValue == true))
+			{
+				this.Adapter.SelectCommand.Parameters[0].Value = ((int)(ProjektID.Value));
+			}
+			else
+			{
+				this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+			}
 			if ((this.ClearBeforeFill == true))
 			{
 				dataTable.Clear();

@@ -139,6 +139,16 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			tableMapping.ColumnMappings.Add("ElementPodrobnostID", "ElementPodrobnostID");
 			tableMapping.ColumnMappings.Add("ProjektID", "ProjektID");
 			tableMapping.ColumnMappings.Add("ElementID", "ElementID");
+			tableMapping.ColumnMappings.Add("MocPomozneElektricneNapravePKNID", "MocPomozneElektricneNapravePKNID");
+			tableMapping.ColumnMappings.Add("Tip", "Tip");
+			tableMapping.ColumnMappings.Add("PauxgP0", "PauxgP0");
+			tableMapping.ColumnMappings.Add("PauxgPint", "PauxgPint");
+			tableMapping.ColumnMappings.Add("PauxgPn", "PauxgPn");
+			tableMapping.ColumnMappings.Add("PauxgP0Znan", "PauxgP0Znan");
+			tableMapping.ColumnMappings.Add("PauxgPintZnan", "PauxgPintZnan");
+			tableMapping.ColumnMappings.Add("PauxgPnZnan", "PauxgPnZnan");
+			tableMapping.ColumnMappings.Add("NapakaID", "NapakaID");
+			tableMapping.ColumnMappings.Add("Pauxgi", "Pauxgi");
 			this._adapter.TableMappings.Add(tableMapping);
 			this._adapter.DeleteCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.DeleteCommand.Connection = this.Connection;
@@ -147,17 +157,37 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ElementPodrobnostID", SourceVersion = global::System.Data.DataRowVersion.Original });
 			this._adapter.InsertCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.InsertCommand.Connection = this.Connection;
-			this._adapter.InsertCommand.CommandText = @"INSERT INTO [PodsistemKurilnaNapravaPomozneElektricneNaprave] ([ProjektID], [ElementID]) VALUES (@p1, @p2)";
+			this._adapter.InsertCommand.CommandText = @"INSERT INTO [PodsistemKurilnaNapravaPomozneElektricneNaprave] ([ProjektID], [ElementID], [MocPomozneElektricneNapravePKNID], [Tip], [PauxgP0], [PauxgPint], [PauxgPn], [PauxgP0Znan], [PauxgPintZnan], [PauxgPnZnan], [NapakaID], [Pauxgi]) VALUES (@p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12)";
 			this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
 			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ProjektID" });
 			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ElementID" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p3", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "MocPomozneElektricneNapravePKNID" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p4", DbType = global::System.Data.DbType.Byte, IsNullable = true, SourceColumn = "Tip" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p5", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "PauxgP0" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p6", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "PauxgPint" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p7", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "PauxgPn" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p8", DbType = global::System.Data.DbType.Boolean, IsNullable = true, SourceColumn = "PauxgP0Znan" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p9", DbType = global::System.Data.DbType.Boolean, IsNullable = true, SourceColumn = "PauxgPintZnan" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p10", DbType = global::System.Data.DbType.Boolean, IsNullable = true, SourceColumn = "PauxgPnZnan" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p11", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "NapakaID" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p12", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "Pauxgi" });
 			this._adapter.UpdateCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.UpdateCommand.Connection = this.Connection;
-			this._adapter.UpdateCommand.CommandText = @"UPDATE [PodsistemKurilnaNapravaPomozneElektricneNaprave] SET [ProjektID] = @p1, [ElementID] = @p2 WHERE (([ElementPodrobnostID] = @p3))";
+			this._adapter.UpdateCommand.CommandText = @"UPDATE [PodsistemKurilnaNapravaPomozneElektricneNaprave] SET [ProjektID] = @p1, [ElementID] = @p2, [MocPomozneElektricneNapravePKNID] = @p3, [Tip] = @p4, [PauxgP0] = @p5, [PauxgPint] = @p6, [PauxgPn] = @p7, [PauxgP0Znan] = @p8, [PauxgPintZnan] = @p9, [PauxgPnZnan] = @p10, [NapakaID] = @p11, [Pauxgi] = @p12 WHERE (([ElementPodrobnostID] = @p13))";
 			this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
 			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ProjektID" });
 			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ElementID" });
-			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p3", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ElementPodrobnostID", SourceVersion = global::System.Data.DataRowVersion.Original });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p3", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "MocPomozneElektricneNapravePKNID" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p4", DbType = global::System.Data.DbType.Byte, IsNullable = true, SourceColumn = "Tip" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p5", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "PauxgP0" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p6", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "PauxgPint" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p7", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "PauxgPn" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p8", DbType = global::System.Data.DbType.Boolean, IsNullable = true, SourceColumn = "PauxgP0Znan" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p9", DbType = global::System.Data.DbType.Boolean, IsNullable = true, SourceColumn = "PauxgPintZnan" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p10", DbType = global::System.Data.DbType.Boolean, IsNullable = true, SourceColumn = "PauxgPnZnan" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p11", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "NapakaID" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p12", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "Pauxgi" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p13", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ElementPodrobnostID", SourceVersion = global::System.Data.DataRowVersion.Original });
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -175,7 +205,7 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			this._commandCollection = new global::System.Data.SqlServerCe.SqlCeCommand[1];
 			this._commandCollection[0] = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._commandCollection[0].Connection = this.Connection;
-			this._commandCollection[0].CommandText = @"SELECT ElementPodrobnostID, ProjektID, ElementID FROM PodsistemKurilnaNapravaPomozneElektricneNaprave WHERE ProjektID = @ProjektID";
+			this._commandCollection[0].CommandText = @"SELECT [ElementPodrobnostID], [ProjektID], [ElementID], [MocPomozneElektricneNapravePKNID], [Tip], [PauxgP0], [PauxgPint], [PauxgPn], [PauxgP0Znan], [PauxgPintZnan], [PauxgPnZnan], [NapakaID], [Pauxgi] FROM [PodsistemKurilnaNapravaPomozneElektricneNaprave] WHERE [ProjektID] = @ProjektID";
 			this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
 			this._commandCollection[0].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@ProjektID", DbType = global::System.Data.DbType.Int32, Size = 4, IsNullable = true, SourceColumn = "ProjektID" });
 		}

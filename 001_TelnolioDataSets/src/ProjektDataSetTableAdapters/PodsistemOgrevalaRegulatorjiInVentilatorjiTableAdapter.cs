@@ -140,6 +140,10 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			tableMapping.ColumnMappings.Add("ProjektID", "ProjektID");
 			tableMapping.ColumnMappings.Add("ElementID", "ElementID");
 			tableMapping.ColumnMappings.Add("ConaID", "ConaID");
+			tableMapping.ColumnMappings.Add("Tip", "Tip");
+			tableMapping.ColumnMappings.Add("Stevilo", "Stevilo");
+			tableMapping.ColumnMappings.Add("NazivnaElektricnaMocVentilatorjaInRegulatorjaID", "NazivnaElektricnaMocVentilatorjaInRegulatorjaID");
+			tableMapping.ColumnMappings.Add("NapakaID", "NapakaID");
 			this._adapter.TableMappings.Add(tableMapping);
 			this._adapter.DeleteCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.DeleteCommand.Connection = this.Connection;
@@ -148,19 +152,27 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ElementPodrobnostID", SourceVersion = global::System.Data.DataRowVersion.Original });
 			this._adapter.InsertCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.InsertCommand.Connection = this.Connection;
-			this._adapter.InsertCommand.CommandText = @"INSERT INTO [PodsistemOgrevalaRegulatorjiInVentilatorji] ([ProjektID], [ElementID], [ConaID]) VALUES (@p1, @p2, @p3)";
+			this._adapter.InsertCommand.CommandText = @"INSERT INTO [PodsistemOgrevalaRegulatorjiInVentilatorji] ([ProjektID], [ElementID], [ConaID], [Tip], [Stevilo], [NazivnaElektricnaMocVentilatorjaInRegulatorjaID], [NapakaID]) VALUES (@p1, @p2, @p3, @p4, @p5, @p6, @p7)";
 			this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
 			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ProjektID" });
 			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ElementID" });
 			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p3", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ConaID" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p4", DbType = global::System.Data.DbType.Byte, IsNullable = true, SourceColumn = "Tip" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p5", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "Stevilo" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p6", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "NazivnaElektricnaMocVentilatorjaInRegulatorjaID" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p7", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "NapakaID" });
 			this._adapter.UpdateCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.UpdateCommand.Connection = this.Connection;
-			this._adapter.UpdateCommand.CommandText = @"UPDATE [PodsistemOgrevalaRegulatorjiInVentilatorji] SET [ProjektID] = @p1, [ElementID] = @p2, [ConaID] = @p3 WHERE (([ElementPodrobnostID] = @p4))";
+			this._adapter.UpdateCommand.CommandText = @"UPDATE [PodsistemOgrevalaRegulatorjiInVentilatorji] SET [ProjektID] = @p1, [ElementID] = @p2, [ConaID] = @p3, [Tip] = @p4, [Stevilo] = @p5, [NazivnaElektricnaMocVentilatorjaInRegulatorjaID] = @p6, [NapakaID] = @p7 WHERE (([ElementPodrobnostID] = @p8))";
 			this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
 			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ProjektID" });
 			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ElementID" });
 			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p3", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ConaID" });
-			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p4", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ElementPodrobnostID", SourceVersion = global::System.Data.DataRowVersion.Original });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p4", DbType = global::System.Data.DbType.Byte, IsNullable = true, SourceColumn = "Tip" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p5", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "Stevilo" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p6", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "NazivnaElektricnaMocVentilatorjaInRegulatorjaID" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p7", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "NapakaID" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p8", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ElementPodrobnostID", SourceVersion = global::System.Data.DataRowVersion.Original });
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -178,7 +190,7 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			this._commandCollection = new global::System.Data.SqlServerCe.SqlCeCommand[1];
 			this._commandCollection[0] = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._commandCollection[0].Connection = this.Connection;
-			this._commandCollection[0].CommandText = @"SELECT ElementPodrobnostID, ProjektID, ElementID, ConaID FROM PodsistemOgrevalaRegulatorjiInVentilatorji WHERE ProjektID = @ProjektID";
+			this._commandCollection[0].CommandText = @"SELECT [ElementPodrobnostID], [ProjektID], [ElementID], [ConaID], [Tip], [Stevilo], [NazivnaElektricnaMocVentilatorjaInRegulatorjaID], [NapakaID] FROM [PodsistemOgrevalaRegulatorjiInVentilatorji] WHERE [ProjektID] = @ProjektID";
 			this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
 			this._commandCollection[0].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@ProjektID", DbType = global::System.Data.DbType.Int32, Size = 4, IsNullable = true, SourceColumn = "ProjektID" });
 		}

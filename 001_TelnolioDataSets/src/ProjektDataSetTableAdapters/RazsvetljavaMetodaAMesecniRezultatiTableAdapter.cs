@@ -140,6 +140,12 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			tableMapping.ColumnMappings.Add("ProjektID", "ProjektID");
 			tableMapping.ColumnMappings.Add("ElementID", "ElementID");
 			tableMapping.ColumnMappings.Add("ConaID", "ConaID");
+			tableMapping.ColumnMappings.Add("MesecID", "MesecID");
+			tableMapping.ColumnMappings.Add("Dni", "Dni");
+			tableMapping.ColumnMappings.Add("DniOgrevanja", "DniOgrevanja");
+			tableMapping.ColumnMappings.Add("ZacetekOgrevanjaVMesecu", "ZacetekOgrevanjaVMesecu");
+			tableMapping.ColumnMappings.Add("KonecOgrevanjaVMesecu", "KonecOgrevanjaVMesecu");
+			tableMapping.ColumnMappings.Add("Wlight", "Wlight");
 			this._adapter.TableMappings.Add(tableMapping);
 			this._adapter.DeleteCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.DeleteCommand.Connection = this.Connection;
@@ -148,19 +154,31 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "RezultatID", SourceVersion = global::System.Data.DataRowVersion.Original });
 			this._adapter.InsertCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.InsertCommand.Connection = this.Connection;
-			this._adapter.InsertCommand.CommandText = @"INSERT INTO [RazsvetljavaMetodaAMesecniRezultati] ([ProjektID], [ElementID], [ConaID]) VALUES (@p1, @p2, @p3)";
+			this._adapter.InsertCommand.CommandText = @"INSERT INTO [RazsvetljavaMetodaAMesecniRezultati] ([ProjektID], [ElementID], [ConaID], [MesecID], [Dni], [DniOgrevanja], [ZacetekOgrevanjaVMesecu], [KonecOgrevanjaVMesecu], [Wlight]) VALUES (@p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9)";
 			this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
 			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ProjektID" });
 			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ElementID" });
 			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p3", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ConaID" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p4", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "MesecID" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p5", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "Dni" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p6", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "DniOgrevanja" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p7", DbType = global::System.Data.DbType.Byte, IsNullable = true, SourceColumn = "ZacetekOgrevanjaVMesecu" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p8", DbType = global::System.Data.DbType.Byte, IsNullable = true, SourceColumn = "KonecOgrevanjaVMesecu" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p9", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "Wlight" });
 			this._adapter.UpdateCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.UpdateCommand.Connection = this.Connection;
-			this._adapter.UpdateCommand.CommandText = @"UPDATE [RazsvetljavaMetodaAMesecniRezultati] SET [ProjektID] = @p1, [ElementID] = @p2, [ConaID] = @p3 WHERE (([RezultatID] = @p4))";
+			this._adapter.UpdateCommand.CommandText = @"UPDATE [RazsvetljavaMetodaAMesecniRezultati] SET [ProjektID] = @p1, [ElementID] = @p2, [ConaID] = @p3, [MesecID] = @p4, [Dni] = @p5, [DniOgrevanja] = @p6, [ZacetekOgrevanjaVMesecu] = @p7, [KonecOgrevanjaVMesecu] = @p8, [Wlight] = @p9 WHERE (([RezultatID] = @p10))";
 			this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
 			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ProjektID" });
 			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ElementID" });
 			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p3", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ConaID" });
-			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p4", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "RezultatID", SourceVersion = global::System.Data.DataRowVersion.Original });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p4", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "MesecID" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p5", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "Dni" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p6", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "DniOgrevanja" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p7", DbType = global::System.Data.DbType.Byte, IsNullable = true, SourceColumn = "ZacetekOgrevanjaVMesecu" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p8", DbType = global::System.Data.DbType.Byte, IsNullable = true, SourceColumn = "KonecOgrevanjaVMesecu" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p9", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "Wlight" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p10", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "RezultatID", SourceVersion = global::System.Data.DataRowVersion.Original });
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -178,7 +196,7 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			this._commandCollection = new global::System.Data.SqlServerCe.SqlCeCommand[1];
 			this._commandCollection[0] = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._commandCollection[0].Connection = this.Connection;
-			this._commandCollection[0].CommandText = @"SELECT RezultatID, ProjektID, ElementID, ConaID FROM RazsvetljavaMetodaAMesecniRezultati WHERE ProjektID = @ProjektID";
+			this._commandCollection[0].CommandText = @"SELECT [RezultatID], [ProjektID], [ElementID], [ConaID], [MesecID], [Dni], [DniOgrevanja], [ZacetekOgrevanjaVMesecu], [KonecOgrevanjaVMesecu], [Wlight] FROM [RazsvetljavaMetodaAMesecniRezultati] WHERE [ProjektID] = @ProjektID";
 			this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
 			this._commandCollection[0].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@ProjektID", DbType = global::System.Data.DbType.Int32, Size = 4, IsNullable = true, SourceColumn = "ProjektID" });
 		}

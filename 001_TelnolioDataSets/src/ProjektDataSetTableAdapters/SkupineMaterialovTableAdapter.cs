@@ -137,6 +137,8 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			tableMapping.SourceTable = "Table";
 			tableMapping.DataSetTable = "SkupineMaterialov";
 			tableMapping.ColumnMappings.Add("SkupinaMaterialaID", "SkupinaMaterialaID");
+			tableMapping.ColumnMappings.Add("SkupinaMateriala", "SkupinaMateriala");
+			tableMapping.ColumnMappings.Add("DovoljenoDodajanje", "DovoljenoDodajanje");
 			this._adapter.TableMappings.Add(tableMapping);
 			this._adapter.DeleteCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.DeleteCommand.Connection = this.Connection;
@@ -145,13 +147,17 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "SkupinaMaterialaID", SourceVersion = global::System.Data.DataRowVersion.Original });
 			this._adapter.InsertCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.InsertCommand.Connection = this.Connection;
-			this._adapter.InsertCommand.CommandText = @"INSERT INTO [SkupineMaterialov] () VALUES ()";
+			this._adapter.InsertCommand.CommandText = @"INSERT INTO [SkupineMaterialov] ([SkupinaMateriala], [DovoljenoDodajanje]) VALUES (@p1, @p2)";
 			this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", IsNullable = true, SourceColumn = "SkupinaMateriala" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", DbType = global::System.Data.DbType.Boolean, IsNullable = true, SourceColumn = "DovoljenoDodajanje" });
 			this._adapter.UpdateCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.UpdateCommand.Connection = this.Connection;
-			this._adapter.UpdateCommand.CommandText = @"UPDATE [SkupineMaterialov] SET  WHERE (([SkupinaMaterialaID] = @p1))";
+			this._adapter.UpdateCommand.CommandText = @"UPDATE [SkupineMaterialov] SET [SkupinaMateriala] = @p1, [DovoljenoDodajanje] = @p2 WHERE (([SkupinaMaterialaID] = @p3))";
 			this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "SkupinaMaterialaID", SourceVersion = global::System.Data.DataRowVersion.Original });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", IsNullable = true, SourceColumn = "SkupinaMateriala" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", DbType = global::System.Data.DbType.Boolean, IsNullable = true, SourceColumn = "DovoljenoDodajanje" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p3", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "SkupinaMaterialaID", SourceVersion = global::System.Data.DataRowVersion.Original });
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -169,7 +175,7 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			this._commandCollection = new global::System.Data.SqlServerCe.SqlCeCommand[1];
 			this._commandCollection[0] = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._commandCollection[0].Connection = this.Connection;
-			this._commandCollection[0].CommandText = @"SELECT SkupinaMaterialaID FROM SkupineMaterialov";
+			this._commandCollection[0].CommandText = @"SELECT [SkupinaMaterialaID], [SkupinaMateriala], [DovoljenoDodajanje] FROM [SkupineMaterialov]";
 			this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
 		}
 

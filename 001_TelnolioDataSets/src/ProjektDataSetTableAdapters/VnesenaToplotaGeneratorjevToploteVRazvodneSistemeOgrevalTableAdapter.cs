@@ -139,6 +139,9 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			tableMapping.ColumnMappings.Add("VnesenaToplotaGeneratorjaToploteVRazvodniSistemID", "VnesenaToplotaGeneratorjaToploteVRazvodniSistemID");
 			tableMapping.ColumnMappings.Add("ProjektID", "ProjektID");
 			tableMapping.ColumnMappings.Add("GeneratorToploteElementID", "GeneratorToploteElementID");
+			tableMapping.ColumnMappings.Add("Delez", "Delez");
+			tableMapping.ColumnMappings.Add("NapakaID", "NapakaID");
+			tableMapping.ColumnMappings.Add("RazvodOgrevalnegaSistemaID", "RazvodOgrevalnegaSistemaID");
 			this._adapter.TableMappings.Add(tableMapping);
 			this._adapter.DeleteCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.DeleteCommand.Connection = this.Connection;
@@ -147,17 +150,23 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "VnesenaToplotaGeneratorjaToploteVRazvodniSistemID", SourceVersion = global::System.Data.DataRowVersion.Original });
 			this._adapter.InsertCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.InsertCommand.Connection = this.Connection;
-			this._adapter.InsertCommand.CommandText = @"INSERT INTO [VnesenaToplotaGeneratorjevToploteVRazvodneSistemeOgreval] ([ProjektID], [GeneratorToploteElementID]) VALUES (@p1, @p2)";
+			this._adapter.InsertCommand.CommandText = @"INSERT INTO [VnesenaToplotaGeneratorjevToploteVRazvodneSistemeOgreval] ([ProjektID], [GeneratorToploteElementID], [Delez], [NapakaID], [RazvodOgrevalnegaSistemaID]) VALUES (@p1, @p2, @p3, @p4, @p5)";
 			this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
 			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ProjektID" });
 			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "GeneratorToploteElementID" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p3", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "Delez" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p4", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "NapakaID" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p5", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "RazvodOgrevalnegaSistemaID" });
 			this._adapter.UpdateCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.UpdateCommand.Connection = this.Connection;
-			this._adapter.UpdateCommand.CommandText = @"UPDATE [VnesenaToplotaGeneratorjevToploteVRazvodneSistemeOgreval] SET [ProjektID] = @p1, [GeneratorToploteElementID] = @p2 WHERE (([VnesenaToplotaGeneratorjaToploteVRazvodniSistemID] = @p3))";
+			this._adapter.UpdateCommand.CommandText = @"UPDATE [VnesenaToplotaGeneratorjevToploteVRazvodneSistemeOgreval] SET [ProjektID] = @p1, [GeneratorToploteElementID] = @p2, [Delez] = @p3, [NapakaID] = @p4, [RazvodOgrevalnegaSistemaID] = @p5 WHERE (([VnesenaToplotaGeneratorjaToploteVRazvodniSistemID] = @p6))";
 			this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
 			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "ProjektID" });
 			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "GeneratorToploteElementID" });
-			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p3", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "VnesenaToplotaGeneratorjaToploteVRazvodniSistemID", SourceVersion = global::System.Data.DataRowVersion.Original });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p3", DbType = global::System.Data.DbType.Double, IsNullable = true, SourceColumn = "Delez" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p4", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "NapakaID" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p5", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "RazvodOgrevalnegaSistemaID" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p6", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "VnesenaToplotaGeneratorjaToploteVRazvodniSistemID", SourceVersion = global::System.Data.DataRowVersion.Original });
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -175,7 +184,7 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			this._commandCollection = new global::System.Data.SqlServerCe.SqlCeCommand[1];
 			this._commandCollection[0] = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._commandCollection[0].Connection = this.Connection;
-			this._commandCollection[0].CommandText = @"SELECT VnesenaToplotaGeneratorjaToploteVRazvodniSistemID, ProjektID, GeneratorToploteElementID FROM VnesenaToplotaGeneratorjevToploteVRazvodneSistemeOgreval WHERE ProjektID = @ProjektID";
+			this._commandCollection[0].CommandText = @"SELECT [VnesenaToplotaGeneratorjaToploteVRazvodniSistemID], [ProjektID], [GeneratorToploteElementID], [Delez], [NapakaID], [RazvodOgrevalnegaSistemaID] FROM [VnesenaToplotaGeneratorjevToploteVRazvodneSistemeOgreval] WHERE [ProjektID] = @ProjektID";
 			this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
 			this._commandCollection[0].Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@ProjektID", DbType = global::System.Data.DbType.Int32, Size = 4, IsNullable = true, SourceColumn = "ProjektID" });
 		}

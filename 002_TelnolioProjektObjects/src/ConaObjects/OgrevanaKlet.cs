@@ -83,12 +83,12 @@ namespace Telnolio.ProjektObjects.ConaObjects
             this.wKonstrukcija = this.Projekt.DobiKonstrukcijo(this.WKonstrukcijaID);
             if (this.WKonstrukcija != null)
             {
-                this.WKonstrukcija.UporabljenaV.Add(this);
+                ((KonstrukcijaProjekta)this.WKonstrukcija).UporabljenaV.Add(this);
             }
             this.rfKonstrukcija = this.Projekt.DobiKonstrukcijo(this.RfKonstrukcijaID);
             if (this.RfKonstrukcija != null)
             {
-                this.RfKonstrukcija.UporabljenaV.Add(this);
+                ((KonstrukcijaProjekta)this.RfKonstrukcija).UporabljenaV.Add(this);
             }
         }
         #endregion InitUsedObjects
@@ -268,7 +268,7 @@ namespace Telnolio.ProjektObjects.ConaObjects
                     // its usage list would keep a stale reference.
                     if (this.WKonstrukcija != null)
                     {
-                        this.WKonstrukcija.UporabljenaV.Remove(this);
+                        ((KonstrukcijaProjekta)this.WKonstrukcija).UporabljenaV.Remove(this);
                     }
                 }
                 wKonstrukcijaID = value;
@@ -277,7 +277,7 @@ namespace Telnolio.ProjektObjects.ConaObjects
                     this.wKonstrukcija = this.Projekt.DobiKonstrukcijo(wKonstrukcijaID);
                     if (this.WKonstrukcija != null)
                     {
-                        this.WKonstrukcija.UporabljenaV.Add(this);
+                        ((KonstrukcijaProjekta)this.WKonstrukcija).UporabljenaV.Add(this);
                     }
                 }
             }
@@ -297,7 +297,7 @@ namespace Telnolio.ProjektObjects.ConaObjects
                 {
                     if (this.RfKonstrukcija != null)
                     {
-                        this.RfKonstrukcija.UporabljenaV.Remove(this);
+                        ((KonstrukcijaProjekta)this.RfKonstrukcija).UporabljenaV.Remove(this);
                     }
                 }
                 rfKonstrukcijaID = value;
@@ -306,7 +306,7 @@ namespace Telnolio.ProjektObjects.ConaObjects
                     this.rfKonstrukcija = this.Projekt.DobiKonstrukcijo(rfKonstrukcijaID);
                     if (this.RfKonstrukcija != null)
                     {
-                        this.RfKonstrukcija.UporabljenaV.Add(this);
+                        ((KonstrukcijaProjekta)this.RfKonstrukcija).UporabljenaV.Add(this);
                     }
                 }
             }

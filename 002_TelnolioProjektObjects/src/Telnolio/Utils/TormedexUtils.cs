@@ -254,6 +254,14 @@ namespace Telnolio.Utils
         }
         #endregion
 
+        /// <summary>
+        /// Writes a line of the debug build's trace of loading and calculation steps.
+        /// </summary>
+        public static void DodajLog(string log)
+        {
+            System.Diagnostics.Debug.WriteLine(DateTime.Now.ToString("HH:mm:ss.fff") + " " + log);
+        }
+
         #region Uvoz in izvoz konstrukcij in materialov
 
         /// <summary>
@@ -848,6 +856,30 @@ namespace Telnolio.Utils
             GeotermalnaEnergija
         }
 
+        /// <summary>
+        /// ElementTip of the zone elements; the values are those of Elementi.
+        /// </summary>
+        public enum ElementiCone
+        {
+            PrezracevalneIzgubeMetodaB = (int)Elementi.PrezracevalneIzgubeDelB,
+            DobitkiNotranjihVirovMetodaA = (int)Elementi.DobitkiNotranjihVirovMetodaA,
+            DobitkiNotranjihVirovMetodaB = (int)Elementi.DobitkiNotranjihVirovMetodaB,
+            DovedenaEnergijaZaHlajenje = (int)Elementi.DovedenaEnergijaZaHlajenje,
+            RazsvetljavaMetdodaA = (int)Elementi.RazsvetljavaMetodaA,
+            RazsvetljavaMetodaB = (int)Elementi.RazsvetljavaMetodaB,
+            DobitekNotranjihVirov13790Tokovi = (int)Elementi.DobitkiNotranjihVirov13790Tokovi,
+            DobitekNotranjihVirov13790Podrobno = (int)Elementi.DobitkiNotranjihVirov13790Podrobno
+        }
+
+        /// <summary>
+        /// ElementTip of the project elements; the values are those of Elementi.
+        /// </summary>
+        public enum ElementTipI
+        {
+            DaljinskoOgrevanje = (int)Elementi.DaljinskoOgrevanje,
+            Kotel = (int)Elementi.Kotli
+        }
+
         public enum NaciniUpostevanjaToplotnihMostov
         {
             PodrobenIzracun = 1,
@@ -901,11 +933,25 @@ namespace Telnolio.Utils
             PreteznoSijalke
         }
 
+        /// <summary>
+        /// ElementTip of the project energy sources; the values are those of Elementi.
+        /// </summary>
+        public enum Tipi
+        {
+            SPTE = (int)Elementi.SPTE,
+            GEOTSTANOVANJSKA = (int)Elementi.GeotermalnaEnergija
+        }
+
         public enum TipiDaljinskegaOgrevanja
         {
             ZaPripravoTopleVode = 1,
             ZaOgrevanje,
-            Kombiniran
+            Kombiniran,
+            /// <summary>
+            /// The two types that supply heating, as the heat-power sum names them.
+            /// </summary>
+            NAJEM = ZaOgrevanje,
+            LASTNIK = Kombiniran
         }
 
         public enum TipiDobitkovNotranjihVirov
@@ -1013,6 +1059,34 @@ namespace Telnolio.Utils
             MehanskoPrezracevanjeSHVACNapravo
         }
 
+        /// <summary>
+        /// Tip of a heating subsystem's controller and fan rows.
+        /// </summary>
+        public enum TipiMoci
+        {
+            MocNaRegulator = 1,
+            MocNaVentilator
+        }
+
+        /// <summary>
+        /// NapakaID of the zone checks: 0 is no error, the zone's own errors are numbered from 101
+        /// (the project's are below 100, the elements' from 200).
+        /// </summary>
+        public enum TipiNapakeCone
+        {
+            NiNapak = 0,
+            NepravilnaCistaVisinaCone = 101,
+            NepravilnaCistaDolzinaCone,
+            NepravilnaCistaSirinaCone,
+            NepravilnaBrutoProstornina,
+            NepravilnaNetoProstornina,
+            NetoProstorninaVecjaOdBrutoProstornine,
+            NepravilnaUporabnaPovrsina,
+            NoEnergentForOgrevanje,
+            NoEnergentForHlajenje,
+            NepravilnaToplotnaObremenitevPozimi
+        }
+
         public enum TipiNapraveGledeNaVracanjeToplote
         {
             BrezVracanjaOdpadneToplote = 1,
@@ -1079,11 +1153,25 @@ namespace Telnolio.Utils
             VOdvisnostiOdZunanjeTemperatureInKonstanteNotranjeTemperature
         }
 
+        /// <summary>
+        /// Tip of a heating subsystem's combined controller-and-fan rows.
+        /// </summary>
+        public enum TipiRegulatorjevInVentilatorjev
+        {
+            KombiniranaMoc = 1
+        }
+
         public enum TipiSolarnihSistemovSTS
         {
             ZaPripravoTopleVode = 1,
             ZaOgrevanje,
-            Kombiniran
+            Kombiniran,
+            ZaOgrevanjeInZaPripravoTopleVode = Kombiniran,
+            /// <summary>
+            /// The two types that supply heating, as the heat-power sum names them.
+            /// </summary>
+            TSA = ZaOgrevanje,
+            TS = Kombiniran
         }
 
         public enum TipiToplotnihCrpalk
