@@ -1,3 +1,4 @@
+-- Hd and HD differ only in letter case, which SQL names do not tell apart: Hd is stored as [Hd_].
 CREATE TABLE [Projekti] (
     [ProjektID] INTEGER PRIMARY KEY AUTOINCREMENT,
     [ProjektGUID] uniqueidentifier,
@@ -482,13 +483,13 @@ CREATE TABLE [Projekti] (
 );
 
 CREATE TABLE [SkupineMaterialov] (
-    [SkupinaMaterialaID] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [SkupinaMaterialaID] int NOT NULL PRIMARY KEY,
     [SkupinaMateriala] nvarchar(255),
     [DovoljenoDodajanje] bit
 );
 
 CREATE TABLE [Materiali] (
-    [MaterialID] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [MaterialID] int NOT NULL PRIMARY KEY,
     [SkupinaMaterialaID] int,
     [Vrsta] int,
     [Ime] nvarchar(255),
@@ -513,7 +514,7 @@ CREATE TABLE [DovoljeneVrednostiDebelineMateriala] (
 );
 
 CREATE TABLE [TipiKonstrukcij] (
-    [TipKonstrukcijeID] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [TipKonstrukcijeID] int NOT NULL PRIMARY KEY,
     [REITip] int,
     [TipKonstrukcije] nvarchar(255),
     [Oznaka] nvarchar(255),
@@ -591,8 +592,8 @@ CREATE TABLE [Konstrukcije] (
 );
 
 CREATE TABLE [PlastiKonstrukcije] (
-    [PlastID] INTEGER PRIMARY KEY AUTOINCREMENT,
-    [KonstrukcijaID] int,
+    [KonstrukcijaID] int NOT NULL,
+    [PlastID] int NOT NULL,
     [Debelina] float,
     [ProjektID] int,
     [MaterialID] int,
@@ -607,7 +608,8 @@ CREATE TABLE [PlastiKonstrukcije] (
     [Xdif] float,
     [Xsk] float,
     [Kapacitivnost] float,
-    [NapakaID] int
+    [NapakaID] int,
+    PRIMARY KEY ([KonstrukcijaID], [PlastID])
 );
 
 CREATE TABLE [EnergentiProjekta] (
@@ -656,8 +658,8 @@ CREATE TABLE [SoncnaSevanjaProjekta] (
 );
 
 CREATE TABLE [MesecniRezultati] (
-    [RezultatID] INTEGER PRIMARY KEY AUTOINCREMENT,
-    [ProjektID] int,
+    [RezultatID] int NOT NULL,
+    [ProjektID] int NOT NULL,
     [MesecID] int,
     [ZacetekOgrevanjaVMesecu] tinyint,
     [KonecOgrevanjaVMesecu] tinyint,
@@ -821,7 +823,8 @@ CREATE TABLE [MesecniRezultati] (
     [QfGTE] float,
     [QfGTEh] float,
     [QfGTEw] float,
-    [QfGTEl] float
+    [QfGTEl] float,
+    PRIMARY KEY ([RezultatID], [ProjektID])
 );
 
 CREATE TABLE [Cone] (
@@ -1078,9 +1081,9 @@ CREATE TABLE [Cone] (
 );
 
 CREATE TABLE [MesecniRezultatiCone] (
-    [RezultatID] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [RezultatID] int NOT NULL,
+    [ConaID] int NOT NULL,
     [ProjektID] int,
-    [ConaID] int,
     [MesecID] int,
     [Dni] int,
     [DniOgrevanja] int,
@@ -1262,7 +1265,8 @@ CREATE TABLE [MesecniRezultatiCone] (
     [QHint13790Tokovi] float,
     [QCint13790Tokovi] float,
     [QHint13790Podrobno] float,
-    [QCint13790Podrobno] float
+    [QCint13790Podrobno] float,
+    PRIMARY KEY ([RezultatID], [ConaID])
 );
 
 CREATE TABLE [OvojStavbe] (
@@ -1564,16 +1568,17 @@ CREATE TABLE [RazsvetljavaMetodaA] (
 );
 
 CREATE TABLE [RazsvetljavaMetodaAMesecniRezultati] (
-    [RezultatID] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [RezultatID] int NOT NULL,
+    [ElementID] int NOT NULL,
     [ProjektID] int,
-    [ElementID] int,
     [ConaID] int,
     [MesecID] int,
     [Dni] int,
     [DniOgrevanja] int,
     [ZacetekOgrevanjaVMesecu] tinyint,
     [KonecOgrevanjaVMesecu] tinyint,
-    [Wlight] float
+    [Wlight] float,
+    PRIMARY KEY ([RezultatID], [ElementID])
 );
 
 CREATE TABLE [RazsvetljavaMetodaB] (
@@ -1593,16 +1598,17 @@ CREATE TABLE [RazsvetljavaMetodaB] (
 );
 
 CREATE TABLE [RazsvetljavaMetodaBMesecniRezultati] (
-    [RezultatID] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [RezultatID] int NOT NULL,
+    [ElementID] int NOT NULL,
     [ProjektID] int,
-    [ElementID] int,
     [ConaID] int,
     [MesecID] int,
     [Dni] int,
     [DniOgrevanja] int,
     [ZacetekOgrevanjaVMesecu] tinyint,
     [KonecOgrevanjaVMesecu] tinyint,
-    [Wlight] float
+    [Wlight] float,
+    PRIMARY KEY ([RezultatID], [ElementID])
 );
 
 CREATE TABLE [DovedenaEnergijaZaHlajenje] (
@@ -1683,9 +1689,9 @@ CREATE TABLE [DovedenaEnergijaZaHlajenjeHidravlicniKrogotoki] (
 );
 
 CREATE TABLE [DovedenaEnergijaZaHlajenjeMesecniRezultati] (
-    [RezultatID] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [RezultatID] int NOT NULL,
+    [ElementID] int NOT NULL,
     [ProjektID] int,
-    [ElementID] int,
     [ConaID] int,
     [MesecID] int,
     [Dni] int,
@@ -1713,7 +1719,8 @@ CREATE TABLE [DovedenaEnergijaZaHlajenjeMesecniRezultati] (
     [KolicinaEnergenta] float,
     [Wcprimarni] float,
     [CenaEnergenta] float,
-    [Wc] float
+    [Wc] float,
+    PRIMARY KEY ([RezultatID], [ElementID])
 );
 
 CREATE TABLE [HVACSistemi] (
@@ -1873,9 +1880,9 @@ CREATE TABLE [HVACSistemiRezimiDelovanja] (
 );
 
 CREATE TABLE [HVACSistemiMesecniRezultati] (
-    [RezultatID] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [RezultatID] int NOT NULL,
+    [ElementID] int NOT NULL,
     [ProjektID] int,
-    [ElementID] int,
     [ConaID] int,
     [MesecID] int,
     [Dni] int,
@@ -1927,7 +1934,8 @@ CREATE TABLE [HVACSistemiMesecniRezultati] (
     [QPikavcmax] float,
     [QPikastmax] float,
     [tcr] float,
-    [dvHVAC] float
+    [dvHVAC] float,
+    PRIMARY KEY ([RezultatID], [ElementID])
 );
 
 CREATE TABLE [PodsistemOgrevala] (
@@ -2010,9 +2018,9 @@ CREATE TABLE [PodsistemOgrevalaRegulatorjiInVentilatorji] (
 );
 
 CREATE TABLE [PodsistemOgrevalaMesecniRezultati] (
-    [RezultatID] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [RezultatID] int NOT NULL,
+    [ElementID] int NOT NULL,
     [ProjektID] int,
-    [ElementID] int,
     [ConaID] int,
     [MesecID] int,
     [ZacetekOgrevanjaVMesecu] tinyint,
@@ -2028,7 +2036,8 @@ CREATE TABLE [PodsistemOgrevalaMesecniRezultati] (
     [QC] float,
     [QVP] float,
     [Whem] float,
-    [Qrhhem] float
+    [Qrhhem] float,
+    PRIMARY KEY ([RezultatID], [ElementID])
 );
 
 CREATE TABLE [PodsistemRazvodOgrevalnegaSistema] (
@@ -2091,9 +2100,9 @@ CREATE TABLE [PodsistemRazvodOgrevalnegaSistemaRazvod] (
 );
 
 CREATE TABLE [PodsistemRazvodOgrevalnegaSistemaMesecniRezultati] (
-    [RezultatID] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [RezultatID] int NOT NULL,
+    [ElementID] int NOT NULL,
     [ProjektID] int,
-    [ElementID] int,
     [MesecID] int,
     [ZacetekOgrevanjaVMesecu] tinyint,
     [KonecOgrevanjaVMesecu] tinyint,
@@ -2112,7 +2121,8 @@ CREATE TABLE [PodsistemRazvodOgrevalnegaSistemaMesecniRezultati] (
     [Qdrhh] float,
     [Qrhhd] float,
     [Qhind] float,
-    [BetahdM] float
+    [BetahdM] float,
+    PRIMARY KEY ([RezultatID], [ElementID])
 );
 
 CREATE TABLE [PodsistemKurilnaNaprava] (
@@ -2196,9 +2206,9 @@ CREATE TABLE [PodsistemKurilnaNapravaRazvodAkumulatorja] (
 );
 
 CREATE TABLE [PodsistemKurilnaNapravaMesecniRezultati] (
-    [RezultatID] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [RezultatID] int NOT NULL,
+    [ElementID] int NOT NULL,
     [ProjektID] int,
-    [ElementID] int,
     [MesecID] int,
     [ZacetekOgrevanjaVMesecu] tinyint,
     [KonecOgrevanjaVMesecu] tinyint,
@@ -2232,7 +2242,8 @@ CREATE TABLE [PodsistemKurilnaNapravaMesecniRezultati] (
     [Whsaux] float,
     [EmisijeCO2] float,
     [KolicinaEnergenta] float,
-    [CenaEnergenta] float
+    [CenaEnergenta] float,
+    PRIMARY KEY ([RezultatID], [ElementID])
 );
 
 CREATE TABLE [Kotli] (
@@ -2300,9 +2311,9 @@ CREATE TABLE [DaljinskoOgrevanje] (
 );
 
 CREATE TABLE [DaljinskoOgrevanjeMesecniRezultati] (
-    [RezultatID] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [RezultatID] int NOT NULL,
+    [ElementID] int NOT NULL,
     [ProjektID] int,
-    [ElementID] int,
     [MesecID] int,
     [Dni] int,
     [DniOgrevanja] int,
@@ -2319,7 +2330,8 @@ CREATE TABLE [DaljinskoOgrevanjeMesecniRezultati] (
     [QfDO] float,
     [QfDOl] float,
     [QfDOh] float,
-    [QfDOw] float
+    [QfDOw] float,
+    PRIMARY KEY ([RezultatID], [ElementID])
 );
 
 CREATE TABLE [SPTE] (
@@ -2350,9 +2362,9 @@ CREATE TABLE [SPTE] (
 );
 
 CREATE TABLE [SPTEMesecniRezultati] (
-    [RezultatID] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [RezultatID] int NOT NULL,
+    [ElementID] int NOT NULL,
     [ProjektID] int,
-    [ElementID] int,
     [MesecID] int,
     [Dni] int,
     [DniOgrevanja] int,
@@ -2365,7 +2377,8 @@ CREATE TABLE [SPTEMesecniRezultati] (
     [QfSPTEh] float,
     [QfSPTEw] float,
     [QfSPTEE] float,
-    [QfSPTEl] float
+    [QfSPTEl] float,
+    PRIMARY KEY ([RezultatID], [ElementID])
 );
 
 CREATE TABLE [GeotermalnaEnergija] (
@@ -2394,9 +2407,9 @@ CREATE TABLE [GeotermalnaEnergija] (
 );
 
 CREATE TABLE [GeotermalnaEnergijaMesecniRezultati] (
-    [RezultatID] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [RezultatID] int NOT NULL,
+    [ElementID] int NOT NULL,
     [ProjektID] int,
-    [ElementID] int,
     [MesecID] int,
     [Dni] int,
     [DniOgrevanja] int,
@@ -2411,7 +2424,8 @@ CREATE TABLE [GeotermalnaEnergijaMesecniRezultati] (
     [QfGTE] float,
     [QfGTEh] float,
     [QfGTEw] float,
-    [QfGTEl] float
+    [QfGTEl] float,
+    PRIMARY KEY ([RezultatID], [ElementID])
 );
 
 CREATE TABLE [SolarniToplotniSistem] (
@@ -2474,9 +2488,9 @@ CREATE TABLE [SolarniToplotniSistem] (
 );
 
 CREATE TABLE [SolarniToplotniSistemMesecniRezultati] (
-    [RezultatID] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [RezultatID] int NOT NULL,
+    [ElementID] int NOT NULL,
     [ProjektID] int,
-    [ElementID] int,
     [MesecID] int,
     [Dni] int,
     [DniOgrevanja] int,
@@ -2523,7 +2537,8 @@ CREATE TABLE [SolarniToplotniSistemMesecniRezultati] (
     [Qbuhsol] float,
     [PP] float,
     [UAh] float,
-    [UAw] float
+    [UAw] float,
+    PRIMARY KEY ([RezultatID], [ElementID])
 );
 
 CREATE TABLE [ToplotnaCrpalka] (
@@ -2564,9 +2579,9 @@ CREATE TABLE [ToplotnaCrpalka] (
 );
 
 CREATE TABLE [ToplotnaCrpalkaMesecniRezultati] (
-    [RezultatID] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [RezultatID] int NOT NULL,
+    [ElementID] int NOT NULL,
     [ProjektID] int,
-    [ElementID] int,
     [MesecID] int,
     [Dni] int,
     [DniOgrevanja] int,
@@ -2603,7 +2618,8 @@ CREATE TABLE [ToplotnaCrpalkaMesecniRezultati] (
     [Qhl] float,
     [EmisijeCO2] float,
     [KolicinaEnergenta] float,
-    [CenaEnergenta] float
+    [CenaEnergenta] float,
+    PRIMARY KEY ([RezultatID], [ElementID])
 );
 
 CREATE TABLE [PVSistem] (
@@ -2629,9 +2645,9 @@ CREATE TABLE [PVSistem] (
 );
 
 CREATE TABLE [PVSistemMesecniRezultati] (
-    [RezultatID] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [RezultatID] int NOT NULL,
+    [ElementID] int NOT NULL,
     [ProjektID] int,
-    [ElementID] int,
     [MesecID] int,
     [Dni] int,
     [DniOgrevanja] int,
@@ -2639,7 +2655,8 @@ CREATE TABLE [PVSistemMesecniRezultati] (
     [KonecOgrevanjaVMesecu] tinyint,
     [tp] float,
     [QPV] float,
-    [Hi] float
+    [Hi] float,
+    PRIMARY KEY ([RezultatID], [ElementID])
 );
 
 CREATE TABLE [SistemZaPripravoTopleVode] (
@@ -2790,9 +2807,9 @@ CREATE TABLE [SistemZaPripravoTopleVodeRazvodHranilnika] (
 );
 
 CREATE TABLE [SistemZaPripravoTopleVodeMesecniRezultati] (
-    [RezultatID] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [RezultatID] int NOT NULL,
+    [ElementID] int NOT NULL,
     [ProjektID] int,
-    [ElementID] int,
     [MesecID] int,
     [Dni] int,
     [DniOgrevanja] int,
@@ -2839,7 +2856,8 @@ CREATE TABLE [SistemZaPripravoTopleVodeMesecniRezultati] (
     [Qw] float,
     [Qwl] float,
     [Qrww] float,
-    [Qrwwdaux] float
+    [Qrwwdaux] float,
+    PRIMARY KEY ([RezultatID], [ElementID])
 );
 
 CREATE TABLE [GeneratorjiToplote] (
@@ -3400,9 +3418,9 @@ CREATE TABLE [ElementPodrobnosti] (
 );
 
 CREATE TABLE [MesecniRezultatiElementa] (
-    [RezultatID] INTEGER PRIMARY KEY AUTOINCREMENT,
+    [RezultatID] int NOT NULL,
+    [ElementID] int NOT NULL,
     [ProjektID] int,
-    [ElementID] int,
     [ConaID] int,
     [MesecID] int,
     [Dni] int,
@@ -3650,5 +3668,6 @@ CREATE TABLE [MesecniRezultatiElementa] (
     [tw100Odstotkov] float,
     [Qw] float,
     [Qrww] float,
-    [Qrwwdaux] float
+    [Qrwwdaux] float,
+    PRIMARY KEY ([RezultatID], [ElementID])
 );

@@ -425,6 +425,8 @@ namespace Telnolio.ProjektObjects
             dataAccess.Projekt.ProjektiTableAdapter.Update(projektiRow);
 
             Projekt projekt = new Projekt(projektiRow, dataAccess, materialiManager, konstrukcijeManager);
+            // Loading clears the location flag, so it is raised for the new location's data to load.
+            projekt.XYLastniPodnebniPodatkiModified = true;
             projekt.FillPodnebnePodatkeInSoncnaSevanja();
             projekt.PripraviMesecneRezultateProjekta();
 

@@ -19,29 +19,6 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 
 		private bool _clearBeforeFill;
 
-		public void CorrectIdentityValueAfterUpdate(bool enabled)
-		{
-			if(enabled)
-			{
-				this.Adapter.RowUpdated += new global::System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(this.AdapterOnRowUpdated);
-			}
-			else
-			{
-				this.Adapter.RowUpdated -= new global::System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(this.AdapterOnRowUpdated);
-			}
-		}
-
-		private void AdapterOnRowUpdated(object sender, global::System.Data.SqlServerCe.SqlCeRowUpdatedEventArgs args)
-		{
-			if ((args.StatementType == global::System.Data.StatementType.Insert && args.Status == global::System.Data.UpdateStatus.Continue))
-			{
-				global::System.Data.SqlServerCe.SqlCeCommand idCommand = new global::System.Data.SqlServerCe.SqlCeCommand("SELECT @@IDENTITY", this.Connection);
-				args.Row.Table.Columns["SkupinaMaterialaID"].ReadOnly = false;
-				args.Row["SkupinaMaterialaID"] = System.Convert.ToInt32(idCommand.ExecuteScalar());
-				args.Row.Table.Columns["SkupinaMaterialaID"].ReadOnly = true;
-			}
-		}
-
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 		public SkupineMaterialovTableAdapter()
@@ -147,17 +124,19 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 			this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "SkupinaMaterialaID", SourceVersion = global::System.Data.DataRowVersion.Original });
 			this._adapter.InsertCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.InsertCommand.Connection = this.Connection;
-			this._adapter.InsertCommand.CommandText = @"INSERT INTO [SkupineMaterialov] ([SkupinaMateriala], [DovoljenoDodajanje]) VALUES (@p1, @p2)";
+			this._adapter.InsertCommand.CommandText = @"INSERT INTO [SkupineMaterialov] ([SkupinaMaterialaID], [SkupinaMateriala], [DovoljenoDodajanje]) VALUES (@p1, @p2, @p3)";
 			this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
-			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", IsNullable = true, SourceColumn = "SkupinaMateriala" });
-			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", DbType = global::System.Data.DbType.Boolean, IsNullable = true, SourceColumn = "DovoljenoDodajanje" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "SkupinaMaterialaID" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", IsNullable = true, SourceColumn = "SkupinaMateriala" });
+			this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p3", DbType = global::System.Data.DbType.Boolean, IsNullable = true, SourceColumn = "DovoljenoDodajanje" });
 			this._adapter.UpdateCommand = new global::System.Data.SqlServerCe.SqlCeCommand();
 			this._adapter.UpdateCommand.Connection = this.Connection;
-			this._adapter.UpdateCommand.CommandText = @"UPDATE [SkupineMaterialov] SET [SkupinaMateriala] = @p1, [DovoljenoDodajanje] = @p2 WHERE (([SkupinaMaterialaID] = @p3))";
+			this._adapter.UpdateCommand.CommandText = @"UPDATE [SkupineMaterialov] SET [SkupinaMaterialaID] = @p1, [SkupinaMateriala] = @p2, [DovoljenoDodajanje] = @p3 WHERE (([SkupinaMaterialaID] = @p4))";
 			this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
-			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", IsNullable = true, SourceColumn = "SkupinaMateriala" });
-			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", DbType = global::System.Data.DbType.Boolean, IsNullable = true, SourceColumn = "DovoljenoDodajanje" });
-			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p3", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "SkupinaMaterialaID", SourceVersion = global::System.Data.DataRowVersion.Original });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p1", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "SkupinaMaterialaID" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p2", IsNullable = true, SourceColumn = "SkupinaMateriala" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p3", DbType = global::System.Data.DbType.Boolean, IsNullable = true, SourceColumn = "DovoljenoDodajanje" });
+			this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlServerCe.SqlCeParameter { ParameterName = "@p4", DbType = global::System.Data.DbType.Int32, IsNullable = true, SourceColumn = "SkupinaMaterialaID", SourceVersion = global::System.Data.DataRowVersion.Original });
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
