@@ -21,6 +21,7 @@ namespace Telnolio.Tests
 
         public Baza()
         {
+            SporocilnaOkna.Odgovarjaj();
             Mapa = Path.Combine(Path.GetTempPath(), "telnolio-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Mapa);
             AppDomain.CurrentDomain.SetData("DataDirectory", Mapa);
