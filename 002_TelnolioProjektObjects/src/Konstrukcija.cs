@@ -153,8 +153,11 @@ namespace Telnolio.ProjektObjects
                     plast.ImportFromXML((XmlElement)plastNode, importHelper);
                 }
             }
-            // Layers only resolve their referenced objects once all are imported.
+            // Layers only resolve their referenced objects once all are imported. DodajPlast has
+            // recalculated with each layer still at zero thickness, so the whole construction is
+            // calculated again.
             InitUsedObjects();
+            Izracunaj();
             return true;
         }
 

@@ -12,7 +12,7 @@ namespace ProjektExample
     /// </summary>
     public static class Program
     {
-        static readonly string[] skripte = { "ProjektDataSet.sql", "SifrantiDataSet.sql", "SifrantiData.sql" };
+        static readonly string[] skripte = { "ProjektDataSet.sql", "SifrantiDataSet.sql", "SifrantiData.sql", "ProjektData.sql" };
 
         /// <summary>
         /// Makes the database file named by the connection setting from the schema and codebook SQL text
