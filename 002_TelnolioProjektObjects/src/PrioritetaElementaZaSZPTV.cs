@@ -1,7 +1,7 @@
 namespace Telnolio.ProjektObjects
 {
     /// <summary>
-    /// This gives one view over the separate PrioritetaZaSZPTV properties of the four heat source
+    /// This gives one view over the separate PrioritetaZaSZPTV properties of the heat source
     /// types, for ordering them in a list.
     /// </summary>
     public class PrioritetaElementaZaSZPTV
@@ -42,6 +42,12 @@ namespace Telnolio.ProjektObjects
                 if (Element is ToplotnaCrpalka)
                     return ((ToplotnaCrpalka)Element).PrioritetaZaSZPTV;
 
+                if (Element is SPTE)
+                    return ((SPTE)Element).PrioritetaZaSZPTV;
+
+                if (Element is GeotermalnaEnergija)
+                    return ((GeotermalnaEnergija)Element).PrioritetaZaSZPTV;
+
                 
                 return 0;
             }
@@ -55,6 +61,10 @@ namespace Telnolio.ProjektObjects
                     ((DaljinskoOgrevanje)Element).PrioritetaZaSZPTV = value;
                 else if (Element is ToplotnaCrpalka)
                     ((ToplotnaCrpalka)Element).PrioritetaZaSZPTV = value;
+                else if (Element is SPTE)
+                    ((SPTE)Element).PrioritetaZaSZPTV = value;
+                else if (Element is GeotermalnaEnergija)
+                    ((GeotermalnaEnergija)Element).PrioritetaZaSZPTV = value;
                 
             }
         }

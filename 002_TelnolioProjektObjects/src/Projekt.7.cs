@@ -551,10 +551,12 @@ namespace Telnolio.ProjektObjects
 
             podsistemKurilnaNapravaLocal.PripraviMesecneRezultate();
 
-            // Unlike DodajPodsistemKurilnaNaprava, this does not add a PrioritetaElementa, sort
-            // the priorities or rebuild the hot-water priorities.
+            // As in DodajPodsistemKurilnaNaprava, the copy gets its own entry in the generator
+            // priorities, so deleting it later can find it.
             PodsistemiKurilnaNaprava.Add(
                 podsistemKurilnaNapravaLocal);
+            PrioriteteGeneratorjevToplote.Add(new PrioritetaElementa(podsistemKurilnaNapravaLocal));
+            SortPrioritete();
             PodsistemKurilnaNapravaRazvodAkumulatorja.AddRange(podsistemKurilnaNapravaLocal.AkumulatorRazvod);
             PodsistemKurilnaNapravaPomoznaElektricnaNaprave.AddRange(
                 podsistemKurilnaNapravaLocal.PomozneElektricneNaprave);
@@ -562,6 +564,7 @@ namespace Telnolio.ProjektObjects
                 podsistemKurilnaNapravaLocal.VnesenaToplotaVRazvodneSisteme);
 
             podsistemKurilnaNapravaLocal.InitUsedObjects();
+            RebuildPrioriteteZaSZPTV();
 
             podsistemKurilnaNapravaLocal.Izracunaj();
             return podsistemKurilnaNapravaLocal;

@@ -299,7 +299,7 @@ namespace Telnolio.ProjektObjects
             row.ItemArray = toplotnaCrpalka.ToplotnaCrpalkaRow.ItemArray;
             row.ElementID = elementID;
             // Only the general priority is renewed; PrioritetaZaSZPTV keeps the original's value
-            // from ItemArray, and no entry is added to PrioriteteGeneratorjevToplote for the copy.
+            // from ItemArray.
             row.Prioriteta = GetNextPrioriteta();
             ProjektDataSet.ToplotnaCrpalka.AddToplotnaCrpalkaRow(row);
             DataAccess.Projekt.ToplotnaCrpalkaTableAdapter.Update(row);
@@ -320,10 +320,13 @@ namespace Telnolio.ProjektObjects
             ToplotnaCrpalka toplotnaCrpalkaKopija = new ToplotnaCrpalka(row, this);
             toplotnaCrpalkaKopija.PripraviMesecneRezultate();
             ToplotneCrpalke.Add(toplotnaCrpalkaKopija);
+            PrioriteteGeneratorjevToplote.Add(new PrioritetaElementa(toplotnaCrpalkaKopija));
+            SortPrioritete();
             // Delivery entries built by the constructor from the copied rows are also registered
             // in the project-wide list.
             VnesenaToplotaToplotneCrpalkeVRazvodniSistemOgreval.AddRange(toplotnaCrpalkaKopija.VnesenaToplotaVRazvodneSisteme);
             toplotnaCrpalkaKopija.InitUsedObjects();
+            RebuildPrioriteteZaSZPTV();
             toplotnaCrpalkaKopija.Izracunaj();
             
             return toplotnaCrpalkaKopija;
