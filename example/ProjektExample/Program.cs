@@ -42,6 +42,7 @@ namespace ProjektExample
 
         public static int Main(string[] args)
         {
+            SporocilnaOkna.Odgovarjaj();
             UstvariBazo();
             DataAccess dataAccess = new DataAccess();
             MaterialiManager materialiManager = new MaterialiManager(dataAccess, false);
