@@ -12,7 +12,7 @@ namespace Telnolio.ProjektObjects
         /// </summary>
         private bool IzracunajCelotenProjektPravilnikTPTPR(bool reportProgress, bool reportNapake, bool saveProject)
         {
-            bool b = IzracunajCelotenProjektPravilnikTPTPR(reportNapake, reportNapake, saveProject, 10, 0.1);
+            bool b = IzracunajCelotenProjektPravilnikTPTPR(reportProgress, reportNapake, saveProject, 10, 0.1);
             // Raised after the recalculation whether or not it succeeded, so listeners learn of
             // completion on failure as well.
             FirePreracunProjektaZakljucenEvent();

@@ -18,7 +18,7 @@ namespace Telnolio.ProjektObjects
             X = 102500;
             //Preberi podnebne podatke
             FillPodnebnePodatkeInSoncnaSevanja();
-            bool porocaj = IzracunajCelotenProjektPURES2010_EI(reportNapake, reportNapake, saveProject, 10, 0.1, 1);
+            bool porocaj = IzracunajCelotenProjektPURES2010_EI(reportProgress, reportNapake, saveProject, 10, 0.1, 1);
 
             // kontrola UTOP
             QHndAuRef = this.QHndAu;
@@ -34,7 +34,7 @@ namespace Telnolio.ProjektObjects
             {
                 // This second run at the project's own location happens only when the reference
                 // run returned true.
-                bool vrni = IzracunajCelotenProjektPURES2010_EI(reportNapake, reportNapake, saveProject, 10, 0.1, 1);
+                bool vrni = IzracunajCelotenProjektPURES2010_EI(reportProgress, reportNapake, saveProject, 10, 0.1, 1);
                 FirePreracunProjektaZakljucenEvent();
                 return vrni;
             }

@@ -8,7 +8,7 @@ namespace Telnolio.ProjektObjects
         private bool IzracunajCelotenProjektULRS422002(bool reportProgress, bool reportNapake, bool saveProject)
         {
             // Delegates to the full overload with fixed settings 10 and 0.1.
-            bool b = IzracunajCelotenProjektULRS422002(reportNapake, reportNapake, saveProject, 10, 0.1);
+            bool b = IzracunajCelotenProjektULRS422002(reportProgress, reportNapake, saveProject, 10, 0.1);
             // Raised after every run, whether or not the recalculation succeeded.
             FirePreracunProjektaZakljucenEvent();
             return b;

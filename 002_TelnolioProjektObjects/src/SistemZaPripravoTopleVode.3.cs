@@ -531,7 +531,7 @@ namespace Telnolio.ProjektObjects
                         MesecniRezultati[i].EmisijeCO2 = 0.0;
 
                         //Potrebna toplota za segrevanje porabe tople vode
-                        MesecniRezultati[i].dw = MesecniRezultati[i].Dni / 7 * DniRabeTopleVodeNaTeden;
+                        MesecniRezultati[i].dw = MesecniRezultati[i].Dni / 7.0 * DniRabeTopleVodeNaTeden;
                         double Qwch = 0.0;
                         foreach (SistemZaPripravoTopleVodePotrebaPoTopliVodi raba in PotrebePoTopliVodi)
                         {

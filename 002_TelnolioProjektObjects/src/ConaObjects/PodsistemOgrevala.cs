@@ -786,6 +786,8 @@ namespace Telnolio.ProjektObjects.ConaObjects
                                 else if (nazivnaElektricnaMocVentilatorjevInRegulatorjevRow.Tip == 2)
                                     p += nazivnaElektricnaMocVentilatorjevInRegulatorjevRow.DelezQNH * qnh;
                             }
+
+                            Phaux = p;
                         }
 
                         Whem = 0;
@@ -822,7 +824,7 @@ namespace Telnolio.ProjektObjects.ConaObjects
                                     p += nazivnaElektricnaMocVentilatorjevInRegulatorjevRow.DelezQNH * qnh;
                             }
 
-                            Phemaux = Phemaux;
+                            Phemaux = p;
                         }
 
                         Whem = 0;

@@ -1,0 +1,153 @@
+using System;
+using System.Linq;
+using Telnolio.DataSets;
+using Telnolio.ProjektObjects;
+using Telnolio.ProjektObjects.ConaObjects;
+using Xunit;
+
+namespace Telnolio.Tests
+{
+    /// <summary>Job 8: the whole-project calculation, its results and its data checks.</summary>
+    public class IzracunTests
+    {
+        // Shipped general materials (ProjektData.sql).
+        const int ApnenocementnaMalta = 80000001;
+        const int VotlaOpeka = 40000002;
+        const int EPS = 440000001;
+        const int ArmiraniBeton = 200000001;
+        const int KamenaVolna = 440000004;
+        const int CementniEstrih = 200000003;
+        const int XPS = 440000003;
+
+        static Konstrukcija Konstrukcija(Projekt projekt, int tipKonstrukcijeID, params double[] plasti)
+        {
+            Konstrukcija konstrukcija = projekt.TipiKonstrukcijProjektne.Single(t => t.TipKonstrukcijeID == tipKonstrukcijeID).DodajKonstrukcijo();
+            for (int i = 0; i < plasti.Length; i += 2)
+                konstrukcija.DodajPlast((int)plasti[i]).Debelina = plasti[i + 1];
+            return konstrukcija;
+        }
+
+        static OvojStavbe Ovoj(Cona cona, Konstrukcija konstrukcija, double povrsina, double naklon, byte usmeritevID)
+        {
+            OvojStavbe ovoj = cona.DodajOvojStavbe();
+            if (konstrukcija != null)
+                ovoj.KonstrukcijaID = konstrukcija.KonstrukcijaID;
+            ovoj.Povrsina = povrsina;
+            ovoj.Naklon = naklon;
+            ovoj.UsmeritevID = usmeritevID;
+            return ovoj;
+        }
+
+        /// <summary>A new project's default zone with its size and design heat load.</summary>
+        static Cona PrivzetaCona(Projekt projekt)
+        {
+            Cona cona = projekt.Cone[0];
+            cona.BrutoOgrevanaProstornina = 500;
+            cona.NetoOgrevanaProstornina = 400;
+            cona.UporabnaPovrsina = 150;
+            cona.QPikaN = 10;
+            return cona;
+        }
+
+        [Fact]
+        public void HouseWithGasBoilerGetsHeatNeedPrimaryEnergyAndMonthlyResults()
+        {
+            Baza baza = new Baza();
+            Projekt projekt = baza.NovProjekt();
+            Cona cona = PrivzetaCona(projekt);
+            // The zone already has ventilation, internal gains, lighting and cooling (method A).
+            Konstrukcija zid = Konstrukcija(projekt, 100, ApnenocementnaMalta, 2, VotlaOpeka, 29, EPS, 12, ApnenocementnaMalta, 1);
+            Konstrukcija streha = Konstrukcija(projekt, 1000, ArmiraniBeton, 20, KamenaVolna, 20);
+            Konstrukcija tla = Konstrukcija(projekt, 3000, CementniEstrih, 6, XPS, 10, ArmiraniBeton, 20);
+            Konstrukcija okno = Konstrukcija(projekt, 1300);
+            okno.U = 1.1;
+            Ovoj(cona, zid, 100, 90, 1);
+            Ovoj(cona, okno, 20, 90, 5);
+            Ovoj(cona, streha, 100, 0, 1);
+            TlaNaTerenu tlaNaTerenu = cona.DodajTlaNaTerenu();
+            tlaNaTerenu.A = 100;
+            tlaNaTerenu.P = 40;
+            tlaNaTerenu.WKonstrukcijaID = zid.KonstrukcijaID;
+            tlaNaTerenu.RfKonstrukcijaID = tla.KonstrukcijaID;
+
+            // Radiators, their distribution and a gas boiler that also heats the hot water.
+            cona.DodajPodsistemOgrevala();
+            projekt.DodajPodsistemRazvodOgrevalnegaSistema();
+            SifrantiDataSet.SplosniEnergentiRow plinRow = baza.DataAccess.Sifranti.SplosniEnergentiTableAdapter.GetDataByOriginalID(2)[0];
+            EnergentProjekta plin = projekt.DodajEnergent(plinRow.SplosniEnergent, plinRow.Enota, plinRow.EmisijaCO2NaEnoto, plinRow.NaEnotoEnergije,
+                plinRow.FaktorPretvorbe, plinRow.fHsHi, plinRow.TipBiomaseID, plinRow.TipEnergentaZaEIID, plinRow.TipEnergentaZaREIID);
+            Kotel kotel = projekt.DodajKotel();
+            kotel.EnergentProjektaID = plin.EnergentProjektaID;
+            kotel.QPikawgPn = 10;
+            kotel.QPikahgPn = 10;
+            PodsistemKurilnaNaprava kurilnaNaprava = projekt.DodajPodsistemKurilnaNaprava();
+            kurilnaNaprava.KotelID = kotel.ElementID;
+            kurilnaNaprava.GeneratorToploteSFunkcijoPripraveTopleVode = true;
+            kurilnaNaprava.DodajVnesenoToploto();
+            SistemZaPripravoTopleVode topla = projekt.DodajSistemZaPripravoTopleVode();
+            topla.PotrebePoTopliVodi.Single(p => p.SpecificnaDnevnaRabaEnergijeZaToploVodoSZPTVID == 1).A = 150;
+
+            int korakov = 0;
+            projekt.OnIzracunReportProgress += delegate { korakov++; };
+            Assert.True(projekt.IzracunajCelotenProjekt(true, false, true));
+            Assert.True(korakov > 0);
+            Assert.Equal(0, SporocilnaOkna.Prikazanih);
+
+            Assert.InRange(projekt.QHnd, 1000, 1e6);
+            Assert.InRange(projekt.QpAu, 50, 300);
+            Assert.InRange(projekt.HtCrtica, 0.1, 1);
+            Assert.Equal(Enumerable.Range(1, 12), projekt.MesecniRezultati.Select(m => m.MesecID).Distinct().OrderBy(m => m));
+            Assert.Equal(projekt.QHnd, projekt.MesecniRezultati.Sum(m => m.QHnd), 6);
+            Assert.Equal(projekt.QHnd, cona.MesecniRezultati.Sum(m => m.QHnd), 6);
+            Assert.True(projekt.MesecniRezultati.Single(m => m.MesecID == 1).QHnd > 0);
+            // 32 Wh/m2 a day for a one-family house, every day of the year.
+            Assert.Equal(0.032 * 150 * 365, topla.Qw, 6);
+            Assert.True(projekt.Qfw > 0);
+            Assert.False(string.IsNullOrEmpty(projekt.EnergetskaIzkaznicaQHndAuRazred));
+            // Fuel is counted in its units (Sm3), so the emissions are a fraction of a kg per kWh;
+            // lighting electricity goes to the electricity carrier together with cooling.
+            Assert.InRange(projekt.EmisijeCO2, 0.1 * projekt.Qf, projekt.Qf);
+            EnergentProjekta elektrika = projekt.EnergentiProjekta.Single(e => e != plin);
+            Assert.True(elektrika.Qf >= projekt.Qfl + projekt.Qfcskupni);
+            Assert.True(projekt.Qfl > 0);
+
+            // Saved by the calculation.
+            baza.DataAccess.Projekt.ShraniProjekt();
+            Baza znova = baza.Znova();
+            Assert.Equal(projekt.QHnd, Projekt.OdpriProjekt(projekt.ProjektID, znova.DataAccess, znova.MaterialiManager, znova.KonstrukcijeManager).QHnd, 6);
+
+            // Less insulation in the wall, more heat needed.
+            double qhnd = projekt.QHnd;
+            zid.PlastiKonstrukcije.Single(p => p.MaterialID == EPS).Debelina = 4;
+            Assert.True(projekt.IzracunajCelotenProjekt());
+            Assert.True(projekt.QHnd > qhnd * 1.1);
+            Assert.Equal(0, SporocilnaOkna.Prikazanih);
+        }
+
+        [Fact]
+        public void MissingConstructionAndZeroPerimeterAreReportedAsErrors()
+        {
+            Baza baza = new Baza();
+            Projekt projekt = baza.NovProjekt();
+            Cona cona = PrivzetaCona(projekt);
+            Konstrukcija zid = Konstrukcija(projekt, 100, VotlaOpeka, 29, EPS, 15);
+            Ovoj(cona, zid, 300, 90, 1);
+            Ovoj(cona, null, 10, 90, 1);
+            cona.DodajTlaNaTerenu().A = 100;
+            Assert.False(projekt.IzracunajCelotenProjekt());
+            Assert.Equal(0, SporocilnaOkna.Prikazanih);
+            Napaka brezKonstrukcije = Assert.Single(projekt.Napake, n => n.NapakaID == 200);
+            Napaka brezObsega = Assert.Single(projekt.Napake, n => n.NapakaID == 502);
+            Assert.Contains("Ovoj stavbe", brezKonstrukcije.NapakaOpis);
+            Assert.Contains("Tla na terenu", brezObsega.NapakaOpis);
+            Assert.Equal(cona.SifraCone + " - " + cona.OpisCone, brezObsega.ConaOpis);
+
+            // Reported: one message box and the error list shown.
+            int prikazov = 0;
+            projekt.OnPrikaziNapake += delegate { prikazov++; };
+            Assert.False(projekt.IzracunajCelotenProjekt(false, true, false));
+            Assert.Equal(1, prikazov);
+            Assert.True(SporocilnaOkna.Prikazanih > 0);
+        }
+    }
+}
