@@ -69,7 +69,7 @@ namespace ProjektExample
                 outputBase = Path.Combine(Directory.GetCurrentDirectory(), projekt.OznakaProjekta);
             }
 
-            projekt.IzracunajCelotenProjekt();
+            bool izracunan = projekt.IzracunajCelotenProjekt();
             dataAccess.Projekt.ShraniProjekt();
             projekt.ExportToXML(outputBase + ".export.xml");
             projekt.ExportEIToXML(outputBase + ".EI.xml");
@@ -78,7 +78,10 @@ namespace ProjektExample
             Console.WriteLine("Project: " + projekt.OznakaProjekta + " (ID " + projekt.ProjektID + ")");
             foreach (Cona cona in projekt.Cone)
                 Console.WriteLine("Zone: " + cona.SifraCone + " " + cona.OpisCone);
-            Console.WriteLine("Q = " + projekt.Q + " kWh, Qp = " + projekt.Qp + " kWh, CO2 = " + projekt.CO2 + " kg, Ht' = " + projekt.HtCrtica + " W/m2K");
+            Console.WriteLine("Calculated: " + (izracunan ? "yes" : "no, with errors"));
+            foreach (Napaka napaka in projekt.Napake)
+                Console.WriteLine("  " + napaka.NapakaID + " " + napaka.NapakaOpis);
+            Console.WriteLine("QHnd = " + projekt.QHnd + " kWh, Qp = " + projekt.Qp + " kWh, CO2 = " + projekt.EmisijeCO2 + " kg, Ht' = " + projekt.HtCrtica + " W/m2K");
             Console.WriteLine("Classes: QHnd/Au " + projekt.EnergetskaIzkaznicaQHndAuRazred + ", Qf/Au " + projekt.EnergetskaIzkaznicaQfAuRazred);
             Console.WriteLine("Exported to " + outputBase + ".export.xml, .EI.xml, .REI.xml");
             return 0;
