@@ -1,3 +1,4 @@
+global using ProjektExample;
 using System;
 using System.IO;
 using Telnolio.DataSets;
