@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using ElveRen;
 using Telnolio.DataSets;
 using Telnolio.ProjektObjects.ConaObjects;
-using ElementiCone = Telnolio.Utils.TormedexUtils.ElementiCone;
 
 #endregion
 
@@ -90,7 +89,7 @@ namespace Telnolio.ProjektObjects
             var izgubaRow = ProjektDataSet.PrezracevalneIzgubeMetodaB.NewPrezracevalneIzgubeMetodaBRow();
             izgubaRow.ProjektID = Projekt.ProjektID;
             izgubaRow.ConaID = ConaID;
-            izgubaRow.ElementTip = (int)ElementiCone.PrezracevalneIzgubeMetodaB;
+            izgubaRow.ElementTip = (int)Telnolio.Utils.TormedexUtils.Elementi.PrezracevalneIzgubeDelB;
             izgubaRow.SifraElementa = "";
             izgubaRow.OpisElementa = "";
             izgubaRow.Kolicina = 0;
@@ -204,7 +203,7 @@ namespace Telnolio.ProjektObjects
             var dobitekRow = ProjektDataSet.DobitkiNotranjihVirovMetodaA.NewDobitkiNotranjihVirovMetodaARow();
             dobitekRow.ProjektID = Projekt.ProjektID;
             dobitekRow.ConaID = ConaID;
-            dobitekRow.ElementTip = (int)ElementiCone.DobitkiNotranjihVirovMetodaA;
+            dobitekRow.ElementTip = (int)Telnolio.Utils.TormedexUtils.Elementi.DobitkiNotranjihVirovMetodaA;
             dobitekRow.Moc = Projekt.IzracunZaULRS422002 ? 5 : 4;
             dobitekRow.NapakaID = 100000;
 
@@ -283,7 +282,7 @@ namespace Telnolio.ProjektObjects
             var dobitekRow = ProjektDataSet.DobitkiNotranjihVirovMetodaB.NewDobitkiNotranjihVirovMetodaBRow();
             dobitekRow.ProjektID = Projekt.ProjektID;
             dobitekRow.ConaID = ConaID;
-            dobitekRow.ElementTip = (int)ElementiCone.DobitkiNotranjihVirovMetodaB;
+            dobitekRow.ElementTip = (int)Telnolio.Utils.TormedexUtils.Elementi.DobitkiNotranjihVirovMetodaB;
             dobitekRow.SifraElementa = "";
             dobitekRow.OpisElementa = "";
             dobitekRow.Moc = 0;
@@ -415,7 +414,7 @@ namespace Telnolio.ProjektObjects
             var dobitekRow = ProjektDataSet.DobitkiNotranjihVirov13790Tokovi.NewDobitkiNotranjihVirov13790TokoviRow();
             dobitekRow.ProjektID = Projekt.ProjektID;
             dobitekRow.ConaID = ConaID;
-            dobitekRow.ElementTip = (int)ElementiCone.DobitekNotranjihVirov13790Tokovi;
+            dobitekRow.ElementTip = (int)Telnolio.Utils.TormedexUtils.Elementi.DobitkiNotranjihVirov13790Tokovi;
             dobitekRow.NapakaID = 100000;
 
             ProjektDataSet.DobitkiNotranjihVirov13790Tokovi.AddDobitkiNotranjihVirov13790TokoviRow(dobitekRow);
@@ -492,7 +491,7 @@ namespace Telnolio.ProjektObjects
             var dobitekRow = ProjektDataSet.DobitkiNotranjihVirov13790Podrobno.NewDobitkiNotranjihVirov13790PodrobnoRow();
             dobitekRow.ProjektID = Projekt.ProjektID;
             dobitekRow.ConaID = ConaID;
-            dobitekRow.ElementTip = (int)ElementiCone.DobitekNotranjihVirov13790Podrobno;
+            dobitekRow.ElementTip = (int)Telnolio.Utils.TormedexUtils.Elementi.DobitkiNotranjihVirov13790Podrobno;
             dobitekRow.NotranjiDobitek13790ID = 1;
             dobitekRow.NapakaID = 100000;
 

@@ -29,7 +29,7 @@ namespace Telnolio.ProjektObjects
             ProjektDataSet.DovedenaEnergijaZaHlajenjeRow dovedenaEnergijaZaHlajenjeRow = ProjektDataSet.DovedenaEnergijaZaHlajenje.NewDovedenaEnergijaZaHlajenjeRow();
             dovedenaEnergijaZaHlajenjeRow.ProjektID = Projekt.ProjektID;
             dovedenaEnergijaZaHlajenjeRow.ConaID = ConaID;
-            dovedenaEnergijaZaHlajenjeRow.ElementTip = (int)TormedexUtils.ElementiCone.DovedenaEnergijaZaHlajenje;
+            dovedenaEnergijaZaHlajenjeRow.ElementTip = (int)TormedexUtils.Elementi.DovedenaEnergijaZaHlajenje;
             dovedenaEnergijaZaHlajenjeRow.HladilniSistemDEZHID = 1;
             dovedenaEnergijaZaHlajenjeRow.HladilniSistemDEZHID2 = 1;
             dovedenaEnergijaZaHlajenjeRow.TipKoncnegaPrenosnikaDEZHID = 1;
@@ -141,7 +141,7 @@ namespace Telnolio.ProjektObjects
             ProjektDataSet.RazsvetljavaMetodaARow razsvetljavaMetodaARow = ProjektDataSet.RazsvetljavaMetodaA.NewRazsvetljavaMetodaARow();
             razsvetljavaMetodaARow.ProjektID = Projekt.ProjektID;
             razsvetljavaMetodaARow.ConaID = ConaID;
-            razsvetljavaMetodaARow.ElementTip = (int)TormedexUtils.ElementiCone.RazsvetljavaMetdodaA;
+            razsvetljavaMetodaARow.ElementTip = (int)TormedexUtils.Elementi.RazsvetljavaMetodaA;
             razsvetljavaMetodaARow.TipRazsvetljaveMetodaA = 2;
             razsvetljavaMetodaARow.NapakaID = 100000;
             ProjektDataSet.RazsvetljavaMetodaA.AddRazsvetljavaMetodaARow(razsvetljavaMetodaARow);
@@ -229,7 +229,7 @@ namespace Telnolio.ProjektObjects
             ProjektDataSet.RazsvetljavaMetodaBRow razsvetljavaMetodaBRow = ProjektDataSet.RazsvetljavaMetodaB.NewRazsvetljavaMetodaBRow();
             razsvetljavaMetodaBRow.ProjektID = Projekt.ProjektID;
             razsvetljavaMetodaBRow.ConaID = ConaID;
-            razsvetljavaMetodaBRow.ElementTip = (int)TormedexUtils.ElementiCone.RazsvetljavaMetodaB;
+            razsvetljavaMetodaBRow.ElementTip = (int)TormedexUtils.Elementi.RazsvetljavaMetodaB;
             razsvetljavaMetodaBRow.SifraElementa = "";
             razsvetljavaMetodaBRow.OpisElementa = "";
             razsvetljavaMetodaBRow.Moc = 0;

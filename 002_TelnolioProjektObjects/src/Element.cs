@@ -12,14 +12,6 @@ namespace Telnolio.ProjektObjects
 	/// </summary>
 	public abstract class Element
 	{
-		/// <summary>
-		/// ElementTip of the elements; the values are those of TormedexUtils.Elementi.
-		/// </summary>
-		public enum ElementTipi
-		{
-			PodsistemiRazvodOgrevalnegaSistema = (int)Telnolio.Utils.TormedexUtils.Elementi.PodsistemRazvodOgrevalnegaSistema
-		}
-
 		#region Local variables.
 
 		protected bool modified;

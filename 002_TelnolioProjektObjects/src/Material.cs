@@ -12,14 +12,6 @@ namespace Telnolio.ProjektObjects
 	/// </summary>
 	public class Material
 	{
-		/// <summary>
-		/// Vrsta of a material, as TormedexUtils.VrsteMateriala.
-		/// </summary>
-		public enum MaterialVrsta
-		{
-			MojMaterial = 3
-		}
-
 		SkupinaMaterialov skupinaMateriala;
 
 		ProjektDataSet.MaterialiRow materialRow = null;

@@ -758,7 +758,7 @@ namespace Telnolio.ProjektObjects
 
       //tukaj nastavimo default vrednosti stolpcev podsistema v podatkovni bazi
       row.ProjektID = ProjektID;
-      row.ElementTip = (int) TormedexUtils.ElementTipI.Kotel;
+      row.ElementTip = (int) TormedexUtils.Elementi.Kotli;
       row.SifraElementa = "";
       row.OpisElementa = "";
       // The boiler is placed in the first zone, or -1 when the project has no zones.
@@ -892,7 +892,7 @@ namespace Telnolio.ProjektObjects
 
       //tukaj nastavimo default vrednosti stolpcev daljinskega ogrevanja v podatkovni bazi
       row.ProjektID                     = ProjektID;
-      row.ElementTip                    = (int)TormedexUtils.ElementTipI.DaljinskoOgrevanje;
+      row.ElementTip                    = (int)TormedexUtils.Elementi.DaljinskoOgrevanje;
       row.VrstaToplotnePodpostajeDOID   = 1;
       row.RazredIzolacijeToplotnePodpostajeDOID = 1;
       row.DniObratovanjeToplotnePodpostajeNaTeden = 7;

@@ -149,7 +149,7 @@ namespace Telnolio.ProjektObjects
             ProjektDataSet.SPTERow projSPTERow = ProjektDataSet.SPTE.NewSPTERow();
 
             projSPTERow.ProjektID = this.ProjektID;
-            projSPTERow.ElementTip = (int)Telnolio.Utils.TormedexUtils.Tipi.SPTE;
+            projSPTERow.ElementTip = (int)Telnolio.Utils.TormedexUtils.Elementi.SPTE;
             projSPTERow.SifraElementa = "";
             projSPTERow.OpisElementa = "";
             projSPTERow.PrioritetaZaSZPTV = GetNextPrioritetaSZPTV();
@@ -311,7 +311,7 @@ namespace Telnolio.ProjektObjects
             ProjektDataSet.GeotermalnaEnergijaRow geotermalnaEnergijaRow = ProjektDataSet.GeotermalnaEnergija.NewGeotermalnaEnergijaRow();
 
             geotermalnaEnergijaRow.ProjektID = this.ProjektID;
-            geotermalnaEnergijaRow.ElementTip = (int)Telnolio.Utils.TormedexUtils.Tipi.GEOTSTANOVANJSKA;
+            geotermalnaEnergijaRow.ElementTip = (int)Telnolio.Utils.TormedexUtils.Elementi.GeotermalnaEnergija;
             geotermalnaEnergijaRow.SifraElementa = "";
             geotermalnaEnergijaRow.OpisElementa = "";
             geotermalnaEnergijaRow.Prioriteta = GetNextPrioriteta();
@@ -612,10 +612,10 @@ namespace Telnolio.ProjektObjects
                     {
                         SolarniToplotniSistem sts = ((VnesenaToplotaSolarnegaToplotnegaSistemaVRazvodniSistemOgreval)vt).SolarniToplotniSistem;
 
-                        // Solar systems add power only for the TSA and TS types. All other solar
+                        // Solar systems add power only for the types that heat. All other solar
                         // types add 0.
-                        if ((TormedexUtils.TipiSolarnihSistemovSTS)sts.TipSolarnegaSistemaSTSID == TormedexUtils.TipiSolarnihSistemovSTS.TSA ||
-                            (TormedexUtils.TipiSolarnihSistemovSTS)sts.TipSolarnegaSistemaSTSID == TormedexUtils.TipiSolarnihSistemovSTS.TS)
+                        if ((TormedexUtils.TipiSolarnihSistemovSTS)sts.TipSolarnegaSistemaSTSID == TormedexUtils.TipiSolarnihSistemovSTS.ZaOgrevanje ||
+                            (TormedexUtils.TipiSolarnihSistemovSTS)sts.TipSolarnegaSistemaSTSID == TormedexUtils.TipiSolarnihSistemovSTS.Kombiniran)
                         {
                             qPika += sts.QPikasolh;
                         }
@@ -639,9 +639,9 @@ namespace Telnolio.ProjektObjects
                     {
                         DaljinskoOgrevanje dj = ((VnesenaToplotaDaljinskegaOgrevanjaVRazvodniSistemOgreval)vt).DaljinskoOgrevanje;
 
-                        // District heating adds power only for the NAJEM and LASTNIK types.
-                        if ((TormedexUtils.TipiDaljinskegaOgrevanja)dj.TipDaljinskegaOgrevanjaID == TormedexUtils.TipiDaljinskegaOgrevanja.NAJEM ||
-                            (TormedexUtils.TipiDaljinskegaOgrevanja)dj.TipDaljinskegaOgrevanjaID == TormedexUtils.TipiDaljinskegaOgrevanja.LASTNIK)
+                        // District heating adds power only for the types that heat.
+                        if ((TormedexUtils.TipiDaljinskegaOgrevanja)dj.TipDaljinskegaOgrevanjaID == TormedexUtils.TipiDaljinskegaOgrevanja.ZaOgrevanje ||
+                            (TormedexUtils.TipiDaljinskegaOgrevanja)dj.TipDaljinskegaOgrevanjaID == TormedexUtils.TipiDaljinskegaOgrevanja.Kombiniran)
                         {
                             qPika += dj.QPikaDO;
                         }

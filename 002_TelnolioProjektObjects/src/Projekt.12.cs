@@ -92,7 +92,7 @@ namespace Telnolio.ProjektObjects
                                 Utils.TormedexUtils.TipiSolarnihSistemovSTS tip = (Utils.TormedexUtils.TipiSolarnihSistemovSTS)sts.TipSolarnegaSistemaSTSID;
                                 // Solar systems reduce heating demand only if their type includes
                                 // heating.
-                                if (tip == TormedexUtils.TipiSolarnihSistemovSTS.ZaOgrevanje || tip == TormedexUtils.TipiSolarnihSistemovSTS.ZaOgrevanjeInZaPripravoTopleVode)
+                                if (tip == TormedexUtils.TipiSolarnihSistemovSTS.ZaOgrevanje || tip == TormedexUtils.TipiSolarnihSistemovSTS.Kombiniran)
                                     preostanekQhind = Math.Max(preostanekQhind - sts.MesecniRezultati[mesecID].Qouthsol, 0);
                             }
                         }
@@ -163,7 +163,7 @@ namespace Telnolio.ProjektObjects
                         {
                             SolarniToplotniSistem sts = ((VnesenaToplotaSolarnegaToplotnegaSistemaVRazvodniSistemOgreval)vt).SolarniToplotniSistem;
                             Utils.TormedexUtils.TipiSolarnihSistemovSTS tip = (Utils.TormedexUtils.TipiSolarnihSistemovSTS)sts.TipSolarnegaSistemaSTSID;
-                            if (tip == TormedexUtils.TipiSolarnihSistemovSTS.ZaOgrevanje || tip == TormedexUtils.TipiSolarnihSistemovSTS.ZaOgrevanjeInZaPripravoTopleVode)
+                            if (tip == TormedexUtils.TipiSolarnihSistemovSTS.ZaOgrevanje || tip == TormedexUtils.TipiSolarnihSistemovSTS.Kombiniran)
                                 preostanekQhind = Math.Max(preostanekQhind - sts.MesecniRezultati[mesecID].Qouthsol, 0);
                         }
                         else if (vt is VnesenaToplotaToplotneCrpalkeVRazvodniSistemOgreval)

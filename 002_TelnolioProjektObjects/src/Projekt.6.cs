@@ -268,7 +268,7 @@ namespace Telnolio.ProjektObjects
             // builds the object, and calculates it.
             ProjektDataSet.PodsistemRazvodOgrevalnegaSistemaRow row = ProjektDataSet.PodsistemRazvodOgrevalnegaSistema.NewPodsistemRazvodOgrevalnegaSistemaRow();
             row.ProjektID = this.ProjektID;
-            row.ElementTip = (int)Element.ElementTipi.PodsistemiRazvodOgrevalnegaSistema;
+            row.ElementTip = (int)Telnolio.Utils.TormedexUtils.Elementi.PodsistemRazvodOgrevalnegaSistema;
             row.SifraElementa = "";
             row.OpisElementa = "";
             row.TipSistemaPROSID = 1;

@@ -28,7 +28,7 @@ namespace Telnolio.ProjektObjects
 			modified = true;
 
 			// Only materials of kind MojMaterial in this group are loaded.
-			foreach (DataSets.ProjektDataSet.MaterialiRow materialRow in ProjektDataSet.Materiali.Select(string.Format("SkupinaMaterialaID = {0} AND Vrsta = {1}", SkupinaMaterialaID, (int)Material.MaterialVrsta.MojMaterial)))
+			foreach (DataSets.ProjektDataSet.MaterialiRow materialRow in ProjektDataSet.Materiali.Select(string.Format("SkupinaMaterialaID = {0} AND Vrsta = {1}", SkupinaMaterialaID, (int)Telnolio.Utils.TormedexUtils.VrsteMateriala.Moji)))
 			{
 				Materiali.Add(new Material(materialRow, this));
 			}
@@ -59,7 +59,7 @@ namespace Telnolio.ProjektObjects
 			DataSets.ProjektDataSet.MaterialiRow materialRow = ProjektDataSet.Materiali.NewMaterialiRow();
 			materialRow.MaterialID = maxMaterialID;
 			materialRow.SkupinaMaterialaID = SkupinaMaterialaID;
-			materialRow.Vrsta = (int)Material.MaterialVrsta.MojMaterial;
+			materialRow.Vrsta = (int)Telnolio.Utils.TormedexUtils.VrsteMateriala.Moji;
 			materialRow.Opuscen = false;
 			materialRow.TipZracnePlasti = 0;
 

@@ -9,15 +9,6 @@ namespace Telnolio.ProjektObjects
     /// </summary>
     public class SkupinaMaterialovTormedexInSplosni : SkupinaMaterialov
     {
-        /// <summary>
-        /// Vrsta of the materials of this group, as TormedexUtils.VrsteMateriala.
-        /// </summary>
-        public enum eSkupineMaterialov
-        {
-            Tormedex = 1,
-            Splosni = 2
-        }
-
         public override bool DovoliDodajanje
         {
             get { return false; }
@@ -37,7 +28,7 @@ namespace Telnolio.ProjektObjects
             this.modified = true;   //forcing load
             // Loads only the materials of this group whose Vrsta is Tormedex or Splosni. This runs
             // after base.LoadFromRow has set SkupinaMaterialaID.
-            foreach (ProjektDataSet.MaterialiRow materialRow in this.ProjektDataSet.Materiali.Select(String.Format("SkupinaMaterialaID = {0} AND (Vrsta = {1} OR Vrsta = {2})", this.SkupinaMaterialaID, (byte)eSkupineMaterialov.Tormedex, (byte)eSkupineMaterialov.Splosni)))
+            foreach (ProjektDataSet.MaterialiRow materialRow in this.ProjektDataSet.Materiali.Select(String.Format("SkupinaMaterialaID = {0} AND (Vrsta = {1} OR Vrsta = {2})", this.SkupinaMaterialaID, (byte)Telnolio.Utils.TormedexUtils.VrsteMateriala.Tormedex, (byte)Telnolio.Utils.TormedexUtils.VrsteMateriala.Splosni)))
                 this.Materiali.Add(new Material(materialRow, this));
         }
 

@@ -11,14 +11,6 @@ namespace Telnolio.ProjektObjects
     public abstract class TipKonstrukcij
     {
         /// <summary>
-        /// VrstaKonstrukcije of the own constructions, as TormedexUtils.VrsteKonstrukcij.
-        /// </summary>
-        public enum DelovanjeToplotneZascite
-        {
-            Moje = 3
-        }
-
-        /// <summary>
         /// UsmeritevID of the Usmeritve code table; 1 is south.
         /// </summary>
         public enum USMERITVE

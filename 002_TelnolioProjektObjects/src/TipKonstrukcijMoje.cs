@@ -40,7 +40,7 @@ namespace Telnolio.ProjektObjects
 
             // The new construction is marked as the user's own, the same value that LoadFromRow
             // filters on when reading it back.
-            newRow.VrstaKonstrukcije = (int)DelovanjeToplotneZascite.Moje;
+            newRow.VrstaKonstrukcije = (int)Telnolio.Utils.TormedexUtils.VrsteKonstrukcij.Moje;
 
 			newRow.TipDodatneUpornosti = this.TipDodatneUpornosti;
 			newRow.SmerToplotnegaTokaID = this.PredlaganaSmerToplotnegaTokaID;
@@ -92,7 +92,7 @@ namespace Telnolio.ProjektObjects
             this.modified = true;
 			// Only the user's own constructions of this type are loaded, those with ProjektID 0
 			// and the Moje kind.
-			foreach (DataSets.ProjektDataSet.KonstrukcijeRow row in this.ProjektDataSet.Konstrukcije.Select(String.Format("TipKonstrukcijeID = {0} AND ProjektID = {1} AND VrstaKonstrukcije = {2}",this.TipKonstrukcijeID, 0, (int)DelovanjeToplotneZascite.Moje)))
+			foreach (DataSets.ProjektDataSet.KonstrukcijeRow row in this.ProjektDataSet.Konstrukcije.Select(String.Format("TipKonstrukcijeID = {0} AND ProjektID = {1} AND VrstaKonstrukcije = {2}",this.TipKonstrukcijeID, 0, (int)Telnolio.Utils.TormedexUtils.VrsteKonstrukcij.Moje)))
 			{
 				this.Konstrukcije.Add(new Konstrukcija(row, this));
 			}
@@ -120,7 +120,7 @@ namespace Telnolio.ProjektObjects
 			newRow.ZunanjaTemperatura = 0;
 			newRow.NotranjaVlaznost = 0;
 			newRow.ZunanjaVlaznost = 0;
-            newRow.VrstaKonstrukcije = (int)DelovanjeToplotneZascite.Moje;
+            newRow.VrstaKonstrukcije = (int)Telnolio.Utils.TormedexUtils.VrsteKonstrukcij.Moje;
             newRow.OriginalKonstrukcijaID = -1;
 			this.ProjektDataSet.Konstrukcije.AddKonstrukcijeRow(newRow);
 			this.DataAccess.Projekt.KonstrukcijeTableAdapter.Update(newRow);

@@ -12,16 +12,6 @@ namespace Telnolio.ProjektObjects
 	/// </summary>
 	public class TipKonstrukcijProjektne : TipKonstrukcij
 	{
-		/// <summary>
-		/// Projekt.TipIzracunaID of the two regulations with their own limits, as
-		/// TormedexUtils.TipiIzracuna.
-		/// </summary>
-		public enum TIP_IZRACUNA
-		{
-			ULr522010 = 1,
-			ULr422002 = 4
-		}
-
 		private Projekt projekt;
 		public Projekt Projekt
 		{
@@ -59,7 +49,7 @@ namespace Telnolio.ProjektObjects
 			newRow.ProjektID = this.Projekt.ProjektID;
 			newRow.TipKonstrukcijeID = this.TipKonstrukcijeID;
 
-            newRow.VrstaKonstrukcije = (int)DelovanjeToplotneZascite.Moje;
+            newRow.VrstaKonstrukcije = (int)Telnolio.Utils.TormedexUtils.VrsteKonstrukcij.Moje;
 
 			newRow.TipDodatneUpornosti = this.TipDodatneUpornosti;
 			newRow.SmerToplotnegaTokaID = this.PredlaganaSmerToplotnegaTokaID;
@@ -115,7 +105,7 @@ namespace Telnolio.ProjektObjects
 			// Returns early when the base constructor calls this before projekt is set. The
 			// constructor calls it again once projekt is known.
 			if (this.Projekt == null) {return;}
-			foreach (DataSets.ProjektDataSet.KonstrukcijeRow row in this.ProjektDataSet.Konstrukcije.Select(String.Format("TipKonstrukcijeID = {0} AND ProjektID = {1} AND VrstaKonstrukcije = {2}",this.TipKonstrukcijeID, this.Projekt.ProjektID, (int)DelovanjeToplotneZascite.Moje)))
+			foreach (DataSets.ProjektDataSet.KonstrukcijeRow row in this.ProjektDataSet.Konstrukcije.Select(String.Format("TipKonstrukcijeID = {0} AND ProjektID = {1} AND VrstaKonstrukcije = {2}",this.TipKonstrukcijeID, this.Projekt.ProjektID, (int)Telnolio.Utils.TormedexUtils.VrsteKonstrukcij.Moje)))
 			{
 				this.Konstrukcije.Add(new KonstrukcijaProjekta(row, this));
 			}
@@ -137,7 +127,7 @@ namespace Telnolio.ProjektObjects
 			newRow.ZunanjaTemperatura = this.Projekt.ZunanjaTemperatura;
 			newRow.NotranjaVlaznost = this.Projekt.NotranjaVlaznost;
 			newRow.ZunanjaVlaznost = this.Projekt.ZunanjaVlaznost;
-            newRow.VrstaKonstrukcije = (int)DelovanjeToplotneZascite.Moje;
+            newRow.VrstaKonstrukcije = (int)Telnolio.Utils.TormedexUtils.VrsteKonstrukcij.Moje;
             // The copy keeps the source's ID as OriginalKonstrukcijaID, while a new construction
             // gets -1.
             newRow.OriginalKonstrukcijaID = konstrukcija.KonstrukcijaID;
@@ -265,7 +255,7 @@ namespace Telnolio.ProjektObjects
 			get
 			{
                 double UMaxLocal;
-                if (this.Projekt.TipIzracunaID == (int)TIP_IZRACUNA.ULr422002)
+                if (this.Projekt.TipIzracunaID == (int)Telnolio.Utils.TormedexUtils.TipiIzracuna.PravilnikULRS422002)
                 {
                     if (this.Projekt.PoenostavljenIzracun50m2)
                     {
@@ -276,7 +266,7 @@ namespace Telnolio.ProjektObjects
                         UMaxLocal = UMaxULRS422002;
                     }
                 }
-                else if (this.Projekt.TipIzracunaID == (int)TIP_IZRACUNA.ULr522010)
+                else if (this.Projekt.TipIzracunaID == (int)Telnolio.Utils.TormedexUtils.TipiIzracuna.PURES2010_EI)
                 {
                     UMaxLocal = UMaxULRS522010;
                 }
@@ -306,7 +296,7 @@ namespace Telnolio.ProjektObjects
 			get
 			{
                 double MingLocal;
-                if (this.Projekt.TipIzracunaID == (int)TIP_IZRACUNA.ULr422002)
+                if (this.Projekt.TipIzracunaID == (int)Telnolio.Utils.TormedexUtils.TipiIzracuna.PravilnikULRS422002)
                 {
 					MingLocal = MingULRS422002;
                 }

@@ -856,30 +856,6 @@ namespace Telnolio.Utils
             GeotermalnaEnergija
         }
 
-        /// <summary>
-        /// ElementTip of the zone elements; the values are those of Elementi.
-        /// </summary>
-        public enum ElementiCone
-        {
-            PrezracevalneIzgubeMetodaB = (int)Elementi.PrezracevalneIzgubeDelB,
-            DobitkiNotranjihVirovMetodaA = (int)Elementi.DobitkiNotranjihVirovMetodaA,
-            DobitkiNotranjihVirovMetodaB = (int)Elementi.DobitkiNotranjihVirovMetodaB,
-            DovedenaEnergijaZaHlajenje = (int)Elementi.DovedenaEnergijaZaHlajenje,
-            RazsvetljavaMetdodaA = (int)Elementi.RazsvetljavaMetodaA,
-            RazsvetljavaMetodaB = (int)Elementi.RazsvetljavaMetodaB,
-            DobitekNotranjihVirov13790Tokovi = (int)Elementi.DobitkiNotranjihVirov13790Tokovi,
-            DobitekNotranjihVirov13790Podrobno = (int)Elementi.DobitkiNotranjihVirov13790Podrobno
-        }
-
-        /// <summary>
-        /// ElementTip of the project elements; the values are those of Elementi.
-        /// </summary>
-        public enum ElementTipI
-        {
-            DaljinskoOgrevanje = (int)Elementi.DaljinskoOgrevanje,
-            Kotel = (int)Elementi.Kotli
-        }
-
         public enum NaciniUpostevanjaToplotnihMostov
         {
             PodrobenIzracun = 1,
@@ -933,25 +909,11 @@ namespace Telnolio.Utils
             PreteznoSijalke
         }
 
-        /// <summary>
-        /// ElementTip of the project energy sources; the values are those of Elementi.
-        /// </summary>
-        public enum Tipi
-        {
-            SPTE = (int)Elementi.SPTE,
-            GEOTSTANOVANJSKA = (int)Elementi.GeotermalnaEnergija
-        }
-
         public enum TipiDaljinskegaOgrevanja
         {
             ZaPripravoTopleVode = 1,
             ZaOgrevanje,
-            Kombiniran,
-            /// <summary>
-            /// The two types that supply heating, as the heat-power sum names them.
-            /// </summary>
-            NAJEM = ZaOgrevanje,
-            LASTNIK = Kombiniran
+            Kombiniran
         }
 
         public enum TipiDobitkovNotranjihVirov
@@ -1165,13 +1127,7 @@ namespace Telnolio.Utils
         {
             ZaPripravoTopleVode = 1,
             ZaOgrevanje,
-            Kombiniran,
-            ZaOgrevanjeInZaPripravoTopleVode = Kombiniran,
-            /// <summary>
-            /// The two types that supply heating, as the heat-power sum names them.
-            /// </summary>
-            TSA = ZaOgrevanje,
-            TS = Kombiniran
+            Kombiniran
         }
 
         public enum TipiToplotnihCrpalk
