@@ -285,7 +285,7 @@ namespace Telnolio.ProjektObjects
             SaveToRow();
 
             //preberi geotermalno energijo
-            if (dom.SelectSingleNode("/Projekt/GeotermalnaEnergija/GeotermalnaEnergija") != null) this.SPTEIzbran = false;
+            if (dom.SelectSingleNode("/Projekt/GeotermalnaEnergija/GeotermalnaEnergija") != null) this.GeotermalnaEnergijaIzbran = false;
             foreach (XmlNode nodeGeotermalnaEnergija in dom.SelectNodes("/Projekt/GeotermalnaEnergija/GeotermalnaEnergija")) DodajGeotermalnaEnergija().ImportFromXML((XmlElement)nodeGeotermalnaEnergija, helper);
 
             SaveToRow();

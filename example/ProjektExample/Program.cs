@@ -54,8 +54,11 @@ namespace ProjektExample
             string outputBase;
             if (args.Length > 0)
             {
+                // A project that is already in the database is imported as a copy beside it.
+                SporocilnaOkna.Odgovor = System.Windows.Forms.DialogResult.No;
                 projekt = Projekt.ImportProjectFromXML(args[0], dataAccess, false, materialiManager, konstrukcijeManager,
                     Console.WriteLine, Console.WriteLine, delegate (ref string oznaka, ref string ime) { return true; });
+                SporocilnaOkna.Odgovor = System.Windows.Forms.DialogResult.OK;
                 if (projekt == null)
                 {
                     Console.WriteLine("No project in " + args[0]);

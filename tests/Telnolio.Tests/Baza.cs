@@ -48,6 +48,7 @@ namespace Telnolio.Tests
         Baza(Baza baza)
         {
             Mapa = baza.Mapa;
+            AppDomain.CurrentDomain.SetData("DataDirectory", Mapa);
             DataAccess = new DataAccess();
             MaterialiManager = new MaterialiManager(DataAccess, false);
             MaterialiManager.Init();
