@@ -20,10 +20,17 @@ namespace Telnolio.Tests
         public readonly KonstrukcijeManager KonstrukcijeManager;
         public readonly string Mapa;
 
-        public Baza()
+        public Baza() : this(Path.Combine(Path.GetTempPath(), "telnolio-" + Guid.NewGuid().ToString("N")), true)
         {
-            SporocilnaOkna.Odgovarjaj();
-            Mapa = Path.Combine(Path.GetTempPath(), "telnolio-" + Guid.NewGuid().ToString("N"));
+        }
+
+        /// <summary>The database in the folder, made from the SQL text if it is missing; a new one starts the
+        /// answers to the message boxes afresh.</summary>
+        Baza(string mapa, bool nova)
+        {
+            if (nova)
+                SporocilnaOkna.Odgovarjaj();
+            Mapa = mapa;
             Directory.CreateDirectory(Mapa);
             AppDomain.CurrentDomain.SetData("DataDirectory", Mapa);
             ProjektExample.Program.UstvariBazo();
@@ -42,18 +49,7 @@ namespace Telnolio.Tests
         /// <summary>The same database seen through a fresh DataAccess, as after a restart.</summary>
         public Baza Znova()
         {
-            return new Baza(this);
-        }
-
-        Baza(Baza baza)
-        {
-            Mapa = baza.Mapa;
-            AppDomain.CurrentDomain.SetData("DataDirectory", Mapa);
-            DataAccess = new DataAccess();
-            MaterialiManager = new MaterialiManager(DataAccess, false);
-            MaterialiManager.Init();
-            KonstrukcijeManager = new KonstrukcijeManager(DataAccess, MaterialiManager);
-            KonstrukcijeManager.Init();
+            return new Baza(Mapa, false);
         }
     }
 }
