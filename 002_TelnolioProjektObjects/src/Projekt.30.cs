@@ -1548,10 +1548,10 @@ namespace Telnolio.ProjektObjects
                                 QfPV += pv.MesecniRezultati[i].QPV;
 
                                 //Umetno se naprava št. 15 uvrsti pred vire toplote
-                                double QfPVNadomesti = Math.Max(MesecniRezultati[i].Qfl - pv.MesecniRezultati[i].QPV, 0);
+                                double QfPVNadomesti = Math.Min(MesecniRezultati[i].Qfl, pv.MesecniRezultati[i].QPV);
                                 MesecniRezultati[i].Qfl -= QfPVNadomesti;
                                 Qfl -= QfPVNadomesti;
-                                double Qpostanekdoveden = Math.Max(MesecniRezultati[i].Qfaux - (pv.MesecniRezultati[i].QPV - QfPVNadomesti), 0);
+                                double Qpostanekdoveden = Math.Min(MesecniRezultati[i].Qfaux, pv.MesecniRezultati[i].QPV - QfPVNadomesti);
                                 MesecniRezultati[i].Qfaux -= Qpostanekdoveden;
                                 Qfaux -= Qpostanekdoveden;
                                 MesecniRezultati[i].Qf -= QfPVNadomesti + Qpostanekdoveden;
@@ -1560,7 +1560,7 @@ namespace Telnolio.ProjektObjects
                                 if (energentElektrika != null)
                                 {
 
-                                    double QfPVNadomestiEnergent = Math.Max(MesecniRezultati[i].Qp - pv.MesecniRezultati[i].QPV * energentElektrika.FaktorPretvorbe, 0);
+                                    double QfPVNadomestiEnergent = Math.Min(MesecniRezultati[i].Qp, pv.MesecniRezultati[i].QPV * energentElektrika.FaktorPretvorbe);
                                     MesecniRezultati[i].Qp -= QfPVNadomestiEnergent;
                                     Qp -= QfPVNadomestiEnergent;
                                     double QfPVEnergentKolicinaEnergenta = 0;
@@ -1569,9 +1569,9 @@ namespace Telnolio.ProjektObjects
                                         QfPVEnergentKolicinaEnergenta = pv.MesecniRezultati[i].QPV * energentElektrika.KurilnaVrednostNaEnoto;
                                     }
 
-                                    QfPVNadomestiEnergent = Math.Max(energentElektrika.KolicinaEnergentaLetno - QfPVEnergentKolicinaEnergenta, 0);
+                                    QfPVNadomestiEnergent = Math.Min(energentElektrika.KolicinaEnergentaLetno, QfPVEnergentKolicinaEnergenta);
                                     energentElektrika.KolicinaEnergentaLetno -= QfPVNadomestiEnergent;
-                                    QfPVNadomestiEnergent = Math.Max(MesecniRezultati[i].EmisijeCO2 - QfPVEnergentKolicinaEnergenta * energentElektrika.EmisijaCO2NaEnoto, 0);
+                                    QfPVNadomestiEnergent = Math.Min(MesecniRezultati[i].EmisijeCO2, QfPVEnergentKolicinaEnergenta * energentElektrika.EmisijaCO2NaEnoto);
                                     MesecniRezultati[i].EmisijeCO2 -= QfPVNadomestiEnergent;
                                     EmisijeCO2 -= QfPVNadomestiEnergent;
                                     energentElektrika.EmisijaCO2Letno = Math.Max(energentElektrika.EmisijaCO2Letno - QfPVNadomestiEnergent, 0);
@@ -1579,7 +1579,7 @@ namespace Telnolio.ProjektObjects
                                     MesecniRezultati[i].EmisijeCO2E -= QfPVNadomestiEnergent;
                                     EmisijeCO2E -= QfPVNadomestiEnergent;
 
-                                    QfPVNadomestiEnergent = Math.Max(MesecniRezultati[i].CenaEnergentov - QfPVEnergentKolicinaEnergenta * energentElektrika.CenaNaEnoto, 0);
+                                    QfPVNadomestiEnergent = Math.Min(MesecniRezultati[i].CenaEnergentov, QfPVEnergentKolicinaEnergenta * energentElektrika.CenaNaEnoto);
                                     energentElektrika.StrosekLetno -= QfPVNadomestiEnergent;
                                     MesecniRezultati[i].CenaEnergentov -= QfPVNadomestiEnergent;
                                     CenaEnergentov -= QfPVNadomestiEnergent;

@@ -125,6 +125,36 @@ namespace Telnolio.Tests
         }
 
         [Fact]
+        public void PVSystemLowersPrimaryEnergyByAtMostItsOutput()
+        {
+            Baza baza = new Baza();
+            Projekt projekt = baza.NovProjekt();
+            Cona cona = PrivzetaCona(projekt);
+            Ovoj(cona, Konstrukcija(projekt, 100, VotlaOpeka, 29, EPS, 15), 300, 90, 1);
+            Assert.True(projekt.IzracunajCelotenProjekt());
+            double qp = projekt.Qp, co2 = projekt.EmisijeCO2;
+            Assert.True(projekt.Qfl > 0);
+
+            // No area and no known peak power yet: the PV system yields nothing and replaces nothing.
+            PVSistem pv = projekt.DodajPVSistem();
+            Assert.True(projekt.IzracunajCelotenProjekt());
+            Assert.Equal(0, pv.QPV);
+            Assert.Equal(qp, projekt.Qp, 6);
+            Assert.Equal(co2, projekt.EmisijeCO2, 6);
+
+            pv.P0Znan = true;
+            pv.P0 = 1;
+            pv.UsmeritevID = 1;
+            pv.Naklon = 30;
+            Assert.True(projekt.IzracunajCelotenProjekt());
+            Assert.True(pv.QPV > 0);
+            Assert.InRange(projekt.Qp, qp - pv.QPV * projekt.EnergentElektrika.FaktorPretvorbe - 1e-6, qp - 1e-6);
+            Assert.True(projekt.Qp > 0);
+            Assert.True(projekt.EmisijeCO2 < co2);
+            Assert.Equal(0, SporocilnaOkna.Prikazanih);
+        }
+
+        [Fact]
         public void MissingConstructionAndZeroPerimeterAreReportedAsErrors()
         {
             Baza baza = new Baza();
