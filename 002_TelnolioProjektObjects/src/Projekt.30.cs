@@ -1443,7 +1443,7 @@ namespace Telnolio.ProjektObjects
                                 //Umetno se naprava št. 17 uvrsti pred vire toplote
                                 if (energentElektrika != null)
                                 {
-                                    double QfSPTEEnadomesti = Math.Max(MesecniRezultati[i].Qp - spte.MesecniRezultati[i].QfSPTEE * energentElektrika.FaktorPretvorbe, 0);
+                                    double QfSPTEEnadomesti = Math.Min(MesecniRezultati[i].Qp, spte.MesecniRezultati[i].QfSPTEE * energentElektrika.FaktorPretvorbe);
                                     MesecniRezultati[i].Qp -= QfSPTEEnadomesti;
                                     Qp -= QfSPTEEnadomesti;
                                     double QfSPTEEKolicinaEnergenta = 0;
@@ -1451,10 +1451,10 @@ namespace Telnolio.ProjektObjects
                                     {
                                         QfSPTEEKolicinaEnergenta = spte.MesecniRezultati[i].QfSPTEE * energentElektrika.KurilnaVrednostNaEnoto;
                                     }
-                                    QfSPTEEnadomesti = Math.Max(energentElektrika.KolicinaEnergentaLetno - QfSPTEEKolicinaEnergenta, 0);
+                                    QfSPTEEnadomesti = Math.Min(energentElektrika.KolicinaEnergentaLetno, QfSPTEEKolicinaEnergenta);
                                     energentElektrika.KolicinaEnergentaLetno -= QfSPTEEnadomesti;
 
-                                    QfSPTEEnadomesti = Math.Max(MesecniRezultati[i].EmisijeCO2 - QfSPTEEKolicinaEnergenta * energentElektrika.EmisijaCO2NaEnoto, 0);
+                                    QfSPTEEnadomesti = Math.Min(MesecniRezultati[i].EmisijeCO2, QfSPTEEKolicinaEnergenta * energentElektrika.EmisijaCO2NaEnoto);
                                     MesecniRezultati[i].EmisijeCO2 -= QfSPTEEnadomesti;
                                     EmisijeCO2 -= QfSPTEEnadomesti;
                                     energentElektrika.EmisijaCO2Letno = Math.Max(energentElektrika.EmisijaCO2Letno - QfSPTEEnadomesti, 0);
@@ -1462,7 +1462,7 @@ namespace Telnolio.ProjektObjects
                                     MesecniRezultati[i].EmisijeCO2E -= QfSPTEEnadomesti;
                                     EmisijeCO2E -= QfSPTEEnadomesti;
 
-                                    QfSPTEEnadomesti = Math.Max(MesecniRezultati[i].CenaEnergentov - QfSPTEEKolicinaEnergenta * energentElektrika.CenaNaEnoto, 0);
+                                    QfSPTEEnadomesti = Math.Min(MesecniRezultati[i].CenaEnergentov, QfSPTEEKolicinaEnergenta * energentElektrika.CenaNaEnoto);
                                     energentElektrika.StrosekLetno -= QfSPTEEnadomesti;
                                     MesecniRezultati[i].CenaEnergentov -= QfSPTEEnadomesti;
                                     CenaEnergentov -= QfSPTEEnadomesti;

@@ -49,6 +49,14 @@ namespace Telnolio.Tests
             return cona;
         }
 
+        /// <summary>The codebook's natural gas (original ID 2) as a project carrier.</summary>
+        static EnergentProjekta Plin(Baza baza, Projekt projekt)
+        {
+            SifrantiDataSet.SplosniEnergentiRow plinRow = baza.DataAccess.Sifranti.SplosniEnergentiTableAdapter.GetDataByOriginalID(2)[0];
+            return projekt.DodajEnergent(plinRow.SplosniEnergent, plinRow.Enota, plinRow.EmisijaCO2NaEnoto, plinRow.NaEnotoEnergije,
+                plinRow.FaktorPretvorbe, plinRow.fHsHi, plinRow.TipBiomaseID, plinRow.TipEnergentaZaEIID, plinRow.TipEnergentaZaREIID);
+        }
+
         [Fact]
         public void HouseWithGasBoilerGetsHeatNeedPrimaryEnergyAndMonthlyResults()
         {
@@ -73,9 +81,7 @@ namespace Telnolio.Tests
             // Radiators, their distribution and a gas boiler that also heats the hot water.
             cona.DodajPodsistemOgrevala();
             projekt.DodajPodsistemRazvodOgrevalnegaSistema();
-            SifrantiDataSet.SplosniEnergentiRow plinRow = baza.DataAccess.Sifranti.SplosniEnergentiTableAdapter.GetDataByOriginalID(2)[0];
-            EnergentProjekta plin = projekt.DodajEnergent(plinRow.SplosniEnergent, plinRow.Enota, plinRow.EmisijaCO2NaEnoto, plinRow.NaEnotoEnergije,
-                plinRow.FaktorPretvorbe, plinRow.fHsHi, plinRow.TipBiomaseID, plinRow.TipEnergentaZaEIID, plinRow.TipEnergentaZaREIID);
+            EnergentProjekta plin = Plin(baza, projekt);
             Kotel kotel = projekt.DodajKotel();
             kotel.EnergentProjektaID = plin.EnergentProjektaID;
             kotel.QPikawgPn = 10;
@@ -151,6 +157,50 @@ namespace Telnolio.Tests
             Assert.InRange(projekt.Qp, qp - pv.QPV * projekt.EnergentElektrika.FaktorPretvorbe - 1e-6, qp - 1e-6);
             Assert.True(projekt.Qp > 0);
             Assert.True(projekt.EmisijeCO2 < co2);
+            Assert.Equal(0, SporocilnaOkna.Prikazanih);
+        }
+
+        [Fact]
+        public void CHPUnitLowersPrimaryEnergyByAtMostItsElectricity()
+        {
+            Baza baza = new Baza();
+            Projekt projekt = baza.NovProjekt();
+            Cona cona = PrivzetaCona(projekt);
+            Ovoj(cona, Konstrukcija(projekt, 100, VotlaOpeka, 29, EPS, 15), 300, 90, 1);
+            // A heat pump ahead of the unit covers all heating, so the unit's heat finds no demand.
+            cona.DodajPodsistemOgrevala();
+            projekt.DodajPodsistemRazvodOgrevalnegaSistema();
+            ToplotnaCrpalka crpalka = projekt.DodajToplotnoCrpalko();
+            crpalka.COPhsin = crpalka.COPhcombi = 3.8;
+            crpalka.Thetabp = -50;
+            crpalka.DodajVnesenoToploto();
+            Assert.True(projekt.IzracunajCelotenProjekt());
+            double qp = projekt.Qp, co2 = projekt.EmisijeCO2;
+
+            EnergentProjekta plin = Plin(baza, projekt);
+            SPTE spte = projekt.DodajSPTE();
+            spte.EnergentProjektaID = plin.EnergentProjektaID;
+            spte.Moc = 0.5;
+            spte.Ur = 8;
+            spte.DniNaTeden = 5;
+            spte.DodajVnesenoToploto();
+
+            // All of it heat: the unit delivers nothing and replaces nothing.
+            spte.DelezQ = 100;
+            Assert.True(projekt.IzracunajCelotenProjekt());
+            Assert.Equal(0, spte.QfSPTEh);
+            Assert.Equal(0, spte.QfSPTEE);
+            Assert.Equal(qp + spte.QfSPTE * plin.FaktorPretvorbe, projekt.Qp, 6);
+            Assert.Equal(co2, projekt.EmisijeCO2, 6);
+
+            spte.DelezQ = 60;
+            spte.DelezE = 30;
+            spte.DelezL = 10;
+            Assert.True(projekt.IzracunajCelotenProjekt());
+            Assert.Equal(0, spte.QfSPTEh);
+            Assert.True(spte.QfSPTEE > 0);
+            double brezNadomestila = qp + spte.QfSPTE * plin.FaktorPretvorbe;
+            Assert.InRange(projekt.Qp, brezNadomestila - spte.QfSPTEE * projekt.EnergentElektrika.FaktorPretvorbe - 1e-6, brezNadomestila - 1e-6);
             Assert.Equal(0, SporocilnaOkna.Prikazanih);
         }
 
