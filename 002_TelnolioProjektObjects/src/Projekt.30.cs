@@ -1343,7 +1343,7 @@ namespace Telnolio.ProjektObjects
                             foreach (DaljinskoOgrevanje dofge in this.DaljinskoOgrevanje)
                             {
                                 MesecniRezultati[i].QfDO += dofge.MesecniRezultati[i].QfDO;
-                                QfDO += MesecniRezultati[i].QfDO;
+                                QfDO += dofge.MesecniRezultati[i].QfDO;
                                 MesecniRezultati[i].Qfhskupni += dofge.MesecniRezultati[i].QfDOh + dofge.MesecniRezultati[i].QfDOl;
                                 Qfhskupni += dofge.MesecniRezultati[i].QfDOh + dofge.MesecniRezultati[i].QfDOl;
                                 MesecniRezultati[i].Qfw += dofge.MesecniRezultati[i].QfDOw;
@@ -1392,9 +1392,9 @@ namespace Telnolio.ProjektObjects
                             foreach (SPTE spte in this.SPTE)
                             {
                                 MesecniRezultati[i].QfSPTE += spte.MesecniRezultati[i].QfSPTE;
-                                QfSPTE += MesecniRezultati[i].QfSPTE;
+                                QfSPTE += spte.MesecniRezultati[i].QfSPTE;
                                 MesecniRezultati[i].QfSPTEE += spte.MesecniRezultati[i].QfSPTEE;
-                                QfSPTEE += MesecniRezultati[i].QfSPTEE;
+                                QfSPTEE += spte.MesecniRezultati[i].QfSPTEE;
 
                                 // CHP output for heating and for lighting both count as heating
                                 // (Qfhskupni). Its electricity counts as auxiliary.

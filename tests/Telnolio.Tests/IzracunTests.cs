@@ -49,6 +49,14 @@ namespace Telnolio.Tests
             return cona;
         }
 
+        /// <summary>A new project whose default zone has one insulated wall.</summary>
+        static Projekt ProjektZZidom(Baza baza)
+        {
+            Projekt projekt = baza.NovProjekt();
+            Ovoj(PrivzetaCona(projekt), Konstrukcija(projekt, 100, VotlaOpeka, 29, EPS, 15), 300, 90, 1);
+            return projekt;
+        }
+
         /// <summary>The codebook's natural gas (original ID 2) as a project carrier.</summary>
         static EnergentProjekta Plin(Baza baza, Projekt projekt)
         {
@@ -134,9 +142,7 @@ namespace Telnolio.Tests
         public void PVSystemLowersPrimaryEnergyByAtMostItsOutput()
         {
             Baza baza = new Baza();
-            Projekt projekt = baza.NovProjekt();
-            Cona cona = PrivzetaCona(projekt);
-            Ovoj(cona, Konstrukcija(projekt, 100, VotlaOpeka, 29, EPS, 15), 300, 90, 1);
+            Projekt projekt = ProjektZZidom(baza);
             Assert.True(projekt.IzracunajCelotenProjekt());
             double qp = projekt.Qp, co2 = projekt.EmisijeCO2;
             Assert.True(projekt.Qfl > 0);
@@ -164,11 +170,9 @@ namespace Telnolio.Tests
         public void CHPUnitLowersPrimaryEnergyByAtMostItsElectricity()
         {
             Baza baza = new Baza();
-            Projekt projekt = baza.NovProjekt();
-            Cona cona = PrivzetaCona(projekt);
-            Ovoj(cona, Konstrukcija(projekt, 100, VotlaOpeka, 29, EPS, 15), 300, 90, 1);
+            Projekt projekt = ProjektZZidom(baza);
             // A heat pump ahead of the unit covers all heating, so the unit's heat finds no demand.
-            cona.DodajPodsistemOgrevala();
+            projekt.Cone[0].DodajPodsistemOgrevala();
             projekt.DodajPodsistemRazvodOgrevalnegaSistema();
             ToplotnaCrpalka crpalka = projekt.DodajToplotnoCrpalko();
             crpalka.COPhsin = crpalka.COPhcombi = 3.8;
@@ -201,6 +205,47 @@ namespace Telnolio.Tests
             Assert.True(spte.QfSPTEE > 0);
             double brezNadomestila = qp + spte.QfSPTE * plin.FaktorPretvorbe;
             Assert.InRange(projekt.Qp, brezNadomestila - spte.QfSPTEE * projekt.EnergentElektrika.FaktorPretvorbe - 1e-6, brezNadomestila - 1e-6);
+            Assert.Equal(0, SporocilnaOkna.Prikazanih);
+        }
+
+        [Fact]
+        public void TwoCHPUnitsAndTwoSubstationsEachCountOnceInTheYearlyTotals()
+        {
+            Baza baza = new Baza();
+            Projekt projekt = ProjektZZidom(baza);
+            projekt.Cone[0].DodajPodsistemOgrevala();
+            projekt.DodajPodsistemRazvodOgrevalnegaSistema();
+            EnergentProjekta plin = Plin(baza, projekt);
+            foreach (double moc in new[] { 0.5, 2.0 })
+            {
+                SPTE spte = projekt.DodajSPTE();
+                spte.EnergentProjektaID = plin.EnergentProjektaID;
+                spte.Moc = moc;
+                spte.Ur = 8;
+                spte.DniNaTeden = 5;
+                spte.DelezQ = 60;
+                spte.DelezE = 30;
+                spte.DelezL = 10;
+                spte.DodajVnesenoToploto();
+            }
+            foreach (double moc in new[] { 10.0, 20.0 })
+            {
+                DaljinskoOgrevanje podpostaja = projekt.DodajDaljinskoOgrevanje();
+                podpostaja.QPikaDO = moc;
+                podpostaja.RazredIzolacijeToplotnePodpostajeDOID = 1;
+                podpostaja.VrstaToplotnePodpostajeDOID = 1;
+                podpostaja.DniObratovanjeToplotnePodpostajeNaTeden = 7;
+                podpostaja.DodajVnesenoToploto();
+            }
+            Assert.True(projekt.IzracunajCelotenProjekt());
+
+            Assert.All(projekt.SPTE, s => Assert.True(s.QfSPTE > 0 && s.QfSPTEE > 0));
+            Assert.All(projekt.DaljinskoOgrevanje, d => Assert.True(d.QfDO > 0));
+            Assert.Equal(projekt.SPTE.Sum(s => s.QfSPTE), projekt.QfSPTE, 6);
+            Assert.Equal(projekt.SPTE.Sum(s => s.QfSPTEE), projekt.QfSPTEE, 6);
+            Assert.Equal(projekt.DaljinskoOgrevanje.Sum(d => d.QfDO), projekt.QfDO, 6);
+            Assert.Equal(projekt.MesecniRezultati.Sum(m => m.QfSPTE), projekt.QfSPTE, 6);
+            Assert.Equal(projekt.MesecniRezultati.Sum(m => m.QfDO), projekt.QfDO, 6);
             Assert.Equal(0, SporocilnaOkna.Prikazanih);
         }
 
