@@ -277,15 +277,15 @@ namespace Telnolio.ProjektObjects
 
                 foreach (TlaNaTerenu t in TlaNaTerenu)
                 {
-                    HtradjTlaDvignjenaNadTeren += t.Htradj;
-                    celotnaZunanjaPovrsinaTlaDvignjenaNadTeren += t.A;
+                    HtradjTlaNaTerenu += t.Htradj;
+                    celotnaZunanjaPovrsinaTlaNaTerenu += t.A;
                     Um += t.Htradj;
                 }
 
                 foreach (TlaDvignjenaNadTeren td in TlaDvignjenaNadTeren)
                 {
-                    HtradjTlaNaTerenu += td.Htradj;
-                    celotnaZunanjaPovrsinaTlaNaTerenu += td.A;
+                    HtradjTlaDvignjenaNadTeren += td.Htradj;
+                    celotnaZunanjaPovrsinaTlaDvignjenaNadTeren += td.A;
                     Um += td.Htradj;
                 }
 
