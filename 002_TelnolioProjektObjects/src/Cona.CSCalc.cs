@@ -75,15 +75,15 @@ namespace Telnolio.ProjektObjects
 
                 foreach (var nt in TlaNaTerenu)
                 {
-                    HtradjTlaDvignjenaNadTeren += nt.Htradj;
-                    celotnaZunanjaPovrsinaTlaDvignjenaNadTeren += nt.A;
+                    HtradjTlaNaTerenu += nt.Htradj;
+                    celotnaZunanjaPovrsinaTlaNaTerenu += nt.A;
                     // Ground and basement elements add half of their H to the Um numerator.
                     Um += 0.5 * nt.Htradj;
                 }
                 foreach (var vt in TlaDvignjenaNadTeren)
                 {
-                    HtradjTlaNaTerenu += vt.Htradj;
-                    celotnaZunanjaPovrsinaTlaNaTerenu += vt.A;
+                    HtradjTlaDvignjenaNadTeren += vt.Htradj;
+                    celotnaZunanjaPovrsinaTlaDvignjenaNadTeren += vt.A;
                     Um += 0.5 * vt.Htradj;
                 }
                 foreach (var og in OgrevaneKleti)
