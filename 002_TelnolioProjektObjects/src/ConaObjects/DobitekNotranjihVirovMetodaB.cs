@@ -304,8 +304,8 @@ namespace Telnolio.ProjektObjects.ConaObjects {
             XmlElement tmpElement = null;
 
             tmpElement = dobitekNotranjihVirovMetodaBElem.OwnerDocument.CreateElement("ElementID");
-            // An id of -1 is written as an empty element, which the import reads back as a default
-            // rather than -1.
+            // An id of -1 is written as an empty element, for which the import adds no id
+            // mapping.
             if (this.ElementID != -1)
                 tmpElement.AppendChild(dobitekNotranjihVirovMetodaBElem.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.ElementID)));
             dobitekNotranjihVirovMetodaBElem.AppendChild(tmpElement);
@@ -374,10 +374,11 @@ namespace Telnolio.ProjektObjects.ConaObjects {
         protected override void InternalImportFromXML(XmlElement element, XMLImportHelper importHelper) {
             XmlElement tmpElement = null;
 
-            // ElementID must be present and numeric, otherwise the cast result is null or
+            // ElementID must be present and, if not empty, numeric, otherwise the cast result is null or
             // XmlConvert throws; the old id maps to this object's current ElementID.
             tmpElement = (XmlElement)element.SelectSingleNode("ElementID");
-            importHelper.AddElementIDMapping(XmlConvert.ToInt32(tmpElement.InnerText), this.ElementID);
+            if (!string.IsNullOrEmpty(tmpElement.InnerText))
+                importHelper.AddElementIDMapping(XmlConvert.ToInt32(tmpElement.InnerText), this.ElementID);
 
             tmpElement = (XmlElement)element.SelectSingleNode("SifraElementa");
             if (tmpElement != null)
