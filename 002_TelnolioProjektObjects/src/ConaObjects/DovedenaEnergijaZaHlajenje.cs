@@ -609,6 +609,7 @@ namespace Telnolio.ProjektObjects.ConaObjects
                     // Per-month sums are cleared so that a month that skips a branch does not keep
                     // last run's figures.
                     MesecniRezultati[i].Welektrika = 0;
+                    MesecniRezultati[i].Wcprimarni = 0;
                     MesecniRezultati[i].Qp = 0;
                     MesecniRezultati[i].Qf = 0;
                     MesecniRezultati[i].EmisijeCO2 = 0;
@@ -669,7 +670,7 @@ namespace Telnolio.ProjektObjects.ConaObjects
                             // part is VPikaZvezdica*0.34 times the difference between a
                             // temperature derived from Thetaicmax and the mechanical supply
                             // temperature.
-                            MesecniRezultati[i].QPikacmaxres = MesecniRezultati[i].QPikacmax - hvacSist.MesecniRezultati[i].VPikaZvezdica * 0.34 * ((this.Thetaicmax - Cona.NotranjaTemperatura - 2) / 2.0 - MesecniRezultati[i].Thetavmech);
+                            MesecniRezultati[i].QPikacmaxres = MesecniRezultati[i].QPikacmax - hvacSist.MesecniRezultati[i].VPikaZvezdica * 0.34 * ((this.Thetaicmax + Cona.NotranjaTemperatura - 2) / 2.0 - MesecniRezultati[i].Thetavmech);
                         }
 
                         // The residual peak cannot be negative. When the HVAC share exceeds the
@@ -728,7 +729,7 @@ namespace Telnolio.ProjektObjects.ConaObjects
                         double Rmax;
                         // A zone with tc 0 in the month gets load ratio 0, and that zeroes taucp
                         // and fcpRege for every HVAC circuit.
-                        if (Cona.MesecniRezultati[i].tc == 0)
+                        if (Cona.MesecniRezultati[i].tc == 0 || Pmax * deltaTCMAX == 0)
                         {
                             Rmax = 0;
                         }
