@@ -437,11 +437,11 @@ namespace Telnolio.ProjektObjects.ConaObjects
                                     MesecniRezultati[i].VPikamech = MesecniRezultati[i].VPikaMechv;
                                     MesecniRezultati[i].VPikaZvezdica = MesecniRezultati[i].VPikaMechv;
 
-                                    // Fan power here is still based on VPikamechk, not on the
-                                    // variable flow just computed.
+                                    // Fan power here is based on the variable flow just
+                                    // computed.
                                     if (etadov != 0)
                                     {
-                                        MesecniRezultati[i].Pdov = MesecniRezultati[i].VPikamechk * PSFPDov / 3600;
+                                        MesecniRezultati[i].Pdov = MesecniRezultati[i].VPikaMechv * PSFPDov / 3600;
                                     }
                                     else
                                     {
@@ -450,7 +450,7 @@ namespace Telnolio.ProjektObjects.ConaObjects
 
                                     if (etaodv != 0)
                                     {
-                                        MesecniRezultati[i].Podv = MesecniRezultati[i].VPikamechk * PSFPOdv / 3600;
+                                        MesecniRezultati[i].Podv = MesecniRezultati[i].VPikaMechv * PSFPOdv / 3600;
                                     }
                                     else
                                     {
@@ -475,7 +475,7 @@ namespace Telnolio.ProjektObjects.ConaObjects
                                         // remove the zone's monthly cooling need, QCnd·1000 /
                                         // (hours·0.34·ΔT). Month index i must line up with the
                                         // zone's monthly results.
-                                        MesecniRezultati[i].VPikaMechVAV = MesecniRezultati[i].VPikamechk + (double)Cona.MesecniRezultati[i].QCnd / (1000 * MesecniRezultati[i].dvHVAC * Ur * 0.34 * (cona.NotranjaTemperatura - Thetavmech));
+                                        MesecniRezultati[i].VPikaMechVAV = MesecniRezultati[i].VPikamechk + (double)Cona.MesecniRezultati[i].QCnd * 1000 / (MesecniRezultati[i].dvHVAC * Ur * 0.34 * (cona.NotranjaTemperatura - Thetavmech));
                                     }
 
                                     MesecniRezultati[i].VPikamech = MesecniRezultati[i].VPikaMechVAV;
