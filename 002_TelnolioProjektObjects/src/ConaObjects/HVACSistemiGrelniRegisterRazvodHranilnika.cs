@@ -540,14 +540,14 @@ namespace Telnolio.ProjektObjects.ConaObjects
 			subElement = (XmlElement) element.SelectSingleNode("IzbranaConaID");
 			if (subElement != null ) {
 				if (subElement.IsEmpty) {
-					this.izbranaConaID = 1; // default
+					this.izbranaConaID = -1; // default
 				} else {
 					// Zone IDs differ between the source and target projects, so the exported ID
 					// is translated through importHelper.
 					this.izbranaConaID = importHelper.GetNewConaID(XmlConvert.ToInt32(subElement.InnerText));
 				}
 			} else {
-				this.izbranaConaID = 1; // default
+				this.izbranaConaID = -1; // default
 			}
 			subElement = (XmlElement) element.SelectSingleNode("Aproksimacija");
 			if (subElement != null ) {
