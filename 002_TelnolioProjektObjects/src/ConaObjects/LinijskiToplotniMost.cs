@@ -438,7 +438,10 @@ namespace Telnolio.ProjektObjects.ConaObjects
 			ent = (XmlElement)element.SelectSingleNode("ElementID");
 			// The ElementID element must exist. The old id from the file is mapped to this
 			// element's current id, for remapping references.
-			importHelper.AddElementIDMapping(XmlConvert.ToInt32(ent.InnerText), ElementID);
+			if (!String.IsNullOrEmpty(ent.InnerText))
+			{
+				importHelper.AddElementIDMapping(XmlConvert.ToInt32(ent.InnerText), ElementID);
+			}
 
 			// SifraElementa
 			ent = (XmlElement)element.SelectSingleNode("SifraElementa");
