@@ -200,7 +200,7 @@ namespace Telnolio.ProjektObjects.ConaObjects
                 // 1, Z = 2 and BCrtica = 5 give 2 < 5, so the logarithmic form is used. Otherwise
                 // the simple quotient is used.
                 if (_dt + 0.5 * Z < BCrtica)
-                    Ubf = 2 * vrstaTalRow.ToplotnaPrevodnost / (Math.PI * BCrtica + _dt) * Math.Log(Math.PI * BCrtica / (_dt + 0.5 * Z) + 1);
+                    Ubf = 2 * vrstaTalRow.ToplotnaPrevodnost / (Math.PI * BCrtica + _dt + 0.5 * Z) * Math.Log(Math.PI * BCrtica / (_dt + 0.5 * Z) + 1);
                 else
                     Ubf = vrstaTalRow.ToplotnaPrevodnost / (0.457 * BCrtica + _dt + 0.5 * Z);
 
@@ -1265,17 +1265,17 @@ namespace Telnolio.ProjektObjects.ConaObjects
                 this.w = 0;
 
             // A file ID is mapped to the ID of the construction created by this import. An empty
-            // or missing element gives 1 here, not the -1 used by the row loader.
+            // or missing element gives -1, the same as the row loader.
             el = (XmlElement)element.SelectSingleNode("WKonstrukcijaID");
             if (el != null)
             {
                 if (el.IsEmpty)
-                    this.wKonstrukcijaID = 1;
+                    this.wKonstrukcijaID = -1;
                 else
                     this.wKonstrukcijaID = importHelper.GetNewKonstrukcijaID(XmlConvert.ToInt32(el.InnerText));
             }
             else
-                this.wKonstrukcijaID = 1;
+                this.wKonstrukcijaID = -1;
 
             el = (XmlElement)element.SelectSingleNode("Rf");
             if (el != null)
@@ -1288,17 +1288,17 @@ namespace Telnolio.ProjektObjects.ConaObjects
             else
                 this.rf = 0;
 
-            // Same mapping as WKonstrukcijaID. An empty or missing element gives 1.
+            // Same mapping as WKonstrukcijaID. An empty or missing element gives -1.
             el = (XmlElement)element.SelectSingleNode("RfKonstrukcijaID");
             if (el != null)
             {
                 if (el.IsEmpty)
-                    this.rfKonstrukcijaID = 1;
+                    this.rfKonstrukcijaID = -1;
                 else
                     this.rfKonstrukcijaID = importHelper.GetNewKonstrukcijaID(XmlConvert.ToInt32(el.InnerText));
             }
             else
-                this.rfKonstrukcijaID = 1;
+                this.rfKonstrukcijaID = -1;
 
             el = (XmlElement)element.SelectSingleNode("Rw");
             if (el != null)
@@ -1333,17 +1333,17 @@ namespace Telnolio.ProjektObjects.ConaObjects
             else
                 this.uf = 0;
 
-            // Same mapping as WKonstrukcijaID. An empty or missing element gives 1.
+            // Same mapping as WKonstrukcijaID. An empty or missing element gives -1.
             el = (XmlElement)element.SelectSingleNode("UfKonstrukcijaID");
             if (el != null)
             {
                 if (el.IsEmpty)
-                    this.ufKonstrukcijaID = 1;
+                    this.ufKonstrukcijaID = -1;
                 else
                     this.ufKonstrukcijaID = importHelper.GetNewKonstrukcijaID(XmlConvert.ToInt32(el.InnerText));
             }
             else
-                this.ufKonstrukcijaID = 1;
+                this.ufKonstrukcijaID = -1;
 
             el = (XmlElement)element.SelectSingleNode("Uw");
             if (el != null)
@@ -1356,17 +1356,17 @@ namespace Telnolio.ProjektObjects.ConaObjects
             else
                 this.uw = 0;
 
-            // Same mapping as WKonstrukcijaID. An empty or missing element gives 1.
+            // Same mapping as WKonstrukcijaID. An empty or missing element gives -1.
             el = (XmlElement)element.SelectSingleNode("UwKonstrukcijaID");
             if (el != null)
             {
                 if (el.IsEmpty)
-                    this.uwKonstrukcijaID = 1;
+                    this.uwKonstrukcijaID = -1;
                 else
                     this.uwKonstrukcijaID = importHelper.GetNewKonstrukcijaID(XmlConvert.ToInt32(el.InnerText));
             }
             else
-                this.uwKonstrukcijaID = 1;
+                this.uwKonstrukcijaID = -1;
 
             el = (XmlElement)element.SelectSingleNode("H");
             if (el != null)
