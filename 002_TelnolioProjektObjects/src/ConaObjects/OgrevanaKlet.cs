@@ -191,8 +191,8 @@ namespace Telnolio.ProjektObjects.ConaObjects
                     if (this._dt + 0.5 * this.Z == 0) return false;
 
                     // Worked example with conductivity 2.0, B' = 10, dt = 4.72 and Z = 2: 4.0 /
-                    // (31.42 + 4.72) * ln(31.42 / 5.72 + 1) ≈ 0.1107 * 1.87 ≈ 0.207.
-                    this.Ubf = 2 * vrstaTalRow.ToplotnaPrevodnost / (Math.PI * this.BCrtica + this._dt) * Math.Log(Math.PI * this.BCrtica / (this._dt + 0.5 * this.Z) + 1);
+                    // (31.42 + 5.72) * ln(31.42 / 5.72 + 1) ≈ 0.1077 * 1.87 ≈ 0.201.
+                    this.Ubf = 2 * vrstaTalRow.ToplotnaPrevodnost / (Math.PI * this.BCrtica + this._dt + 0.5 * this.Z) * Math.Log(Math.PI * this.BCrtica / (this._dt + 0.5 * this.Z) + 1);
                 }
                 else
                 {
