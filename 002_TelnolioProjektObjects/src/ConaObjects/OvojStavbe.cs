@@ -360,7 +360,8 @@ namespace Telnolio.ProjektObjects.ConaObjects
         }
 
         /// <summary>
-        /// This returns "-" when the construction has no limit. Otherwise UMax is formatted with
+        /// This returns "-" when the construction has no limit and an empty string when no
+        /// construction is assigned. Otherwise UMax is formatted with
         /// two decimals in the current culture, for example 0.28 becomes "0.28" or "0,28".
         /// </summary>
         public string UMaxOpis
@@ -369,6 +370,8 @@ namespace Telnolio.ProjektObjects.ConaObjects
             {
                 if (BrezOmejitev)
                     return "-";
+                if (Konstrukcija == null)
+                    return String.Empty;
                 return Konstrukcija.UMax.ToString("N2");
             }
         }
@@ -1064,8 +1067,8 @@ namespace Telnolio.ProjektObjects.ConaObjects
             XmlElement subElement = null;    // To be used within IF-Blocks
 
             #region ElementID from xml
-            // ElementID and KonstrukcijaID are read without a null check. An element without them,
-            // or an empty KonstrukcijaID as written for -1, makes XmlConvert or the cast throw.
+            // ElementID and KonstrukcijaID are read without a null check. An element without them
+            // makes XmlConvert or the cast throw. An empty KonstrukcijaID, as written for -1, is read as -1.
             subElement = (XmlElement)element.SelectSingleNode("ElementID");
             importHelper.AddElementIDMapping(XmlConvert.ToInt32(subElement.InnerText), this.ElementID);
             #endregion ElementID from xml
@@ -1075,7 +1078,10 @@ namespace Telnolio.ProjektObjects.ConaObjects
             // The file's construction ID is translated through the import helper into the ID used
             // in this project. It goes to the field directly, so the usage list and cached fields
             // are only updated by a later InitUsedObjects.
-            this.konstrukcijaID = importHelper.GetNewKonstrukcijaID(XmlConvert.ToInt32(subElement.InnerText));
+            if (String.IsNullOrEmpty(subElement.InnerText))
+                this.konstrukcijaID = -1;
+            else
+                this.konstrukcijaID = importHelper.GetNewKonstrukcijaID(XmlConvert.ToInt32(subElement.InnerText));
             #endregion KonstrukcijaID from xml
             
             #region SifraKonstrukcije from xml
