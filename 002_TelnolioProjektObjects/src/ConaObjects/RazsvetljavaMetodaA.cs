@@ -460,8 +460,9 @@ namespace Telnolio.ProjektObjects.ConaObjects
             el = (XmlElement)element.SelectSingleNode("ElementID");
             // The exported ElementID is mapped to this object's current ElementID so that
             // references in the imported file can be redirected. ElementID, ProjektID and ConaID
-            // from the file are not imported.
-            importHelper.AddElementIDMapping(XmlConvert.ToInt32(el.InnerText), this.ElementID);
+            // from the file are not imported. An empty ElementID (written for -1) adds no mapping.
+            if (el.InnerText.Length != 0)
+                importHelper.AddElementIDMapping(XmlConvert.ToInt32(el.InnerText), this.ElementID);
 
             /* SifraElementa */
             el = (XmlElement)element.SelectSingleNode("SifraElementa");
