@@ -59,8 +59,9 @@ namespace Telnolio.ProjektObjects.ConaObjects {
 			base.LoadFromRow();
 			this.modified = true;
 			
-			// Results are appended without clearing, so calling this more than once on the same
-			// instance adds duplicate monthly entries.
+			// Results are cleared before loading, so calling this more than once on the same
+			// instance does not add duplicate monthly entries.
+			this.MesecniRezultati.Clear();
 			foreach (RazsvetljavaMetodaBMesecniRezultatiRow razsvetljavaMetodaBMesecniRezultatiRow in this.RazsvetljavaMetodaBRow.GetRazsvetljavaMetodaBMesecniRezultatiRows())
 				this.MesecniRezultati.Add(new RazsvetljavaMetodaBMesecniRezultat(razsvetljavaMetodaBMesecniRezultatiRow, this));
 		}
