@@ -657,7 +657,7 @@ namespace Telnolio.ProjektObjects
             parentElement.AppendChild(vrsta_DOElement);
 
             vrsta_DOElement = doc.CreateElement("q_h_in_g");
-            vrsta_DOElement.AppendChild(doc.CreateTextNode(XmlConvert.ToString(QhDOl)));
+            vrsta_DOElement.AppendChild(doc.CreateTextNode(XmlConvert.ToString(Qhing)));
             parentElement.AppendChild(vrsta_DOElement);
 
             vrsta_DOElement = doc.CreateElement("q_h_out_g");
