@@ -434,7 +434,8 @@ namespace Telnolio.ProjektObjects
 			// This element is read without a null check, so a missing EnergentProjektaID element
 			// throws. It records a mapping from the ID in the file to this object's current ID, so
 			// the import helper can relink references.
-			importHelper.AddEnergentProjektaIDMapping(XmlConvert.ToInt32(selectedElement.InnerText), this.energentProjektaID);
+			if (!string.IsNullOrEmpty(selectedElement.InnerText))
+				importHelper.AddEnergentProjektaIDMapping(XmlConvert.ToInt32(selectedElement.InnerText), this.energentProjektaID);
 			selectedElement = (XmlElement)element.SelectSingleNode("Energent");
 			if (selectedElement != null)
 			{
