@@ -216,12 +216,12 @@ namespace Telnolio.ProjektObjects
             parentElement.AppendChild(e);
         }
         /// <summary>
-        /// Unlike Qf, Edel multiplies by the stored value directly rather than its reciprocal, for
-        /// example 1000 × 0.1 = 100.
+        /// Like Qf, Edel multiplies by the reciprocal of the stored value, for
+        /// example 1000 × 10 = 10000.
         /// </summary>
         public double Edel
         {
-            get { return KolicinaEnergentaLetno * KurilnaVrednostNaEnoto; }
+            get { return KolicinaEnergentaLetno * KurilnaVrednostKwhNaEnoto; }
         }
         public double Kdel
         {
