@@ -176,7 +176,7 @@ namespace Telnolio.ProjektObjects
                 meseciniRezultat.GeotermalnaEnergijaMesecniRezultatiRow.Delete();
             }
 
-            this.DataAccess.Projekt.DaljinskoOgrevanjeMesecniRezultatiTableAdapter.Update(this.ProjektDataSet.DaljinskoOgrevanjeMesecniRezultati);
+            this.DataAccess.Projekt.GeotermalnaEnergijaMesecniRezultatiTableAdapter.Update(this.ProjektDataSet.GeotermalnaEnergijaMesecniRezultati);
 
 
             this.MesecniRezultati.Clear();
@@ -199,7 +199,7 @@ namespace Telnolio.ProjektObjects
                 this.MesecniRezultati.Add(new GeotermalnaEnergijaMesecniRezultati(geotermalnaEnergijaMesecniRezultatiRow, this));
             }
 
-            this.DataAccess.Projekt.DaljinskoOgrevanjeMesecniRezultatiTableAdapter.Update(this.ProjektDataSet.DaljinskoOgrevanjeMesecniRezultati);
+            this.DataAccess.Projekt.GeotermalnaEnergijaMesecniRezultatiTableAdapter.Update(this.ProjektDataSet.GeotermalnaEnergijaMesecniRezultati);
         }
         #endregion
 	
@@ -581,12 +581,12 @@ namespace Telnolio.ProjektObjects
                         // zone.
                         this.MesecniRezultati[i].QfGTEl += this.HDS * (thetaVO - this.ConaNamestitve.NotranjaTemperatura) * obratovalniAsekski / 365d;
 
-                        this.Qwoutg = this.Projekt.GetPreostanekQwoutgZaElement(this, i);
+                        this.MesecniRezultati[i].Qwoutg = this.Projekt.GetPreostanekQwoutgZaElement(this, i);
                         // The hot-water demand still left for this element is reduced by what the
                         // substation can deliver at peak power over its operating hours (days ×
                         // 24). The result is floored at 0. For example, 3,000,000 − 10000 × 21.43
                         // × 24 ≈ −2,143,200 is floored to 0.
-                        this.Qwoutg = Math.Max(this.Qwoutg - this.QPikaGP * obratovalniAsekski * 24d, 0);//[Wh]
+                        this.MesecniRezultati[i].Qwoutg = Math.Max(this.MesecniRezultati[i].Qwoutg - this.QPikaGP * obratovalniAsekski * 24d, 0);//[Wh]
 
                         #endregion
                     }

@@ -377,6 +377,11 @@ namespace Telnolio.DataSets
 			get { return geotermalnaEnergijaTableAdapter; }
 		}
 
+		public GeotermalnaEnergijaMesecniRezultatiTableAdapter GeotermalnaEnergijaMesecniRezultatiTableAdapter
+		{
+			get { return geotermalnaEnergijaMesecniRezultatiTableAdapter; }
+		}
+
 		public SolarniToplotniSistemTableAdapter SolarniToplotniSistemTableAdapter
 		{
 			get { return solarniToplotniSistemTableAdapter; }

@@ -232,6 +232,14 @@ namespace Telnolio.DataSets.ProjektDataSetTableAdapters
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 		[global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+		public virtual int Update(ProjektDataSet.GeotermalnaEnergijaMesecniRezultatiDataTable dataTable)
+		{
+			return this.Adapter.Update(dataTable);
+		}
+
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+		[global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
 		public virtual int Update(global::System.Data.DataRow[] dataRows)
 		{
 			return this.Adapter.Update(dataRows);
