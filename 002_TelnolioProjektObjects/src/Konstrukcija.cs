@@ -1918,6 +1918,8 @@ namespace Telnolio.ProjektObjects
             konstrukcijaRow.Kapacitivnost = kapacitivnost;
             konstrukcijaRow.NapakaID = napakaID;
             konstrukcijaRow.UsmeritevID = usmeritevID;
+            konstrukcijaRow.Xsk = xsk;
+            konstrukcijaRow.Xmax = xmax;
             konstrukcijaRow.gsm = _gsm;
             konstrukcijaRow.VgradnjaSencilaVProstorMedStekli = vgradnjaSencilaVProstorMedStekli;
             konstrukcijaRow.pi = _pi;
