@@ -521,13 +521,15 @@ namespace Telnolio.ProjektObjects
                     // subtracts its own DeltaT to give the temperature on its outer side.
                     double thetap = NotranjaTemperatura - stevec * Rsi / R;
                     PlastiKonstrukcije[0].TemperaturaNaZunanjiStraniSloja = thetap - PlastiKonstrukcije[0].DeltaT;
+                    double thetaPrejsnja = PlastiKonstrukcije[0].TemperaturaNaZunanjiStraniSloja;
                     for (int i = 1; i < PlastiKonstrukcije.Count; i++)
                     {
                         PlastiKonstrukcije[i].TemperaturaNaZunanjiStraniSloja = 0.0;
                         if (PlastiKonstrukcije[i].NeUpostevaj)
                             continue;
-                        PlastiKonstrukcije[i].TemperaturaNaZunanjiStraniSloja = PlastiKonstrukcije[i - 1].TemperaturaNaZunanjiStraniSloja
+                        PlastiKonstrukcije[i].TemperaturaNaZunanjiStraniSloja = thetaPrejsnja
                                 - PlastiKonstrukcije[i].DeltaT;
+                        thetaPrejsnja = PlastiKonstrukcije[i].TemperaturaNaZunanjiStraniSloja;
                     }                    
                     #endregion
                     #region Delni tlak vodne pare na zunanji strani sloja
@@ -871,9 +873,9 @@ namespace Telnolio.ProjektObjects
                         else
                             qm = 0.62 * ((theta - thetaL) / rPlast1);
                         if (rPlast2 == 0.0)
-                            qm -= 0.0;
+                            qm += 0.0;
                         else
-                            qm -= 0.62 * ((theta - thetaL) / rPlast2);
+                            qm += 0.62 * ((theta - thetaL) / rPlast2);
                         qm = qm / 1000;
 
                         if (qm == 0.0)
@@ -914,7 +916,7 @@ namespace Telnolio.ProjektObjects
                                     "{1:N2} dni", delta, 60);
                                 IzsusevanjeUstreza = "Čas izsuševanja ne ustreza zahtevam pravilnika";
                                 DifuzijaUstreza = "Konstrukcija ne ustreza zahtevam pravilnika za difuzijo vodne pare";
-                                return true;
+                                return false;
                             }
                             else
                             {
