@@ -2930,6 +2930,11 @@ namespace Telnolio.ProjektObjects
 			this.mesecniRezultatConeRow.QPE = this.qPE;
 			this.mesecniRezultatConeRow.QHPE = this.qHPE;
 			this.mesecniRezultatConeRow.QCPE = this.qCPE;
+			this.mesecniRezultatConeRow.QEPE = this.qEPE;
+			this.mesecniRezultatConeRow.QE = this.qE;
+			this.mesecniRezultatConeRow.EmisijeCO2H = this.emisijeCO2H;
+			this.mesecniRezultatConeRow.EmisijeCO2C = this.emisijeCO2C;
+			this.mesecniRezultatConeRow.EmisijeCO2E = this.emisijeCO2E;
             this.mesecniRezultatConeRow.QHint13790Tokovi = this.qHint13790Tokovi;
             this.mesecniRezultatConeRow.QCint13790Tokovi = this.qCint13790Tokovi;
             this.mesecniRezultatConeRow.QHint13790Podrobno = this.qHint13790Podrobno;
