@@ -119,11 +119,12 @@ namespace Telnolio.ProjektObjects
             this._pe = 0;
             this._pi = 0;
             // Also clears pCrtica and p, because they depend on the temperature and saturation
-            // being reset here; izracunanp is left as is.
+            // being reset here; izracunanp is cleared with them.
             this._pCrtica = 0;
             this._p = 0;
 
             this.izracunanThetaNinpsat = false;
+            this.izracunanp = false;
         }
 
         public void DolociKondenzacijo()
