@@ -377,7 +377,7 @@ namespace Telnolio.ProjektObjects
             if (plastKonstrukcijeRow.IsNapakaIDNull()) napakaID = 1;
             else napakaID = (int)plastKonstrukcijeRow.NapakaID;
             
-            // Also loaded as 1 when null; ProjektID is not written back by InternalSaveToRow.
+            // Also loaded as 1 when null.
             if (plastKonstrukcijeRow.IsProjektIDNull()) projektID = 1;
             else projektID = plastKonstrukcijeRow.ProjektID;
         }
@@ -405,6 +405,7 @@ namespace Telnolio.ProjektObjects
             plastKonstrukcijeRow.Xsk = xsk;
             plastKonstrukcijeRow.Kapacitivnost = kapacitivnost;
             plastKonstrukcijeRow.NapakaID = napakaID;
+            plastKonstrukcijeRow.ProjektID = projektID;
         }
 
         /// <summary>
