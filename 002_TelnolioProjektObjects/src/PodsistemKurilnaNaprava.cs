@@ -785,6 +785,7 @@ namespace Telnolio.ProjektObjects
                         if ((GeneratorToploteSFunkcijoPripraveTopleVode) && (sifZPTV != null))
                         {
                             MesecniRezultati[i].Qwoutg = Projekt.GetPreostanekQwoutgZaElement(this, i);
+                            Qwing += MesecniRezultati[i].Qwoutg;
                             MesecniRezultati[i].Qwoutg = Math.Min(MesecniRezultati[i].Qwoutg, Kotel.QPikawgPn * MesecniRezultati[i].Dni * 24);
                             MesecniRezultati[i].QPikahwg = MesecniRezultati[i].QPikahind + MesecniRezultati[i].QPikawg;
                             MesecniRezultati[i].QPikahind = MesecniRezultati[i].QPikahwg;
