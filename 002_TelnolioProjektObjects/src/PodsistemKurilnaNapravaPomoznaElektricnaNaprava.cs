@@ -87,13 +87,18 @@ namespace Telnolio.ProjektObjects
         #region Properties
 
         /// <summary>
-        /// Looks up the description in the shared lookup table by the current ID. The ID must exist
-        /// in that table, because Opis is read from the returned row without a null check.
+        /// Looks up the description in the shared lookup table by the current ID. An ID of -1 gives
+        /// an empty string. Any other ID must exist in that table, because Opis is read from the
+        /// returned row without a null check.
         /// </summary>
         public string MocPomozneElektricneNapravePKNOpis
         {
             get
             {
+                if (mocPomozneElektricneNapravePKNID == -1)
+                {
+                    return string.Empty;
+                }
                 return SifrantiDataSet.MocPomoznihElektricnihNapravPKN.FindByMocPomozneElektricneNapravePKNID(mocPomozneElektricneNapravePKNID).Opis;
             }
         }
@@ -555,9 +560,9 @@ namespace Telnolio.ProjektObjects
             {
                 if (tmpElement.IsEmpty)
                 {
-                    // Here an empty or missing ID gives 1, whereas a null in the row gives -1. The
-                    // two paths leave different values.
-                    this.mocPomozneElektricneNapravePKNID = 1;//prazen string
+                    // An empty ID gives -1, the same marker as a null in the row. A missing
+                    // element still gives 1.
+                    this.mocPomozneElektricneNapravePKNID = -1;//prazen string
                 }
                 else
                 {
