@@ -309,10 +309,10 @@ namespace Telnolio.ProjektObjects
             subElement = (XmlElement)element.SelectSingleNode("IzbranaConaID");
             if (subElement != null)
             {
-                if (subElement.IsEmpty) this.izbranaConaID = 1;
+                if (subElement.IsEmpty) this.izbranaConaID = -1;
                 else this.izbranaConaID = importHelper.GetNewConaID(XmlConvert.ToInt32(subElement.InnerText));
             }
-            else this.izbranaConaID = 1;
+            else this.izbranaConaID = -1;
             subElement = (XmlElement)element.SelectSingleNode("Aproksimacija");
             if (subElement != null)
             {
