@@ -632,10 +632,10 @@ namespace Telnolio.ProjektObjects
                 }       
                 elNodeGeneratorTSVToplote.AppendChild(elNode);
 
-                elNode = xmldoc.CreateElement("q_w_in_g"); elNode.AppendChild(xmldoc.CreateTextNode(XmlConvert.ToString(SistemZaPripravoTopleVode[0].Qwoutg))); 
+                elNode = xmldoc.CreateElement("q_w_in_g"); elNode.AppendChild(xmldoc.CreateTextNode(XmlConvert.ToString(this.SistemZaPripravoTopleVode[0].Qf))); 
                 elNodeGeneratorTSVToplote.AppendChild(elNode);
 
-                elNode = xmldoc.CreateElement("q_w_out_g"); elNode.AppendChild(xmldoc.CreateTextNode(XmlConvert.ToString(this.SistemZaPripravoTopleVode[0].Qf))); 
+                elNode = xmldoc.CreateElement("q_w_out_g"); elNode.AppendChild(xmldoc.CreateTextNode(XmlConvert.ToString(SistemZaPripravoTopleVode[0].Qwoutg))); 
                 elNodeGeneratorTSVToplote.AppendChild(elNode);
 
                 elNode = xmldoc.CreateElement("w_w_g_aux"); elNode.AppendChild(xmldoc.CreateTextNode(XmlConvert.ToString(this.SistemZaPripravoTopleVode[0].Wwaux))); 
