@@ -667,9 +667,9 @@ namespace Telnolio.ProjektObjects
             get { return podatkiOProjektuFormObiskan; }
             set 
             {
-                // This setter assigns the field directly instead of going through Modified, so it
-                // replaces the flag rather than OR-ing into it.
-                modified = (podatkiOProjektuFormObiskan != value);
+                // This setter goes through Modified, so it ORs into the flag rather than replacing
+                // it.
+                Modified = (podatkiOProjektuFormObiskan != value);
                 podatkiOProjektuFormObiskan = value;
                 UpdateNavigacija();
             }
