@@ -150,7 +150,7 @@ namespace Telnolio.ProjektObjects
                 PrioritetaElementa first = PrioriteteGeneratorjevToplote[0];
                 element.Prioriteta  = first.Prioriteta - 10000;
             }
-            else
+            else if (index > 1)
             {
                 // Here curr is the element directly ahead and prev is the one before that.
                 PrioritetaElementa curr = PrioriteteGeneratorjevToplote[index-1];
@@ -180,7 +180,7 @@ namespace Telnolio.ProjektObjects
                 PrioritetaElementa last = PrioriteteGeneratorjevToplote[PrioriteteGeneratorjevToplote.Count -1];
                 element.Prioriteta = last.Prioriteta + 10000;
             }
-            else
+            else if (index < PrioriteteGeneratorjevToplote.Count - 2)
             {
                 PrioritetaElementa curr = PrioriteteGeneratorjevToplote[index + 1];
                 PrioritetaElementa next = PrioriteteGeneratorjevToplote[index + 2];
