@@ -641,9 +641,9 @@ namespace Telnolio.ProjektObjects
                 this.EnergentZaOgrevanje.KolicinaEnergentaLetno += this.QHPE * this.EnergentZaOgrevanje.KurilnaVrednostNaEnoto;
                 this.EmisijeCO2C = this.QCPE * this.EnergentZaHlajenje.KurilnaVrednostNaEnoto * this.EnergentZaHlajenje.EmisijaCO2NaEnoto;
                 this.EnergentZaHlajenje.KolicinaEnergentaLetno += this.QCPE * this.EnergentZaHlajenje.KurilnaVrednostNaEnoto;
-                // Dividing by 0.53 and then multiplying by 0.53 returns QEPE unchanged apart from
-                // rounding.
-                this.EmisijeCO2E = this.QEPE / 0.53 * 0.53;
+                // Primary energy is converted back to electrical energy by dividing by 2.15 and
+                // then multiplied by the emission factor 0.53.
+                this.EmisijeCO2E = this.QEPE / 2.15 * 0.53;
                 this.EmisijeCO2 = this.EmisijeCO2H + this.EmisijeCO2C + this.EmisijeCO2E;
                 // Per-fuel emissions and cost are recomputed from the accumulated quantity, so a
                 // fuel used for both heating and cooling is costed once on the combined amount.
@@ -723,9 +723,9 @@ namespace Telnolio.ProjektObjects
                     {
                         this.izpolnjujeZahtevePravilnika = (this.izpolnjujeZahtevePravilnika && this.GeneratorjiToplote[0].Moc <= this.PVHMax);
                     }
-                    // The fixed limits are 0.015, 0.03 and 0.02 for pump energy, 1.0 and 1.5 for
-                    // fan power, 0.7 for air change and 1.75 for airtightness.
-                    this.izpolnjujeZahtevePravilnika = (this.izpolnjujeZahtevePravilnika && this.FiVT <= this.FiVTMax && this.FiVV <= this.FiVVMax && this.EcH <= 0.015 && this.EcCPrimarniHladilniKrog <= 0.03 && this.EcCSekundarniHladilniKrog <= 0.02 && this.PVdop <= 1.0 && this.PVodp <= 1.5 && this.PrezracevanjeN <= 0.7 && this.TesnostStavbe <= 1.75);
+                    // The fixed limits are 0.015, 0.03 and 0.02 for pump energy, 1.5 and 1.0 for
+                    // specific fan power, 0.7 for air change and 1.75 for airtightness.
+                    this.izpolnjujeZahtevePravilnika = (this.izpolnjujeZahtevePravilnika && this.FiVT <= this.FiVTMax && this.FiVV <= this.FiVVMax && this.EcH <= 0.015 && this.EcCPrimarniHladilniKrog <= 0.03 && this.EcCSekundarniHladilniKrog <= 0.02 && this.Pdop <= 1.5 && this.Podp <= 1.0 && this.PrezracevanjeN <= 0.7 && this.TesnostStavbe <= 1.75);
                 }
                 // The project is saved after the compliance result is set, so the stored row
                 // includes it.
