@@ -604,7 +604,7 @@ namespace Telnolio.ProjektObjects
             return false;
           }
           iteracijaKorak++;
-        } while (iteracijaKorak < iteracijaMaxKorakov && (Math.Abs((QHnd - QHndPred) / QHndPred) >= iteracijaEps && Math.Abs((QCnd - QCndPred) / QCndPred) >= iteracijaEps));
+        } while (iteracijaKorak < iteracijaMaxKorakov && (Math.Abs((QHnd - QHndPred) / QHndPred) >= iteracijaEps || Math.Abs((QCnd - QCndPred) / QCndPred) >= iteracijaEps));
 
         // The flag is cleared only after the iteration ends without a failed element.
         this.PreracunajProjekt = false;
