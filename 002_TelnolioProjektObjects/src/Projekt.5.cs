@@ -54,11 +54,11 @@ namespace Telnolio.ProjektObjects
             // The start date's day counts the days of the start month that come before the season.
             this.MesecniRezultatiInfo.Add(new MesecniRezultatInfo(mesRezId++, zacetekKurilneSezone.Month, zacetekKurilneSezone.Day, 0, 0, 0));
             // When the start date is not the month's last day, the rest of the start month becomes
-            // a heated row. Its first day is the start date's day and its last day is the month
+            // a heated row. Its first day is the day after the start date and its last day is the month
             // length. With a 30 September start date there is no such row, and October starts as a
             // full month.
             if (DateTime.DaysInMonth(2006, zacetekKurilneSezone.Month) != zacetekKurilneSezone.Day)
-                this.MesecniRezultatiInfo.Add(new MesecniRezultatInfo(mesRezId++, zacetekKurilneSezone.Month, DateTime.DaysInMonth(2006, zacetekKurilneSezone.Month) - zacetekKurilneSezone.Day, DateTime.DaysInMonth(2006, zacetekKurilneSezone.Month) - zacetekKurilneSezone.Day, System.Convert.ToByte(zacetekKurilneSezone.Day), System.Convert.ToByte(DateTime.DaysInMonth(2006, zacetekKurilneSezone.Month))));
+                this.MesecniRezultatiInfo.Add(new MesecniRezultatInfo(mesRezId++, zacetekKurilneSezone.Month, DateTime.DaysInMonth(2006, zacetekKurilneSezone.Month) - zacetekKurilneSezone.Day, DateTime.DaysInMonth(2006, zacetekKurilneSezone.Month) - zacetekKurilneSezone.Day, System.Convert.ToByte(zacetekKurilneSezone.Day + 1), System.Convert.ToByte(DateTime.DaysInMonth(2006, zacetekKurilneSezone.Month))));
 
             // Every month after the start month is heated in full until the end of December.
             for (int i = zacetekKurilneSezone.Month + 1; i <= 12; i++)
