@@ -787,13 +787,13 @@ namespace Telnolio.ProjektObjects
 
                     iteracija++;
                 }
-                // The loop goes on only while both the heating and the cooling relative changes
-                // are at least iteracijaEps, so it stops as soon as either one settles. A previous
-                // value of 0 gives NaN or infinity; a NaN comparison is false and also stops the
-                // loop.
+                // The loop goes on while either the heating or the cooling relative change is
+                // at least iteracijaEps, so it stops only when both have settled. A previous
+                // value of 0 gives NaN or infinity; a NaN comparison is false and counts as
+                // settled.
                 while (iteracija < iteracijaMaxKorakov 
                         && (Math.Abs((QHnd - QHnd_prev) / QHnd_prev) >= iteracijaEps
-                            && Math.Abs((QCnd - QCnd_prev) / QCnd_prev) >= iteracijaEps));
+                            || Math.Abs((QCnd - QCnd_prev) / QCnd_prev) >= iteracijaEps));
                 #endregion
 
                 #region Izpolnjuje zahteve pravilnika
