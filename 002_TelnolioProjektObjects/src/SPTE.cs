@@ -229,7 +229,7 @@ namespace Telnolio.ProjektObjects
             }
 
             // Dodamo pripadajoče mesečne rezultate
-            DataAccess.Projekt.DaljinskoOgrevanjeMesecniRezultatiTableAdapter.Update(ProjektDataSet.DaljinskoOgrevanjeMesecniRezultati);
+            DataAccess.Projekt.SPTEMesecniRezultatiTableAdapter.Update(ProjektDataSet.SPTEMesecniRezultati);
         }
 
         /// <summary>
