@@ -1070,7 +1070,7 @@ namespace Telnolio.ProjektObjects
                         MesecniRezultati[i].Qwreg = MesecniRezultati[i].Qrwhd + MesecniRezultati[i].Qrwhs + MesecniRezultati[i].Qrwhg;
                         ConaNamestitveHranilnika.MesecniRezultati[i].Qwreg = MesecniRezultati[i].Qwreg;
                         Qwreg += MesecniRezultati[i].Qwreg;
-                        MesecniRezultati[i].Qrww = MesecniRezultati[i].Qrwwdaux + MesecniRezultati[i].Qrwwsaux + MesecniRezultati[i].Qrwwgaux;
+                        MesecniRezultati[i].Qrww = MesecniRezultati[i].Qrwwdaux + MesecniRezultati[i].Qrwws + MesecniRezultati[i].Qrwwg;
                         Qrww += MesecniRezultati[i].Qrww;
                         // Boiler output is need plus losses minus recovered auxiliary heat, and
                         // never below 0. In pass 0 the losses are 0. Pass 1 uses this value for
