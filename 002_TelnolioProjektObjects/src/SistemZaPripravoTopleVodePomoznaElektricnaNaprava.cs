@@ -72,7 +72,7 @@ namespace Telnolio.ProjektObjects
             get
             {
                 Telnolio.DataSets.SifrantiDataSet.MocPomoznihElektricnihNapravPKNRow mocPomoznihElektricnihNapravPKNRow = SifrantiDataSet.MocPomoznihElektricnihNapravPKN.FindByMocPomozneElektricneNapravePKNID(MocPomozneElektricneNapravePKNID);
-                return mocPomoznihElektricnihNapravPKNRow.Opis;
+                return mocPomoznihElektricnihNapravPKNRow == null ? null : mocPomoznihElektricnihNapravPKNRow.Opis;
             }
         }
 
@@ -322,7 +322,8 @@ namespace Telnolio.ProjektObjects
         /// <summary>
         /// Reads only Tip, the PKN id, NapakaID and the power fields. ProjektID, ElementID and
         /// ElementPodrobnostID are ignored here, which leaves the ids to ReloadID. A missing
-        /// element and an empty one both give the default value.
+        /// element gives the default value; an empty MocPomozneElektricneNapravePKNID gives -1
+        /// (none chosen), the value the export writes as an empty element.
         /// </summary>
         protected override void InternalImportFromXML(XmlElement element, XMLImportHelper importHelper)
         {
@@ -338,13 +339,13 @@ namespace Telnolio.ProjektObjects
             }
             else
                 tip = 0;
-            // A missing or empty PKN element yields 1 here, while a null row column yields -1 on
-            // load.
+            // A missing PKN element yields 1 here, while an empty one yields -1, as a null row
+            // column does on load.
             el = (element.SelectSingleNode("MocPomozneElektricneNapravePKNID") as XmlElement);
             if (el != null)
             {
                 if (el.IsEmpty)
-                    mocPomozneElektricneNapravePKNID = 1;
+                    mocPomozneElektricneNapravePKNID = -1;
                 else
                     mocPomozneElektricneNapravePKNID = XmlConvert.ToInt32(el.InnerText);
             }
