@@ -369,9 +369,9 @@ namespace Telnolio.ProjektObjects
             {
                 // The zone ID from the file is translated by importHelper into the zone numbering
                 // of the project being imported into. The other IDs are taken as they stand.
-                if (tempElement.IsEmpty) this.izbranaConaID = 1; else this.izbranaConaID = importHelper.GetNewConaID(XmlConvert.ToInt32(tempElement.InnerText));
+                if (tempElement.IsEmpty) this.izbranaConaID = -1; else this.izbranaConaID = importHelper.GetNewConaID(XmlConvert.ToInt32(tempElement.InnerText));
             }
-            else this.izbranaConaID = 1;
+            else this.izbranaConaID = -1;
             tempElement = element.SelectSingleNode("Aproksimacija") as XmlElement;
             if (tempElement != null)
             {
