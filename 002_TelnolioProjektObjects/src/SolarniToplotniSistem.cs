@@ -523,6 +523,7 @@ namespace Telnolio.ProjektObjects
                             this.Projekt.DodajNapakoElementaProjekta(this, (int)this.NapakaID);
                             return false;
                         }
+                        continue;
                     }
                     if (vToplota.PodsistemRazvodOgrevalnegaSistema.NapakaID != 0)
                     {
@@ -775,9 +776,9 @@ namespace Telnolio.ProjektObjects
                     #region tp, UAh, UAw  !! Poenostavljeno evacuated tube
 
                     // Pump operating time and pump energy are calculated only when
-                    // PrisilnoKrozenje is false. Otherwise Wpsol is 0, and so are all the
+                    // PrisilnoKrozenje is true. Otherwise Wpsol is 0, and so are all the
                     // auxiliary values derived from it below.
-                    if (!this.PrisilnoKrozenje)
+                    if (this.PrisilnoKrozenje)
                     {
                         Telnolio.DataSets.SifrantiDataSet.MeseciRow mesec = this.SifrantiDataSet.Meseci.FindByMesecID(this.MesecniRezultati[i].MesecID);
                         // Operating time is this month's share of the yearly irradiation for this
