@@ -97,10 +97,14 @@ namespace Telnolio.Utils
             DataRow[] rows = table.Select(String.Format(natancenQuery, paramValue.ToString(format)));
             if (rows.Length == 1)
             {
-                // This cast assumes resultColumn holds a double. An int or byte result column on
-                // an exact hit throws InvalidCastException, although the neighbour branches below
-                // accept those types.
-                return (double)rows[0][resultColumn];
+                // The result column may be typed int, byte or double, as in the neighbour branches
+                // below.
+                if (rows[0][resultColumn] is int)
+                    return (int)rows[0][resultColumn];
+                else if (rows[0][resultColumn] is byte)
+                    return (byte)rows[0][resultColumn];
+                else
+                    return (double)rows[0][resultColumn];
             }
             else
             {
