@@ -52,9 +52,10 @@ namespace ElveRen
                 isSorted = false;
                 return;
             }
-            // The sort keeps isSorted unchanged; only RemoveSortCore and the refused branch above
-            // clear it.
+            // A completed sort marks the list sorted; only RemoveSortCore and the refused branch
+            // above clear it.
             items.Sort(new PropertyComparer<T>(prop, direction));
+            isSorted = true;
             // One Reset notification instead of per-item moves, so bound controls reload the whole
             // list once.
             this.OnListChanged(new ListChangedEventArgs(ListChangedType.Reset, -1));
@@ -119,9 +120,9 @@ namespace ElveRen
 
         bool FindPredicate(T obj)
         {
-            // The left side is the item's value, so an item whose property is null throws rather
-            // than failing to match.
-            return findProp.GetValue(obj).Equals(findKey);
+            // The left side is the item's value; an item whose property is null does not match.
+            object value = findProp.GetValue(obj);
+            return value != null && value.Equals(findKey);
         }
 
         internal class PropertyComparer<TKey> : IComparer<TKey>
@@ -163,10 +164,14 @@ namespace ElveRen
                 int result;
                 // Non-comparable values fall back to comparing their ToString text, so for example
                 // 10 sorts before 9.
-                if (xValue is IComparable)
+                if (xValue == null)
+                    result = (yValue == null) ? 0 : -1;
+                else if (xValue is IComparable)
                     result = ((IComparable)xValue).CompareTo(yValue);
                 else if (xValue.Equals(yValue))
                     result = 0;
+                else if (yValue == null)
+                    result = 1;
                 else
                     result = xValue.ToString().CompareTo(yValue.ToString());
                 return result;
