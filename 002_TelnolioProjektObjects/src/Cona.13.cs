@@ -76,8 +76,8 @@ namespace Telnolio.ProjektObjects
 
                 foreach (TlaNaTerenu tlaNaTerenu in TlaNaTerenu)
                 {
-                    HtradjTlaDvignjenaNadTeren += tlaNaTerenu.Htradj;
-                    celotnaZunanjaPovrsinaTlaDvignjenaNadTeren += tlaNaTerenu.A;
+                    HtradjTlaNaTerenu += tlaNaTerenu.Htradj;
+                    celotnaZunanjaPovrsinaTlaNaTerenu += tlaNaTerenu.A;
                     // Ground-contact parts always enter Um with a fixed weight of 0.5 instead of a
                     // construction factor.
                     Um += 0.5 * tlaNaTerenu.Htradj;
@@ -85,8 +85,8 @@ namespace Telnolio.ProjektObjects
 
                 foreach (TlaDvignjenaNadTeren tlaDvignjenaNadTeren in TlaDvignjenaNadTeren)
                 {
-                    HtradjTlaNaTerenu += tlaDvignjenaNadTeren.Htradj;
-                    celotnaZunanjaPovrsinaTlaNaTerenu += tlaDvignjenaNadTeren.A;
+                    HtradjTlaDvignjenaNadTeren += tlaDvignjenaNadTeren.Htradj;
+                    celotnaZunanjaPovrsinaTlaDvignjenaNadTeren += tlaDvignjenaNadTeren.A;
                     Um += 0.5 * tlaDvignjenaNadTeren.Htradj;
                 }
 

@@ -71,13 +71,13 @@ namespace Telnolio.ProjektObjects
                 }
                 foreach (Telnolio.ProjektObjects.ConaObjects.TlaNaTerenu ovoj in TlaNaTerenu)
                 {
-                    HtradjTlaDvignjenaNadTeren += ovoj.Htradj;
-                    celotnaZunanjaPovrsinaTlaDvignjenaNadTeren += ovoj.A;
+                    HtradjTlaNaTerenu += ovoj.Htradj;
+                    celotnaZunanjaPovrsinaTlaNaTerenu += ovoj.A;
                 }
                 foreach (Telnolio.ProjektObjects.ConaObjects.TlaDvignjenaNadTeren ovoj in TlaDvignjenaNadTeren)
                 {
-                    HtradjTlaNaTerenu += ovoj.Htradj;
-                    celotnaZunanjaPovrsinaTlaNaTerenu += ovoj.A;
+                    HtradjTlaDvignjenaNadTeren += ovoj.Htradj;
+                    celotnaZunanjaPovrsinaTlaDvignjenaNadTeren += ovoj.A;
                 }
                 foreach (Telnolio.ProjektObjects.ConaObjects.OgrevanaKlet ovoj in OgrevaneKleti)
                 {
