@@ -1487,13 +1487,13 @@ namespace Telnolio.ProjektObjects {
 			if (tempElement != null) {
 				if (tempElement.IsEmpty) {
 					// The zone ID is remapped from the file's numbering to the new project's. An
-					// empty or missing element gives 1.
-					this.conaNamestitveConaID = 1;
+					// empty or missing element gives -1 (no zone).
+					this.conaNamestitveConaID = -1;
 				} else {
 					this.conaNamestitveConaID = importHelper.GetNewConaID(XmlConvert.ToInt32(tempElement.InnerText));
 				}
 			} else {
-				this.conaNamestitveConaID = 1;
+				this.conaNamestitveConaID = -1;
 			}
 			tempElement = (XmlElement)element.SelectSingleNode("COPhsin");
 			if (tempElement != null) {
