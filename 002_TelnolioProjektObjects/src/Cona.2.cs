@@ -691,7 +691,7 @@ namespace Telnolio.ProjektObjects
         }
         /// <summary>
         /// Moves an element one place up by changing only its OrderID and re-sorting. The element
-        /// must not already be first: index 0 would read OvojiStavbe[-2] and throw.
+        /// keeps its OrderID if it is already first.
         /// </summary>
         public void OvojStavbePremakniGor(ref OvojStavbe ovojStavbe)
         {
@@ -703,7 +703,7 @@ namespace Telnolio.ProjektObjects
                 OvojStavbe zgornjiOvojStavbe = OvojiStavbe[0];
                 ovojStavbe.OrderID = zgornjiOvojStavbe.OrderID - 10000;
             }
-            else
+            else if (index > 1)
             {
                 OvojStavbe zgornjiOvojStavbe = OvojiStavbe[index - 1];
                 OvojStavbe zgorajZgornji = OvojiStavbe[index - 2];

@@ -19,7 +19,7 @@ namespace Telnolio.ProjektObjects
 		/// <summary>
 		/// Moves the given envelope entry one place down by giving it a new OrderID that falls
 		/// between the following two entries, then re-sorting. The entry must be in OvojiStavbe and
-		/// must not be the last one, since the code reads the element at index i+1.
+		/// keeps its OrderID if it is the last one.
 		/// </summary>
 		public void OvojStavbePremakniDol(ref OvojStavbe ovojStavbe)
 		{
@@ -33,7 +33,7 @@ namespace Telnolio.ProjektObjects
 				// Example: if the last element has OrderID 50000, the moved entry gets 60000 and
 				// sorts after it.
 				ovojStavbe.OrderID = t.OrderID + 10000;
-			}else
+			}else if(i < OvojiStavbe.Count - 2)
 			{
 				//vmesen element
 				var p = OvojiStavbe[i+1];

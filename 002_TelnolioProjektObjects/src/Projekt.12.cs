@@ -332,14 +332,13 @@ namespace Telnolio.ProjektObjects
         {
             int elIndex = this.PrioriteteZaSZPTV.IndexOf(element);
             // At index 1 there is only one entry above, so the new priority is 10000 below the
-            // first entry. Index 0 falls through to the else branch and reads index -1, so the
-            // caller must not pass the top element.
+            // first entry. The top element (index 0) keeps its priority.
             if (elIndex == 1)
             {
                 PrioritetaElementaZaSZPTV prvaPrioriteta = PrioriteteZaSZPTV[0];
                 element.Prioriteta = prvaPrioriteta.Prioriteta - 10000;
             }
-            else
+            else if (elIndex > 1)
             {
                 PrioritetaElementaZaSZPTV zgorajPrioriteta = PrioriteteZaSZPTV[elIndex - 1];
                 PrioritetaElementaZaSZPTV dvaMestaZgorajPrioriteta = PrioriteteZaSZPTV[elIndex - 2];
@@ -353,14 +352,13 @@ namespace Telnolio.ProjektObjects
         {
             int elIndex = this.PrioriteteZaSZPTV.IndexOf(element);
             // At the second-to-last index the new priority is 10000 above the last entry. The
-            // caller must not pass the last element, because the else branch reads two places
-            // below it.
+            // last element keeps its priority.
             if (elIndex == this.PrioriteteZaSZPTV.Count - 2)
             {
                 PrioritetaElementaZaSZPTV zadnjaPrioriteta = PrioriteteZaSZPTV[this.PrioriteteZaSZPTV.Count - 1];
                 element.Prioriteta = zadnjaPrioriteta.Prioriteta + 10000;
             }
-            else
+            else if (elIndex < this.PrioriteteZaSZPTV.Count - 2)
             {
                 PrioritetaElementaZaSZPTV spodajPrioriteta = PrioriteteZaSZPTV[elIndex + 1];
                 PrioritetaElementaZaSZPTV dvaMestaSpodajPrioriteta = PrioriteteZaSZPTV[elIndex + 2];
