@@ -1022,7 +1022,8 @@ namespace Telnolio.ProjektObjects
             xmlElement = (XmlElement)element.SelectSingleNode("ElementID");
             // The ID from the file is mapped to this element's current ElementID, so other
             // imported elements can find it.
-            importHelper.AddElementIDMapping(XmlConvert.ToInt32(xmlElement.InnerText), this.ElementID);
+            if (!string.IsNullOrEmpty(xmlElement.InnerText))
+                importHelper.AddElementIDMapping(XmlConvert.ToInt32(xmlElement.InnerText), this.ElementID);
 
             xmlElement = (XmlElement)element.SelectSingleNode("SifraElementa");
             if (xmlElement != null)

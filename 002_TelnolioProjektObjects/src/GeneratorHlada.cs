@@ -465,11 +465,12 @@ namespace Telnolio.ProjektObjects
             XmlElement tmpelem = null;
 
             // ElementID is required. A missing node causes a NullReferenceException, and an empty
-            // one makes the conversion throw.
+            // one adds no mapping.
             tmpelem = (XmlElement)element.SelectSingleNode("ElementID");            
             // Maps the ID from the file to this element's current ID, so references from other
             // imported elements can be redirected to it.
-            importHelper.AddElementIDMapping(XmlConvert.ToInt32(tmpelem.InnerText), this.ElementID);
+            if (!String.IsNullOrEmpty(tmpelem.InnerText))
+                importHelper.AddElementIDMapping(XmlConvert.ToInt32(tmpelem.InnerText), this.ElementID);
 
             tmpelem = (XmlElement)element.SelectSingleNode("SifraElementa");
             if (tmpelem != null)

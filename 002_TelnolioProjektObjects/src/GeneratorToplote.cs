@@ -309,7 +309,7 @@ namespace Telnolio.ProjektObjects
         }
 
         /// <summary>
-        /// ElementID must be present and numeric, otherwise the import throws. ProjektID and
+        /// ElementID must be present and numeric or empty, otherwise the import throws. ProjektID and
         /// ElementTip are left unchanged.
         /// </summary>
         protected override void InternalImportFromXML(XmlElement element, XMLImportHelper importHelper)
@@ -319,7 +319,8 @@ namespace Telnolio.ProjektObjects
             tmpelem = (XmlElement)element.SelectSingleNode("ElementID");            
             // Records how the ID in the file maps to this element's ID, so that other elements can
             // resolve their references to it.
-            importHelper.AddElementIDMapping(XmlConvert.ToInt32(tmpelem.InnerText), this.ElementID);
+            if (!String.IsNullOrEmpty(tmpelem.InnerText))
+                importHelper.AddElementIDMapping(XmlConvert.ToInt32(tmpelem.InnerText), this.ElementID);
 
             tmpelem = (XmlElement)element.SelectSingleNode("SifraElementa");
             if (tmpelem != null)

@@ -1040,7 +1040,8 @@ namespace Telnolio.ProjektObjects
             // The ID from the file is mapped to this element's new ID, so references in the
             // imported data can be redirected. This element must be present, because it is read
             // without a null check.
-            importHelper.AddElementIDMapping(XmlConvert.ToInt32(child.InnerText), this.ElementID);
+            if (!string.IsNullOrEmpty(child.InnerText))
+                importHelper.AddElementIDMapping(XmlConvert.ToInt32(child.InnerText), this.ElementID);
 
             child = element.SelectSingleNode("SifraElementa") as XmlElement;
             this.sifraElementa = string.Empty;

@@ -1077,10 +1077,11 @@ namespace Telnolio.ProjektObjects
         {
             XmlElement ch = null;
 
-            // ElementID has to be present and numeric; a missing element throws here. The old ID
-            // is mapped to this element's current ID for other imported elements.
+            // ElementID has to be present and numeric or empty; a missing element throws here. The
+            // old ID is mapped to this element's current ID for other imported elements.
             ch = (XmlElement)element.SelectSingleNode("ElementID");
-            importHelper.AddElementIDMapping(XmlConvert.ToInt32(ch.InnerText), ElementID);
+            if (!string.IsNullOrEmpty(ch.InnerText))
+                importHelper.AddElementIDMapping(XmlConvert.ToInt32(ch.InnerText), ElementID);
 
             ch = (XmlElement)element.SelectSingleNode("SifraElementa");
             if (ch != null)

@@ -707,10 +707,11 @@ namespace Telnolio.ProjektObjects
             XmlElement idElement;
 
             // The exported element ID is mapped to this element's current ID, so that references
-            // in the imported file can be redirected. This element must be present and numeric, or
-            // the parse throws.
+            // in the imported file can be redirected. This element must be present and numeric or
+            // empty, or the parse throws.
             idElement = (XmlElement)element.SelectSingleNode("ElementID");
-            importHelper.AddElementIDMapping(XmlConvert.ToInt32(idElement.InnerText), this.ElementID);
+            if (!string.IsNullOrEmpty(idElement.InnerText))
+                importHelper.AddElementIDMapping(XmlConvert.ToInt32(idElement.InnerText), this.ElementID);
 
             idElement = (XmlElement)element.SelectSingleNode("SifraElementa");
             this.sifraElementa = string.Empty;

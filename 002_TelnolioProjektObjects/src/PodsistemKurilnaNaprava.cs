@@ -2026,7 +2026,8 @@ namespace Telnolio.ProjektObjects
             XmlElement xmlNode = null;
 
             xmlNode = (XmlElement)element.SelectSingleNode("ElementID");
-            importHelper.AddElementIDMapping(XmlConvert.ToInt32(xmlNode.InnerText), ElementID);
+            if (!string.IsNullOrEmpty(xmlNode.InnerText))
+                importHelper.AddElementIDMapping(XmlConvert.ToInt32(xmlNode.InnerText), ElementID);
 
             xmlNode = (XmlElement)element.SelectSingleNode("SifraElementa");
             if (xmlNode != null)

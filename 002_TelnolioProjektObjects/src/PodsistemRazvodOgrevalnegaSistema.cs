@@ -1845,7 +1845,10 @@ namespace Telnolio.ProjektObjects
             // ElementID is required: without that node, importElement is null and InnerText
             // throws. The old ID is mapped to this object's new one so that later links can be
             // remapped.
-            importHelper.AddElementIDMapping(XmlConvert.ToInt32(importElement.InnerText), this.ElementID);
+            if (!String.IsNullOrEmpty(importElement.InnerText))
+            {
+                importHelper.AddElementIDMapping(XmlConvert.ToInt32(importElement.InnerText), this.ElementID);
+            }
 
             importElement = (XmlElement)element.SelectSingleNode("SifraElementa");
             if (importElement != null)

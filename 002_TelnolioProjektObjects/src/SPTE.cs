@@ -1245,7 +1245,10 @@ namespace Telnolio.ProjektObjects
             // The ElementID node is required; its old value is mapped to this element's current
             // ID, so other imported objects can find this element.
             main = (XmlElement)element.SelectSingleNode("ElementID");
-            importHelper.AddElementIDMapping(XmlConvert.ToInt32(main.InnerText), this.ElementID);
+            if (!string.IsNullOrEmpty(main.InnerText))
+            {
+                importHelper.AddElementIDMapping(XmlConvert.ToInt32(main.InnerText), this.ElementID);
+            }
             main = (XmlElement)element.SelectSingleNode("SifraElementa");
             sifraElementa = string.Empty;
             if (main != null)

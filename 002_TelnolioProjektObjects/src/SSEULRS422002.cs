@@ -164,7 +164,7 @@ namespace Telnolio.ProjektObjects {
 			tmpElement = (XmlElement)element.SelectSingleNode("ElementID");
 			// Maps the ID found in the file to this object's current ElementID, so references to
 			// the old ID can be remapped.
-			importHelper.AddElementIDMapping(XmlConvert.ToInt32(tmpElement.InnerText), ElementID);
+			if (!String.IsNullOrEmpty(tmpElement.InnerText)) importHelper.AddElementIDMapping(XmlConvert.ToInt32(tmpElement.InnerText), ElementID);
 			#endregion 
 			#region SifraElementa
 			tmpElement = (XmlElement)element.SelectSingleNode("SifraElementa");

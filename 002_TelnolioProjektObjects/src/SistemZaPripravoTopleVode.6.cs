@@ -22,7 +22,7 @@ namespace Telnolio.ProjektObjects
 			// ElementID is the only required element. If it is missing, subelement is null and
 			// reading InnerText throws, which ends the import. The mapping from old ID to this
 			// element's ID is stored first so that other elements can look it up.
-			subelement = (XmlElement)element.SelectSingleNode("ElementID");	importHelper.AddElementIDMapping(XmlConvert.ToInt32(subelement.InnerText), ElementID);
+			subelement = (XmlElement)element.SelectSingleNode("ElementID");	if (!string.IsNullOrEmpty(subelement.InnerText)) importHelper.AddElementIDMapping(XmlConvert.ToInt32(subelement.InnerText), ElementID);
 			subelement = (XmlElement)element.SelectSingleNode("SifraElementa");		if (subelement != null) { if (subelement.IsEmpty) { sifraElementa = string.Empty; } else { sifraElementa = subelement.InnerText; } } else sifraElementa = string.Empty;
 			subelement = (XmlElement)element.SelectSingleNode("OpisElementa");		if (subelement != null) { if (subelement.IsEmpty) { opisElementa = string.Empty; } else { opisElementa = subelement.InnerText; } } else opisElementa = string.Empty;
 			// The log text uses SkupenOpis, so this line comes after the code and description are

@@ -2604,11 +2604,14 @@ namespace Telnolio.ProjektObjects
             XmlElement subelement = null;
 
             modified = true;
-            // The exported ElementID must be present and numeric, because ToInt32 throws
+            // The exported ElementID must be present and numeric or empty, because ToInt32 throws
             // otherwise. It is mapped to this object's new ID so references in imported data can
             // be redirected.
             subelement = (XmlElement)element.SelectSingleNode("ElementID");
-            importHelper.AddElementIDMapping(System.Xml.XmlConvert.ToInt32(subelement.InnerText), this.ElementID);
+            if (!string.IsNullOrEmpty(subelement.InnerText))
+            {
+                importHelper.AddElementIDMapping(System.Xml.XmlConvert.ToInt32(subelement.InnerText), this.ElementID);
+            }
 
             subelement = (XmlElement)element.SelectSingleNode("SifraElementa");
             if (subelement != null)

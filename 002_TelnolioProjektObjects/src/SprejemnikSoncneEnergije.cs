@@ -178,9 +178,9 @@ namespace Telnolio.ProjektObjects {
 			#region ElementID
 			tmpElement = (XmlElement)element.SelectSingleNode("ElementID");
 			// Maps the ID found in the file to this object's current ElementID, so references to
-			// the old ID can be remapped. The element must exist and hold an integer; if it is
-			// missing or empty this line throws.
-			importHelper.AddElementIDMapping(XmlConvert.ToInt32(tmpElement.InnerText), ElementID);
+			// the old ID can be remapped. The element must exist and hold an integer or nothing; if it
+			// is missing this line throws, and an empty one adds no mapping.
+			if (!String.IsNullOrEmpty(tmpElement.InnerText)) importHelper.AddElementIDMapping(XmlConvert.ToInt32(tmpElement.InnerText), ElementID);
 			#endregion 
 			#region SifraElementa
 			tmpElement = (XmlElement)element.SelectSingleNode("SifraElementa");

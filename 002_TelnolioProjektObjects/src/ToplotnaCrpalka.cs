@@ -1341,7 +1341,9 @@ namespace Telnolio.ProjektObjects {
 			tempElement = (XmlElement)element.SelectSingleNode("ElementID");
 			// ElementID is required. It maps the file's ID to this element's new ID so that
 			// references from other imported elements can be translated.
-			importHelper.AddElementIDMapping(XmlConvert.ToInt32(tempElement.InnerText), this.ElementID);
+			if (!string.IsNullOrEmpty(tempElement.InnerText)) {
+				importHelper.AddElementIDMapping(XmlConvert.ToInt32(tempElement.InnerText), this.ElementID);
+			}
 			tempElement = (XmlElement)element.SelectSingleNode("SifraElementa");
 			if (tempElement != null) {
 				if (tempElement.IsEmpty) {

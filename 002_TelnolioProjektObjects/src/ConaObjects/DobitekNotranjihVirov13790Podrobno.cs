@@ -291,7 +291,8 @@ namespace Telnolio.ProjektObjects.ConaObjects
             // ElementID is required: if the node is missing, caseNode.InnerText throws. The old ID
             // is mapped to this element's current ID so that references in the file can be
             // remapped.
-            importHelper.AddElementIDMapping(XmlConvert.ToInt32(caseNode.InnerText), this.ElementID);
+            if (!String.IsNullOrEmpty(caseNode.InnerText))
+                importHelper.AddElementIDMapping(XmlConvert.ToInt32(caseNode.InnerText), this.ElementID);
 
             caseNode = (XmlElement)element.SelectSingleNode("NapakaID");
             // Each value is reset to its default before reading, so a missing or empty node never

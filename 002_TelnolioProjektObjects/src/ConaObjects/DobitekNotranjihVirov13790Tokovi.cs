@@ -307,7 +307,8 @@ namespace Telnolio.ProjektObjects.ConaObjects
             caseNode = (XmlElement)element.SelectSingleNode("ElementID");
             // The ElementID node is required, and a missing one makes InnerText throw. The old ID
             // is mapped to the current one so that later references can be translated.
-            importHelper.AddElementIDMapping(XmlConvert.ToInt32(caseNode.InnerText), this.ElementID);
+            if (!String.IsNullOrEmpty(caseNode.InnerText))
+                importHelper.AddElementIDMapping(XmlConvert.ToInt32(caseNode.InnerText), this.ElementID);
 
             caseNode = (XmlElement)element.SelectSingleNode("NapakaID");
             // Each value is reset to its default first, so a missing or empty node yields the

@@ -317,10 +317,11 @@ namespace Telnolio.ProjektObjects.ConaObjects {
 
             importHelper.AddLogMessage(string.Format("Uvažanje dobitkov notranjih virov, enostaven izračun: {0}", SkupenOpis));
 
-            // ElementID must be present and numeric, otherwise the cast result is null or
+            // ElementID must be present and, if not empty, numeric, otherwise the cast result is null or
             // XmlConvert throws; the old id is mapped to this object's current ElementID.
             tmpElement = (XmlElement)element.SelectSingleNode("ElementID");
-            importHelper.AddElementIDMapping(XmlConvert.ToInt32(tmpElement.InnerText), this.ElementID);
+            if (!string.IsNullOrEmpty(tmpElement.InnerText))
+                importHelper.AddElementIDMapping(XmlConvert.ToInt32(tmpElement.InnerText), this.ElementID);
 
             // An absent or empty element falls back to the same default as a null column in
             // InternalLoadFromRow.

@@ -1554,7 +1554,10 @@ namespace Telnolio.ProjektObjects.ConaObjects
             podElement = (XmlElement)element.SelectSingleNode("ElementID");
             // The mapping from the old element ID to the new one lets other imported objects find
             // this element.
-            importHelper.AddElementIDMapping(XmlConvert.ToInt32(podElement.InnerText), this.ElementID);
+            if (!String.IsNullOrEmpty(podElement.InnerText))
+            {
+                importHelper.AddElementIDMapping(XmlConvert.ToInt32(podElement.InnerText), this.ElementID);
+            }
             podElement = (XmlElement)element.SelectSingleNode("SifraElementa");
             if (podElement != null)
             {

@@ -24,7 +24,9 @@ namespace Telnolio.ProjektObjects.ConaObjects
             // The ID stored in the file belongs to the source project. Registering it against this
             // object's own ElementID lets other imported elements that still carry the old number
             // be resolved to this system.
-            importHelper.AddElementIDMapping( XmlConvert.ToInt32( el.InnerText ), this.ElementID );
+            if ( !String.IsNullOrEmpty( el.InnerText ) ) {
+                importHelper.AddElementIDMapping( XmlConvert.ToInt32( el.InnerText ), this.ElementID );
+            }
 			
 			// SifraElementa
 			el = (XmlElement)element.SelectSingleNode( "SifraElementa" );

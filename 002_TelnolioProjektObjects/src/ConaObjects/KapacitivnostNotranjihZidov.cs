@@ -419,7 +419,10 @@ namespace Telnolio.ProjektObjects.ConaObjects
 			ent = (XmlElement)element.SelectSingleNode("ElementID");
 			// The ElementID element must be present. Its old id is mapped to this element's
 			// current id, so that references in the imported file can be remapped.
-			importHelper.AddElementIDMapping(XmlConvert.ToInt32(ent.InnerText), ElementID);
+			if (!String.IsNullOrEmpty(ent.InnerText))
+			{
+				importHelper.AddElementIDMapping(XmlConvert.ToInt32(ent.InnerText), ElementID);
+			}
 
 			// KonstrukcijaID
 			ent = (XmlElement)element.SelectSingleNode("KonstrukcijaID");

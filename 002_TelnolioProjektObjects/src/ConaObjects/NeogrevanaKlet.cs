@@ -943,8 +943,7 @@ namespace Telnolio.ProjektObjects.ConaObjects
             XmlElement el = null;
 
             el = neogrevanaKletE.OwnerDocument.CreateElement("ElementID");
-            // An ID of -1 gives an empty <ElementID/>. Import reads this element with ToInt32, so
-            // the exported ID must be a real number for the file to load back.
+            // An ID of -1 gives an empty <ElementID/>, for which the import adds no id mapping.
             if (this.ElementID != -1)
                 el.AppendChild(neogrevanaKletE.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.ElementID)));
             neogrevanaKletE.AppendChild(el);
@@ -1109,10 +1108,11 @@ namespace Telnolio.ProjektObjects.ConaObjects
         {
             XmlElement el = null;
 
-            // ElementID must be present with numeric text. The element is used without a null
-            // check, and ToInt32 throws on empty text.
+            // ElementID must be present with numeric or empty text. The element is used without a
+            // null check, and empty text adds no mapping.
             el = (XmlElement)element.SelectSingleNode("ElementID");
-            importHelper.AddElementIDMapping(XmlConvert.ToInt32(el.InnerText), this.ElementID);
+            if (!string.IsNullOrEmpty(el.InnerText))
+                importHelper.AddElementIDMapping(XmlConvert.ToInt32(el.InnerText), this.ElementID);
 
             // The code and description are read before the log message so that SkupenOpis in the
             // log shows the imported text.

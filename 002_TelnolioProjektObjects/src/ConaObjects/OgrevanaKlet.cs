@@ -850,11 +850,12 @@ namespace Telnolio.ProjektObjects.ConaObjects
         {
             XmlElement el = null;
 
-            // ElementID must be present and numeric, otherwise the cast or conversion throws. The
+            // ElementID must be present and numeric or empty, else the cast or conversion throws. The
             // old ID is mapped to this object's current ElementID so that later imports can remap
             // references to it.
             el = (XmlElement)element.SelectSingleNode("ElementID");
-            importHelper.AddElementIDMapping(XmlConvert.ToInt32(el.InnerText), this.ElementID);
+            if (!String.IsNullOrEmpty(el.InnerText))
+                importHelper.AddElementIDMapping(XmlConvert.ToInt32(el.InnerText), this.ElementID);
 
             el = (XmlElement)element.SelectSingleNode("SifraElementa");
             if (el != null)

@@ -1070,7 +1070,8 @@ namespace Telnolio.ProjektObjects.ConaObjects
             // ElementID and KonstrukcijaID are read without a null check. An element without them
             // makes XmlConvert or the cast throw. An empty KonstrukcijaID, as written for -1, is read as -1.
             subElement = (XmlElement)element.SelectSingleNode("ElementID");
-            importHelper.AddElementIDMapping(XmlConvert.ToInt32(subElement.InnerText), this.ElementID);
+            if (!String.IsNullOrEmpty(subElement.InnerText))
+                importHelper.AddElementIDMapping(XmlConvert.ToInt32(subElement.InnerText), this.ElementID);
             #endregion ElementID from xml
 
             #region KonstrukcijaID from xml

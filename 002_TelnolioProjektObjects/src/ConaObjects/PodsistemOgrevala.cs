@@ -2066,8 +2066,9 @@ namespace Telnolio.ProjektObjects.ConaObjects
             // The old ElementID from the file is mapped to this object's current ElementID, so
             // that references from other imported elements can be redirected.
             subElement = (XmlElement)element.SelectSingleNode("ElementID");
-            importHelper.AddElementIDMapping(
-                XmlConvert.ToInt32(subElement.InnerText), ElementID);
+            if (!String.IsNullOrEmpty(subElement.InnerText))
+                importHelper.AddElementIDMapping(
+                    XmlConvert.ToInt32(subElement.InnerText), ElementID);
 
             subElement = (XmlElement)element.SelectSingleNode("SifraElementa");
 

@@ -410,7 +410,8 @@ namespace Telnolio.ProjektObjects.ConaObjects
             // The ElementID element must exist: a missing one makes temp null and throws. The
             // file's old ID is mapped to this object's current ElementID, so references in the
             // same file can be redirected.
-            importHelper.AddElementIDMapping(XmlConvert.ToInt32(temp.InnerText), ElementID);
+            if (!String.IsNullOrEmpty(temp.InnerText))
+                importHelper.AddElementIDMapping(XmlConvert.ToInt32(temp.InnerText), ElementID);
             // SkupenOpis is a fixed text here, so the log line does not depend on any imported
             // value.
             importHelper.AddLogMessage(String.Format("Uvažanje prezračevalnih izgub, enostaven izračun: {0}", SkupenOpis));

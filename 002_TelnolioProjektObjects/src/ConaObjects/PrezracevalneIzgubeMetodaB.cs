@@ -505,7 +505,8 @@ namespace Telnolio.ProjektObjects.ConaObjects
             temp = (XmlElement)element.SelectSingleNode("ElementID");
             // A missing ElementID element throws here. The old ID from the file is mapped to the
             // current ElementID so references in the same file can be redirected.
-            importHelper.AddElementIDMapping(XmlConvert.ToInt32(temp.InnerText), ElementID);
+            if (!string.IsNullOrEmpty(temp.InnerText))
+                importHelper.AddElementIDMapping(XmlConvert.ToInt32(temp.InnerText), ElementID);
 
             // SifraElementa
             temp = (XmlElement)element.SelectSingleNode("SifraElementa");

@@ -401,7 +401,7 @@ namespace Telnolio.ProjektObjects.ConaObjects {
 			e = (XmlElement)element.SelectSingleNode("ElementID");
 			// The imported element id is mapped to this object's current id so references from
 			// other imported items can be remapped; an absent ElementID node throws here.
-			importHelper.AddElementIDMapping(XmlConvert.ToInt32(e.InnerText), this.ElementID);
+			if(!string.IsNullOrEmpty(e.InnerText)) importHelper.AddElementIDMapping(XmlConvert.ToInt32(e.InnerText), this.ElementID);
 
 			e = (XmlElement)element.SelectSingleNode("SifraElementa");
 			// A missing or empty node gives an empty string or zero rather than failing.

@@ -1365,11 +1365,12 @@ namespace Telnolio.ProjektObjects.ConaObjects
         {
             System.Xml.XmlElement fieldElement = null;
 
-            // ElementID has no null check and must be present and non-empty, otherwise this
+            // ElementID has no null check and must be present, otherwise this
             // throws. The ID from the file is mapped to this element's current ID and is not
             // copied into it.
             fieldElement = (System.Xml.XmlElement)element.SelectSingleNode("ElementID");
-            importHelper.AddElementIDMapping(System.Xml.XmlConvert.ToInt32(fieldElement.InnerText), this.ElementID);
+            if (!string.IsNullOrEmpty(fieldElement.InnerText))
+                importHelper.AddElementIDMapping(System.Xml.XmlConvert.ToInt32(fieldElement.InnerText), this.ElementID);
 
             fieldElement = (System.Xml.XmlElement)element.SelectSingleNode("SifraElementa");
             if (fieldElement != null)

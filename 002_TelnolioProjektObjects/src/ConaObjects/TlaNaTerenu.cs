@@ -880,7 +880,10 @@ namespace Telnolio.ProjektObjects.ConaObjects
             XmlElement subElement = null;
 
             subElement = (XmlElement)element.SelectSingleNode("ElementID");
-            importHelper.AddElementIDMapping(XmlConvert.ToInt32(subElement.InnerText), ElementID);
+            if (!string.IsNullOrEmpty(subElement.InnerText))
+            {
+                importHelper.AddElementIDMapping(XmlConvert.ToInt32(subElement.InnerText), ElementID);
+            }
 
             subElement = (XmlElement)element.SelectSingleNode("SifraElementa");
             if (subElement != null)

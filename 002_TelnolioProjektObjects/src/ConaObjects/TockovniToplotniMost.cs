@@ -433,11 +433,11 @@ namespace Telnolio.ProjektObjects.ConaObjects {
         protected override void InternalImportFromXML(XmlElement element, XMLImportHelper importHelper) {
             XmlElement subElement = null;
             // ElementID is required: a missing element throws on the null reference, and an empty
-            // one makes ToInt32 throw.
+            // one adds no mapping.
             subElement = (XmlElement)element.SelectSingleNode("ElementID");
             // Records the old ID from the file against this object's current ID, so later imported
             // references can be remapped.
-            importHelper.AddElementIDMapping(XmlConvert.ToInt32(subElement.InnerText), this.ElementID);
+            if(!string.IsNullOrEmpty(subElement.InnerText)) importHelper.AddElementIDMapping(XmlConvert.ToInt32(subElement.InnerText), this.ElementID);
             subElement = (XmlElement)element.SelectSingleNode("SifraElementa");
             if(subElement != null) {
                 // Both a missing and an empty element give the same default value as a null column
