@@ -1913,7 +1913,8 @@ namespace Telnolio.ProjektObjects
                         #region Vnesena toplota solarnega termičnega sistema v razvodni sistem ogrevala
                         foreach (VnesenaToplotaSolarnegaToplotnegaSistemaVRazvodniSistemOgreval vp_pkn in sts.VnesenaToplotaVRazvodneSisteme)
                         {
-                            razvodniSistemi = razvodniSistemi + vp_pkn.PodsistemRazvodOgrevalnegaSistema.SkupenOpis + ", ";
+                            if (vp_pkn.PodsistemRazvodOgrevalnegaSistema != null)
+                                razvodniSistemi = razvodniSistemi + vp_pkn.PodsistemRazvodOgrevalnegaSistema.SkupenOpis + ", ";
                         }
                         if (razvodniSistemi != string.Empty)
                             razvodniSistemi = razvodniSistemi.Substring(0, razvodniSistemi.Length - 2);
