@@ -3,6 +3,7 @@ using System.Linq;
 using Telnolio.DataSets;
 using Telnolio.ProjektObjects;
 using Telnolio.ProjektObjects.ConaObjects;
+using Telnolio.Utils;
 using Xunit;
 
 namespace Telnolio.Tests
@@ -139,6 +140,87 @@ namespace Telnolio.Tests
         }
 
         [Fact]
+        public void GroundFloorAndBasementLossesGoToTheirOwnTotalsAndBasementFloorsFollowIso13370()
+        {
+            Baza baza = new Baza();
+            Projekt projekt = ProjektZZidom(baza);
+            Cona cona = projekt.Cone[0];
+            TlaNaTerenu tla = cona.DodajTlaNaTerenu();
+            tla.A = 100;
+            tla.P = 40;
+            OgrevanaKlet ogrevana = cona.DodajOgrevanoKlet();
+            NeogrevanaKlet neogrevana = cona.DodajNeogrevanoKlet();
+            ogrevana.A = neogrevana.A = 100;
+            ogrevana.P = neogrevana.P = 40;
+            ogrevana.W = neogrevana.W = 30;
+            ogrevana.Z = neogrevana.Z = 2;
+            ogrevana.Rf = neogrevana.Rf = 2;
+            ogrevana.Rw = neogrevana.Rw = 2;
+            neogrevana.Uf = 0.5;
+            Assert.True(projekt.IzracunajCelotenProjekt());
+            Assert.Equal(0, SporocilnaOkna.Prikazanih);
+
+            // A ground floor and no raised floor.
+            Assert.True(tla.Htradj > 0);
+            Assert.Equal(tla.Htradj, cona.HtradjTlaNaTerenu, 6);
+            Assert.Equal(100, cona.CelotnaZunanjaPovrsinaTlaNaTerenu, 6);
+            Assert.Equal(0, cona.HtradjTlaDvignjenaNadTeren);
+            Assert.Equal(0, cona.CelotnaZunanjaPovrsinaTlaDvignjenaNadTeren);
+
+            // Basement floors: half the depth is added to dt in both terms.
+            Func<int, double, double, double, double> ubf = (vrstaTalID, bCrtica, dt, z) =>
+            {
+                double lambda = cona.SifrantiDataSet.VrsteTal.FindByVrstaTalID(vrstaTalID).ToplotnaPrevodnost;
+                Assert.True(dt + 0.5 * z < bCrtica);
+                return 2 * lambda / (Math.PI * bCrtica + dt + 0.5 * z) * Math.Log(Math.PI * bCrtica / (dt + 0.5 * z) + 1);
+            };
+            Assert.Equal(ubf(ogrevana.VrstaTalID, ogrevana.BCrtica, ogrevana.dt, ogrevana.Z), ogrevana.Ubf, 9);
+            Assert.Equal(ubf(neogrevana.VrstaTalID, neogrevana.BCrtica, neogrevana.dt, neogrevana.Z), neogrevana.Ubf, 9);
+        }
+
+        [Fact]
+        public void DeliveredEnergyOfGasEqualsItsFinalEnergy()
+        {
+            Baza baza = new Baza();
+            Projekt projekt = ProjektZZidom(baza);
+            projekt.Cone[0].DodajPodsistemOgrevala();
+            projekt.DodajPodsistemRazvodOgrevalnegaSistema();
+            EnergentProjekta plin = Plin(baza, projekt);
+            Kotel kotel = projekt.DodajKotel();
+            kotel.EnergentProjektaID = plin.EnergentProjektaID;
+            kotel.QPikawgPn = 10;
+            kotel.QPikahgPn = 10;
+            PodsistemKurilnaNaprava kurilnaNaprava = projekt.DodajPodsistemKurilnaNaprava();
+            kurilnaNaprava.KotelID = kotel.ElementID;
+            kurilnaNaprava.DodajVnesenoToploto();
+            Assert.True(projekt.IzracunajCelotenProjekt());
+            Assert.Equal(0, SporocilnaOkna.Prikazanih);
+
+            Assert.NotEqual(1, plin.KurilnaVrednostNaEnoto);
+            Assert.True(plin.Qf > 0);
+            Assert.Equal(plin.Qf, plin.Edel, 6);
+        }
+
+        [Fact]
+        public void TPTPRMethodCountsFanElectricityCO2WithTheElectricityEmissionFactor()
+        {
+            Baza baza = new Baza();
+            Projekt projekt = ProjektZZidom(baza);
+            projekt.TipIzracunaID = (int)TormedexUtils.TipiIzracuna.PoPravilnikuMetodaTPTPR;
+            // A 0.1 kW supply fan, 8 hours a day, 5 days a week: 208 kWh a year.
+            projekt.PVdop = 0.1;
+            projekt.aEvdop = 1;
+            projekt.bEvdop = 1;
+            projekt.UrNaDanEvdop = 8;
+            projekt.DniNaTedenEvdop = 5;
+            Assert.True(projekt.IzracunajCelotenProjekt());
+            Assert.Equal(0, SporocilnaOkna.Prikazanih);
+
+            Assert.Equal(208, projekt.QE, 6);
+            Assert.Equal(208 * projekt.EnergentElektrika.EmisijaCO2NaEnoto, projekt.EmisijeCO2E, 6);
+        }
+
+        [Fact]
         public void PVSystemLowersPrimaryEnergyByAtMostItsOutput()
         {
             Baza baza = new Baza();
@@ -246,6 +328,28 @@ namespace Telnolio.Tests
             Assert.Equal(projekt.DaljinskoOgrevanje.Sum(d => d.QfDO), projekt.QfDO, 6);
             Assert.Equal(projekt.MesecniRezultati.Sum(m => m.QfSPTE), projekt.QfSPTE, 6);
             Assert.Equal(projekt.MesecniRezultati.Sum(m => m.QfDO), projekt.QfDO, 6);
+            Assert.Equal(0, SporocilnaOkna.Prikazanih);
+        }
+
+        [Fact]
+        public void HotWaterSolarSystemRunsItsPumpOnlyWithForcedCirculationAndTakesAHeatInputWithoutDistribution()
+        {
+            Baza baza = new Baza();
+            Projekt projekt = ProjektZZidom(baza);
+            projekt.DodajSistemZaPripravoTopleVode().PotrebePoTopliVodi.Single(p => p.SpecificnaDnevnaRabaEnergijeZaToploVodoSZPTVID == 1).A = 150;
+            // Hot water only, with forced circulation.
+            SolarniToplotniSistem solarni = projekt.DodajSolarniToplotniSistem();
+            Assert.True(projekt.IzracunajCelotenProjekt());
+            Assert.True(solarni.Welektrika > 0);
+
+            solarni.PrisilnoKrozenje = false;
+            Assert.True(projekt.IzracunajCelotenProjekt());
+            Assert.Equal(0, solarni.Welektrika);
+
+            // The project has no heating distribution for the new heat input to point at.
+            solarni.DodajVnesenoToploto();
+            Assert.Equal(0, solarni.NapakaID);
+            Assert.True(projekt.IzracunajCelotenProjekt());
             Assert.Equal(0, SporocilnaOkna.Prikazanih);
         }
 
