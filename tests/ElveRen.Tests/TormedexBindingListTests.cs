@@ -54,6 +54,14 @@ namespace ElveRen.Tests
         }
 
         [Fact]
+        public void SortedListReportsItselfSorted()
+        {
+            BindingSource source = new BindingSource { DataSource = Rows(2, 3, 1) };
+            source.Sort = "Value";
+            Assert.True(source.IsSorted);
+        }
+
+        [Fact]
         public void SortByNameTogglesDirectionAndSortAgainKeepsIt()
         {
             TormedexBindingList<Row> rows = Rows(2, 3, 1);
@@ -94,6 +102,18 @@ namespace ElveRen.Tests
             TormedexBindingList<Row> rows = Rows(9, 10);
             rows.Sort("Tag", true);
             Assert.Equal(new double[] { 10, 9 }, Values(rows));
+        }
+
+        [Fact]
+        public void RowsWithoutAValueSortFirstAndAreSkippedByFind()
+        {
+            TormedexBindingList<Row> rows = Rows(2, 1);
+            rows.Insert(1, new Row { Value = 3 }); // no name and no tag
+            rows.Sort("Tag", false);
+            Assert.Equal(new double[] { 2, 1, 3 }, Values(rows));
+            rows.Sort("Name", true);
+            Assert.Equal(new double[] { 3, 1, 2 }, Values(rows));
+            Assert.Equal(2, rows.Find("Name", "r2"));
         }
 
         [Fact]

@@ -196,6 +196,22 @@ namespace Telnolio.Tests
         }
 
         [Fact]
+        public void MovingTheFirstHeatGeneratorUpOrTheLastDownKeepsTheOrder()
+        {
+            Projekt projekt = new Baza().NovProjekt();
+            projekt.DodajPodsistemKurilnaNaprava();
+            projekt.DodajToplotnoCrpalko();
+            PrioritetaElementa[] vrstniRed = projekt.PrioriteteGeneratorjevToplote.ToArray();
+            Assert.Equal(2, vrstniRed.Length);
+
+            PrioritetaElementa prva = vrstniRed[0];
+            PrioritetaElementa zadnja = vrstniRed[1];
+            projekt.PrioritetePremakniGor(ref prva);
+            projekt.PrioritetePremakniDol(ref zadnja);
+            Assert.Equal(vrstniRed, projekt.PrioriteteGeneratorjevToplote);
+        }
+
+        [Fact]
         public void HotWaterAndRenewablesAreAddedDuplicatedAndRemoved()
         {
             Baza baza = new Baza();

@@ -12,6 +12,7 @@ namespace Telnolio.Tests
         // Shipped general materials (ProjektData.sql): MaterialID = group * 4000000 + n.
         const int ArmiraniBeton = 200000001;        // lambda 2.3, mu 80
         const int Mavcnokartonska = 240000001;      // lambda 0.25
+        const int GlinaInMelj = 120000002;          // lambda 1.5, mu 50, X 15 of at most 20 %
         const int EPS = 440000001;                  // lambda 0.039, mu 60
         const int KamenaVolna = 440000004;          // lambda 0.037, mu 1
         const int KamenaVolnaPlosce = 440000008;    // allowed thicknesses, 15 cm: lambda 0.036
@@ -117,6 +118,48 @@ namespace Telnolio.Tests
             Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, graf.Take(4));
             Assert.Null(projekt.TipiKonstrukcijProjektne.Single(t => t.TipKonstrukcijeID == 600).DodajKonstrukcijo().GrafDifuzije);
             Assert.Equal(0, SporocilnaOkna.Prikazanih);
+        }
+
+        [Fact]
+        public void IgnoredLayerIsLeftOutOfTheDesignCaseTemperatures()
+        {
+            Projekt projekt = new Baza().NovProjekt();
+            projekt.TipIzracunaID = 4;
+            TipKonstrukcij stene = projekt.TipiKonstrukcijProjektne.Single(t => t.TipKonstrukcijeID == 100);
+            KonstrukcijaProjekta brez = (KonstrukcijaProjekta)stene.DodajKonstrukcijo();
+            brez.DodajPlast(ArmiraniBeton).Debelina = 20;
+            brez.DodajPlast(EPS).Debelina = 15;
+            // The same wall with a rock-wool layer that is not counted between concrete and insulation.
+            KonstrukcijaProjekta z = (KonstrukcijaProjekta)stene.DodajKonstrukcijo();
+            z.DodajPlast(ArmiraniBeton).Debelina = 20;
+            PlastKonstrukcije neUpostevana = z.DodajPlast(KamenaVolna);
+            neUpostevana.Debelina = 5;
+            neUpostevana.NeUpostevaj = true;
+            z.DodajPlast(EPS).Debelina = 15;
+
+            Assert.True(brez.Izracunaj());
+            bool ustreza = z.Izracunaj();
+            Assert.Equal(brez.PlastiKonstrukcije[1].TemperaturaNaZunanjiStraniSloja, z.PlastiKonstrukcije[2].TemperaturaNaZunanjiStraniSloja, 10);
+            Assert.Equal("V konstrukciji ne pride do kondenzacije", z.KondenzacijaOpis);
+            Assert.True(ustreza);
+        }
+
+        [Fact]
+        public void DesignCaseDryingTooLongInACondensationZoneFailsTheConstruction()
+        {
+            Projekt projekt = new Baza().NovProjekt();
+            projekt.TipIzracunaID = 4;
+            // Plasterboard and clay both condense; the clay stays under its maximum moisture content
+            // but takes more than 60 days to dry.
+            KonstrukcijaProjekta k = (KonstrukcijaProjekta)projekt.TipiKonstrukcijProjektne.Single(t => t.TipKonstrukcijeID == 100).DodajKonstrukcijo();
+            k.DodajPlast(Mavcnokartonska).Debelina = 3;
+            k.DodajPlast(GlinaInMelj).Debelina = 10;
+            k.DodajPlast(ArmiraniBeton).Debelina = 10;
+
+            bool ustreza = k.Izracunaj();
+            Assert.StartsWith("Do kondenzacije pride v coni", k.KondenzacijaOpis);
+            Assert.Equal(1401, k.NapakaID);
+            Assert.False(ustreza);
         }
 
         [Fact]
