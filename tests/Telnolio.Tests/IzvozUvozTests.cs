@@ -140,6 +140,52 @@ namespace Telnolio.Tests
         }
 
         [Fact]
+        public void ElementsWithoutAConstructionKeepNoneThroughExportAndImport()
+        {
+            Baza baza = new Baza();
+            Projekt projekt = baza.NovProjekt();
+            OvojStavbe ovoj = projekt.Cone[0].DodajOvojStavbe();
+            Assert.Equal(string.Empty, ovoj.UMaxOpis);
+            projekt.Cone[0].DodajNeogrevanoKlet();
+            projekt.SaveToRow();
+            baza.DataAccess.Projekt.ShraniProjekt();
+            string datoteka = Path.Combine(baza.Mapa, "brez.xml");
+            Assert.True(projekt.ExportToXML(datoteka));
+
+            Cona cona = Assert.Single(Uvozi(datoteka, new Baza()).Cone);
+            Assert.Equal(-1, Assert.Single(cona.OvojiStavbe).KonstrukcijaID);
+            NeogrevanaKlet klet = Assert.Single(cona.NeogrevaneKleti);
+            Assert.Equal(new[] { -1, -1, -1, -1 }, new[] { klet.WKonstrukcijaID, klet.RfKonstrukcijaID, klet.UfKonstrukcijaID, klet.UwKonstrukcijaID });
+            Assert.Equal(0, SporocilnaOkna.Prikazanih);
+        }
+
+        [Fact]
+        public void UnchosenAuxiliaryDevicesAndZonesStayUnchosenAfterImport()
+        {
+            Baza baza = new Baza();
+            Projekt projekt = NarediProjekt(baza);
+            SistemZaPripravoTopleVode topla = projekt.SistemZaPripravoTopleVode[0];
+            PodsistemKurilnaNaprava kurilna = projekt.PodsistemiKurilnaNaprava[0];
+            topla.DodajPomoznoElektricnoNapravo().MocPomozneElektricneNapravePKNID = -1;
+            kurilna.DodajPomoznoElektricnoNapravo().MocPomozneElektricneNapravePKNID = -1;
+            topla.DodajHranilnikRazvod().IzbranaConaID = -1;
+            kurilna.DodajAkumulatorRazvod().IzbranaConaID = -1;
+            projekt.Cone[0].DodajHVACSistem().DodajGrelniRegisterHranilnikRazvod().IzbranaConaID = -1;
+            projekt.SaveToRow();
+            baza.DataAccess.Projekt.ShraniProjekt();
+            string datoteka = Path.Combine(baza.Mapa, "hisa.xml");
+            Assert.True(projekt.ExportToXML(datoteka));
+
+            Projekt uvozen = Uvozi(datoteka, new Baza());
+            Assert.Equal(-1, Assert.Single(uvozen.SistemZaPripravoTopleVode[0].PomozneElektricneNaprave).MocPomozneElektricneNapravePKNID);
+            Assert.Equal(-1, Assert.Single(uvozen.PodsistemiKurilnaNaprava[0].PomozneElektricneNaprave).MocPomozneElektricneNapravePKNID);
+            Assert.Null(Assert.Single(uvozen.SistemZaPripravoTopleVode[0].HranilnikRazvod).IzbranaCona);
+            Assert.Null(Assert.Single(uvozen.PodsistemiKurilnaNaprava[0].AkumulatorRazvod).IzbranaCona);
+            Assert.Null(Assert.Single(Assert.Single(uvozen.Cone[0].HVACSistemi).GrelniRegisterRazvodHranilnika).IzbranaCona);
+            Assert.Equal(0, SporocilnaOkna.Prikazanih);
+        }
+
+        [Fact]
         public void ZippedExportOfAProjectAlreadyThereIsCancelledCopiedOrReplaced()
         {
             Baza baza = new Baza();
@@ -217,6 +263,37 @@ namespace Telnolio.Tests
                 using (Bitmap slika = new Bitmap(new MemoryStream(png)))
                     Assert.True(slika.Width > 0 && slika.Height > 0);
             }
+            Assert.Equal(0, SporocilnaOkna.Prikazanih);
+        }
+
+        [Fact]
+        public void CertificateFileGivesTheSubstationInputAndTheHotWaterGeneratorInputAndOutput()
+        {
+            Baza baza = new Baza();
+            Projekt projekt = NarediProjekt(baza);
+            DaljinskoOgrevanje podpostaja = projekt.DodajDaljinskoOgrevanje();
+            podpostaja.QPikaDO = 20;
+            podpostaja.RazredIzolacijeToplotnePodpostajeDOID = 1;
+            podpostaja.VrstaToplotnePodpostajeDOID = 1;
+            podpostaja.DniObratovanjeToplotnePodpostajeNaTeden = 7;
+            podpostaja.DodajVnesenoToploto();
+            // ahead of the boiler, so that the substation delivers the heat
+            PrioritetaElementa prioriteta = projekt.PrioriteteGeneratorjevToplote.Single(p => p.Element == podpostaja);
+            projekt.PrioritetePremakniGor(ref prioriteta);
+            SistemZaPripravoTopleVode topla = projekt.SistemZaPripravoTopleVode[0];
+            topla.PotrebePoTopliVodi.Single(p => p.SpecificnaDnevnaRabaEnergijeZaToploVodoSZPTVID == 1).A = 80;
+            Assert.True(projekt.IzracunajCelotenProjekt());
+            Assert.True(podpostaja.Qhing > 0);
+            Assert.NotEqual(topla.Qf, topla.Qwoutg);
+            string rei = Path.Combine(baza.Mapa, "hisa.REI.xml");
+            Assert.True(projekt.ExportREIToXML(rei));
+
+            XmlDocument xml = new XmlDocument();
+            xml.Load(rei);
+            Assert.Equal(podpostaja.Qhing, XmlConvert.ToDouble(xml.SelectSingleNode("/reiXmlPrenos/rei/daljinska_ogrevanja/daljinsko_ogrevanje/q_h_in_g").InnerText));
+            XmlNode generator = xml.SelectSingleNode("/reiXmlPrenos/rei/generatorji_toplote_tsv/generator_toplote_tsv");
+            Assert.Equal(topla.Qf, XmlConvert.ToDouble(generator.SelectSingleNode("q_w_in_g").InnerText));
+            Assert.Equal(topla.Qwoutg, XmlConvert.ToDouble(generator.SelectSingleNode("q_w_out_g").InnerText));
             Assert.Equal(0, SporocilnaOkna.Prikazanih);
         }
 
