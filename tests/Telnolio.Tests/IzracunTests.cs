@@ -221,6 +221,36 @@ namespace Telnolio.Tests
         }
 
         [Fact]
+        public void VAVSystemAddsTheFlowThatCarriesTheCoolingNeedAndLowersTheResidualCoolingPeak()
+        {
+            Baza baza = new Baza();
+            Projekt projekt = ProjektZZidom(baza);
+            projekt.NamembnostStavbeID = 2;
+            Cona cona = projekt.Cone[0];
+            DovedenaEnergijaZaHlajenje hlajenje = cona.DovedenaEnergijaZaHlajenje[0];
+            hlajenje.tcopd = 12;
+            // One air change an hour of the 400 m3 zone, supplied at 16 °C, 10 hours a day, 5 days a week.
+            HVACSistem hvac = cona.DodajHVACSistem();
+            hvac.TipNapraveHVACID = (int)TormedexUtils.TipiNapraveHVAC.VariabilniPretokZrakaVAVKonstantniMinimalniPretok;
+            hvac.nHVAC = 1;
+            hvac.Thetavmech = 16;
+            hvac.Ur = 10;
+            hvac.DniNaTeden = 5;
+            Assert.True(projekt.IzracunajCelotenProjekt());
+            Assert.Equal(0, SporocilnaOkna.Prikazanih);
+
+            // In July the flow above the base flow carries the month's cooling need at 0.34 Wh/(m3 K).
+            HVACSistemiMesecniRezultat julij = hvac.MesecniRezultati.Single(m => m.MesecID == 7);
+            double qcnd = cona.MesecniRezultati.Single(m => m.MesecID == 7).QCnd;
+            Assert.True(qcnd > 0);
+            Assert.Equal(400, julij.VPikamechk, 6);
+            Assert.Equal(qcnd, (julij.VPikaMechVAV - julij.VPikamechk) * julij.dvHVAC * hvac.Ur * 0.34 * (cona.NotranjaTemperatura - hvac.Thetavmech) / 1000, 6);
+
+            // Supply air below the 22 °C room temperature takes part of the cooling peak in every month.
+            Assert.All(hlajenje.MesecniRezultati, m => Assert.True(m.QPikacmaxres < m.QPikacmax));
+        }
+
+        [Fact]
         public void PVSystemLowersPrimaryEnergyByAtMostItsOutput()
         {
             Baza baza = new Baza();
