@@ -10,24 +10,24 @@ namespace Telnolio.ProjektObjects
         {
             get
             {
-                double I4 = QfSSE + QfTC + QfPV ;
+                double qfObnovljiva = QfSSE + QfTC + QfPV ;
                 if (DaljinskoOgrevanje.Count > 0)
                 {
                     // Only the first district-heating entry counts. Its renewable percentage is
                     // scaled by the district-heating use: a 40 percent share of QfDO 50 adds 20.
-                    I4 += DaljinskoOgrevanje[0].DelezOVE / 100 * QfDO;
+                    qfObnovljiva += DaljinskoOgrevanje[0].DelezOVE / 100 * QfDO;
                 }
                 // Only carriers flagged as renewable add their final energy to the total.
                 foreach (var ePro in EnergentiProjekta)
                 {
                     if (ePro.ObnovljivEnergent)
                     {
-                        I4 += ePro.Qf;
+                        qfObnovljiva += ePro.Qf;
                     }
                 }
                 // Capped at 100 so the share never exceeds the whole. If Qf is zero, the division
                 // gives infinity or NaN rather than a percentage.
-                return Math.Min(I4 / Qf * 100, 100);
+                return Math.Min(qfObnovljiva / Qf * 100, 100);
             }
         }
 
