@@ -134,12 +134,12 @@ namespace Telnolio.ProjektObjects
             get
             {
                 // The scale is split into seven segments with limits 15, 35, 60, 105, 150, 210 and
-                // 300. Each segment starts at positionBase[i] and spans percented[i] pixels, so
-                // positionBase[i] + percented[i] == positionBase[i + 1] (4 + 55 = 59). The last
+                // 300. Each segment starts at positionBase[i] and spans sirineSegmentov[i] pixels, so
+                // positionBase[i] + sirineSegmentov[i] == positionBase[i + 1] (4 + 55 = 59). The last
                 // one, 763 + 324, gives the 1087 used for values above 300. Keep both arrays in
                 // step if the artwork changes.
                 int[] positionBase = { 4, 59, 129, 222, 382, 545, 763 };
-                int[] percented = { 55, 70, 93, 160, 163, 218, 324 };
+                int[] sirineSegmentov = { 55, 70, 93, 160, 163, 218, 324 };
 
                 // The canvas is widened by one arrow width and heightened by both arrow heights,
                 // so an arrow centred at either end of the scale and the arrows above and below it
@@ -171,31 +171,31 @@ namespace Telnolio.ProjektObjects
                     // Interpolates linearly inside the segment. For example, with QHndAu = 25 the
                     // second segment gives round((10 / 20) * 70) = 35, so the position is gumbX1 +
                     // 59 + 35 = gumbX1 + 94.
-                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round(((QHndAu / 15) * percented[0]))) + positionBase[0];
+                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round(((QHndAu / 15) * sirineSegmentov[0]))) + positionBase[0];
                 }
                 else if (QHndAu > 15 && QHndAu <= 35)
                 {
-                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAu - 15) / 20) * percented[1]))) + positionBase[1];
+                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAu - 15) / 20) * sirineSegmentov[1]))) + positionBase[1];
                 }
                 else if (QHndAu > 35 && QHndAu <= 60)
                 {
-                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAu - 35) / 25) * percented[2]))) + positionBase[2];
+                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAu - 35) / 25) * sirineSegmentov[2]))) + positionBase[2];
                 }
                 else if (QHndAu > 60 && QHndAu <= 105)
                 {
-                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAu - 60) / 45) * percented[3]))) + positionBase[3];
+                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAu - 60) / 45) * sirineSegmentov[3]))) + positionBase[3];
                 }
                 else if (QHndAu > 105 && QHndAu <= 150)
                 {
-                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAu - 105) / 45) * percented[4]))) + positionBase[4];
+                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAu - 105) / 45) * sirineSegmentov[4]))) + positionBase[4];
                 }
                 else if (QHndAu > 150 && QHndAu <= 210)
                 {
-                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAu - 150) / 60) * percented[5]))) + positionBase[5];
+                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAu - 150) / 60) * sirineSegmentov[5]))) + positionBase[5];
                 }
                 else if (QHndAu > 210 && QHndAu <= 300)
                 {
-                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAu - 210) / 90) * percented[6]))) + positionBase[6];
+                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAu - 210) / 90) * sirineSegmentov[6]))) + positionBase[6];
                 }
                 else if (QHndAu > 300)
                 {
@@ -213,31 +213,31 @@ namespace Telnolio.ProjektObjects
 
                 if (QHndAuRef <= 15)
                 {
-                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round(((QHndAuRef / 15) * percented[0]))) + positionBase[0];
+                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round(((QHndAuRef / 15) * sirineSegmentov[0]))) + positionBase[0];
                 }
                 else if (QHndAuRef > 15 && QHndAuRef <= 35)
                 {
-                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAuRef - 15) / 20) * percented[1]))) + positionBase[1];
+                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAuRef - 15) / 20) * sirineSegmentov[1]))) + positionBase[1];
                 }
                 else if (QHndAuRef > 35 && QHndAuRef <= 60)
                 {
-                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAuRef - 35) / 25) * percented[2]))) + positionBase[2];
+                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAuRef - 35) / 25) * sirineSegmentov[2]))) + positionBase[2];
                 }
                 else if (QHndAuRef > 60 && QHndAuRef <= 105)
                 {
-                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAuRef - 60) / 45) * percented[3]))) + positionBase[3];
+                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAuRef - 60) / 45) * sirineSegmentov[3]))) + positionBase[3];
                 }
                 else if (QHndAuRef > 105 && QHndAuRef <= 150)
                 {
-                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAuRef - 105) / 45) * percented[4]))) + positionBase[4];
+                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAuRef - 105) / 45) * sirineSegmentov[4]))) + positionBase[4];
                 }
                 else if (QHndAuRef > 150 && QHndAuRef <= 210)
                 {
-                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAuRef - 150) / 60) * percented[5]))) + positionBase[5];
+                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAuRef - 150) / 60) * sirineSegmentov[5]))) + positionBase[5];
                 }
                 else if (QHndAuRef > 210 && QHndAuRef <= 300)
                 {
-                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAuRef - 210) / 90) * percented[6]))) + positionBase[6];
+                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAuRef - 210) / 90) * sirineSegmentov[6]))) + positionBase[6];
                 }
                 else if (QHndAuRef > 300)
                 {
@@ -280,7 +280,7 @@ namespace Telnolio.ProjektObjects
                 // differ. The chain holds again, with 398 + 123 = 521, which is the cap used above
                 // 300.
                 int[] positionBase = { 1, 44, 88, 139, 214, 300, 398 };
-                int[] percented = { 43, 44, 51, 75, 86, 98, 123 };
+                int[] sirineSegmentov = { 43, 44, 51, 75, 86, 98, 123 };
 
                 Bitmap bImage1 = new Bitmap(ProjektObjects.Properties.Resources.EI2PotrebnaToplotaZaOgrevanje.Width + ProjektObjects.Properties.Resources.EICrnaPuscica2.Width,
                     ProjektObjects.Properties.Resources.EI2PotrebnaToplotaZaOgrevanje.Height + ProjektObjects.Properties.Resources.EIBelaPuscica2.Height + ProjektObjects.Properties.Resources.EICrnaPuscica2.Height);
@@ -301,31 +301,31 @@ namespace Telnolio.ProjektObjects
 
                 if (QHndAu <= 15)
                 {
-                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round(((QHndAu / 15) * percented[0]))) + positionBase[0];
+                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round(((QHndAu / 15) * sirineSegmentov[0]))) + positionBase[0];
                 }
                 else if (QHndAu > 15 && QHndAu <= 35)
                 {
-                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAu - 15) / 20) * percented[1]))) + positionBase[1];
+                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAu - 15) / 20) * sirineSegmentov[1]))) + positionBase[1];
                 }
                 else if (QHndAu > 35 && QHndAu <= 60)
                 {
-                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAu - 35) / 25) * percented[2]))) + positionBase[2];
+                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAu - 35) / 25) * sirineSegmentov[2]))) + positionBase[2];
                 }
                 else if (QHndAu > 60 && QHndAu <= 105)
                 {
-                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAu - 60) / 45) * percented[3]))) + positionBase[3];
+                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAu - 60) / 45) * sirineSegmentov[3]))) + positionBase[3];
                 }
                 else if (QHndAu > 105 && QHndAu <= 150)
                 {
-                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAu - 105) / 45) * percented[4]))) + positionBase[4];
+                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAu - 105) / 45) * sirineSegmentov[4]))) + positionBase[4];
                 }
                 else if (QHndAu > 150 && QHndAu <= 210)
                 {
-                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAu - 150) / 60) * percented[5]))) + positionBase[5];
+                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAu - 150) / 60) * sirineSegmentov[5]))) + positionBase[5];
                 }
                 else if (QHndAu > 210 && QHndAu <= 300)
                 {
-                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAu - 210) / 90) * percented[6]))) + positionBase[6];
+                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAu - 210) / 90) * sirineSegmentov[6]))) + positionBase[6];
                 }
                 else if (QHndAu > 300)
                 {
@@ -340,31 +340,31 @@ namespace Telnolio.ProjektObjects
 
                 if (QHndAuRef <= 15)
                 {
-                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round(((QHndAuRef / 15) * percented[0]))) + positionBase[0];
+                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round(((QHndAuRef / 15) * sirineSegmentov[0]))) + positionBase[0];
                 }
                 else if (QHndAuRef > 15 && QHndAuRef <= 35)
                 {
-                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAuRef - 15) / 20) * percented[1]))) + positionBase[1];
+                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAuRef - 15) / 20) * sirineSegmentov[1]))) + positionBase[1];
                 }
                 else if (QHndAuRef > 35 && QHndAuRef <= 60)
                 {
-                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAuRef - 35) / 25) * percented[2]))) + positionBase[2];
+                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAuRef - 35) / 25) * sirineSegmentov[2]))) + positionBase[2];
                 }
                 else if (QHndAuRef > 60 && QHndAuRef <= 105)
                 {
-                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAuRef - 60) / 45) * percented[3]))) + positionBase[3];
+                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAuRef - 60) / 45) * sirineSegmentov[3]))) + positionBase[3];
                 }
                 else if (QHndAuRef > 105 && QHndAuRef <= 150)
                 {
-                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAuRef - 105) / 45) * percented[4]))) + positionBase[4];
+                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAuRef - 105) / 45) * sirineSegmentov[4]))) + positionBase[4];
                 }
                 else if (QHndAuRef > 150 && QHndAuRef <= 210)
                 {
-                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAuRef - 150) / 60) * percented[5]))) + positionBase[5];
+                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAuRef - 150) / 60) * sirineSegmentov[5]))) + positionBase[5];
                 }
                 else if (QHndAuRef > 210 && QHndAuRef <= 300)
                 {
-                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAuRef - 210) / 90) * percented[6]))) + positionBase[6];
+                    positionX1 = gumbX1 + Convert.ToInt32(Math.Round((((QHndAuRef - 210) / 90) * sirineSegmentov[6]))) + positionBase[6];
                 }
                 else if (QHndAuRef > 300)
                 {
