@@ -865,11 +865,11 @@ namespace Telnolio.ProjektObjects
       ProjektDataSet.Kotli.AddKotliRow(row);
       DataAccess.Projekt.KotliTableAdapter.Update(row);
 
-      Kotel umetnost = new Kotel(row, this);
-      umetnost.InitUsedObjects();
-      umetnost.Izracunaj();
-      Kotli.Add(umetnost);
-      return umetnost;
+      Kotel novKotel = new Kotel(row, this);
+      novKotel.InitUsedObjects();
+      novKotel.Izracunaj();
+      Kotli.Add(novKotel);
+      return novKotel;
     }
 
     #endregion
