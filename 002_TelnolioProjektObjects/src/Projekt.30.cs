@@ -309,9 +309,9 @@ namespace Telnolio.ProjektObjects
                                     rezultat &= ttm.Izracunaj();
                                     Application.DoEvents();
                                 }
-                                foreach (TlaNaTerenu tttt in c.TlaNaTerenu)
+                                foreach (TlaNaTerenu tnt in c.TlaNaTerenu)
                                 {
-                                    rezultat &= tttt.Izracunaj();
+                                    rezultat &= tnt.Izracunaj();
                                     Application.DoEvents();
                                 }
                                 foreach (TlaDvignjenaNadTeren tddt in c.TlaDvignjenaNadTeren)
@@ -319,14 +319,14 @@ namespace Telnolio.ProjektObjects
                                     rezultat &= tddt.Izracunaj();
                                     Application.DoEvents();
                                 }
-                                foreach (OgrevanaKlet oc in c.OgrevaneKleti)
+                                foreach (OgrevanaKlet ogrKlet in c.OgrevaneKleti)
                                 {
-                                    rezultat &= oc.Izracunaj();
+                                    rezultat &= ogrKlet.Izracunaj();
                                     Application.DoEvents();
                                 }
-                                foreach (NeogrevanaKlet ok in c.NeogrevaneKleti)
+                                foreach (NeogrevanaKlet neogrKlet in c.NeogrevaneKleti)
                                 {
-                                    rezultat &= ok.Izracunaj();
+                                    rezultat &= neogrKlet.Izracunaj();
                                     Application.DoEvents();
                                 }
                                 foreach (PrezracevalneIzgubeMetodaA pim in c.PrezracevalneIzgubeMetodaA)
@@ -1340,32 +1340,32 @@ namespace Telnolio.ProjektObjects
                             #endregion
 
                             #region DALJINSKO OGREVANJE
-                            foreach (DaljinskoOgrevanje dofge in this.DaljinskoOgrevanje)
+                            foreach (DaljinskoOgrevanje daljOgr in this.DaljinskoOgrevanje)
                             {
-                                MesecniRezultati[i].QfDO += dofge.MesecniRezultati[i].QfDO;
-                                QfDO += dofge.MesecniRezultati[i].QfDO;
-                                MesecniRezultati[i].Qfhskupni += dofge.MesecniRezultati[i].QfDOh + dofge.MesecniRezultati[i].QfDOl;
-                                Qfhskupni += dofge.MesecniRezultati[i].QfDOh + dofge.MesecniRezultati[i].QfDOl;
-                                MesecniRezultati[i].Qfw += dofge.MesecniRezultati[i].QfDOw;
-                                Qfw += dofge.MesecniRezultati[i].QfDOw;
-                                MesecniRezultati[i].Qf += dofge.MesecniRezultati[i].QfDO;
-                                Qf += dofge.MesecniRezultati[i].QfDO;
+                                MesecniRezultati[i].QfDO += daljOgr.MesecniRezultati[i].QfDO;
+                                QfDO += daljOgr.MesecniRezultati[i].QfDO;
+                                MesecniRezultati[i].Qfhskupni += daljOgr.MesecniRezultati[i].QfDOh + daljOgr.MesecniRezultati[i].QfDOl;
+                                Qfhskupni += daljOgr.MesecniRezultati[i].QfDOh + daljOgr.MesecniRezultati[i].QfDOl;
+                                MesecniRezultati[i].Qfw += daljOgr.MesecniRezultati[i].QfDOw;
+                                Qfw += daljOgr.MesecniRezultati[i].QfDOw;
+                                MesecniRezultati[i].Qf += daljOgr.MesecniRezultati[i].QfDO;
+                                Qf += daljOgr.MesecniRezultati[i].QfDO;
 
                                 // District heating adds to Qp, CO2 and cost only when the project
                                 // has a district heating energy carrier.
                                 if (this.EnergentDaljinskoOgrevanje != null)
                                 {
-                                    MesecniRezultati[i].Qp += dofge.MesecniRezultati[i].QfDO * EnergentDaljinskoOgrevanje.FaktorPretvorbe;
-                                    Qp += dofge.MesecniRezultati[i].QfDO * EnergentDaljinskoOgrevanje.FaktorPretvorbe;
-                                    MesecniRezultati[i].EmisijeCO2 += dofge.MesecniRezultati[i].QfDO * EnergentDaljinskoOgrevanje.KurilnaVrednostNaEnoto * EnergentDaljinskoOgrevanje.EmisijaCO2NaEnoto;
-                                    EmisijeCO2 += dofge.MesecniRezultati[i].QfDO * EnergentDaljinskoOgrevanje.KurilnaVrednostNaEnoto * EnergentDaljinskoOgrevanje.EmisijaCO2NaEnoto;
-                                    MesecniRezultati[i].EmisijeCO2H += dofge.MesecniRezultati[i].QfDOh * EnergentDaljinskoOgrevanje.KurilnaVrednostNaEnoto * EnergentDaljinskoOgrevanje.EmisijaCO2NaEnoto;
-                                    EmisijeCO2H += dofge.MesecniRezultati[i].QfDOh * EnergentDaljinskoOgrevanje.KurilnaVrednostNaEnoto * EnergentDaljinskoOgrevanje.EmisijaCO2NaEnoto;
+                                    MesecniRezultati[i].Qp += daljOgr.MesecniRezultati[i].QfDO * EnergentDaljinskoOgrevanje.FaktorPretvorbe;
+                                    Qp += daljOgr.MesecniRezultati[i].QfDO * EnergentDaljinskoOgrevanje.FaktorPretvorbe;
+                                    MesecniRezultati[i].EmisijeCO2 += daljOgr.MesecniRezultati[i].QfDO * EnergentDaljinskoOgrevanje.KurilnaVrednostNaEnoto * EnergentDaljinskoOgrevanje.EmisijaCO2NaEnoto;
+                                    EmisijeCO2 += daljOgr.MesecniRezultati[i].QfDO * EnergentDaljinskoOgrevanje.KurilnaVrednostNaEnoto * EnergentDaljinskoOgrevanje.EmisijaCO2NaEnoto;
+                                    MesecniRezultati[i].EmisijeCO2H += daljOgr.MesecniRezultati[i].QfDOh * EnergentDaljinskoOgrevanje.KurilnaVrednostNaEnoto * EnergentDaljinskoOgrevanje.EmisijaCO2NaEnoto;
+                                    EmisijeCO2H += daljOgr.MesecniRezultati[i].QfDOh * EnergentDaljinskoOgrevanje.KurilnaVrednostNaEnoto * EnergentDaljinskoOgrevanje.EmisijaCO2NaEnoto;
 
                                     Double kolicinaEnergenta = 0;
                                     if (EnergentDaljinskoOgrevanje.KurilnaVrednostNaEnoto != 0)
                                     {
-                                        kolicinaEnergenta = dofge.MesecniRezultati[i].QfDO * EnergentDaljinskoOgrevanje.KurilnaVrednostNaEnoto;
+                                        kolicinaEnergenta = daljOgr.MesecniRezultati[i].QfDO * EnergentDaljinskoOgrevanje.KurilnaVrednostNaEnoto;
                                     }
                                     EnergentDaljinskoOgrevanje.KolicinaEnergentaLetno += kolicinaEnergenta;
                                     EnergentDaljinskoOgrevanje.EmisijaCO2Letno += kolicinaEnergenta * EnergentDaljinskoOgrevanje.EmisijaCO2NaEnoto;
