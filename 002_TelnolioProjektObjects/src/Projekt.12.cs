@@ -385,10 +385,10 @@ namespace Telnolio.ProjektObjects
                     this.PrioriteteZaSZPTV.Add(new PrioritetaElementaZaSZPTV(kn));
             }
 
-            foreach (DaljinskoOgrevanje dCrpalka in this.DaljinskoOgrevanje)
+            foreach (DaljinskoOgrevanje daljOgr in this.DaljinskoOgrevanje)
             {
-                if (dCrpalka.TipDaljinskegaOgrevanjaID != (int)TormedexUtils.TipiDaljinskegaOgrevanja.ZaOgrevanje)
-                    this.PrioriteteZaSZPTV.Add(new PrioritetaElementaZaSZPTV(dCrpalka));
+                if (daljOgr.TipDaljinskegaOgrevanjaID != (int)TormedexUtils.TipiDaljinskegaOgrevanja.ZaOgrevanje)
+                    this.PrioriteteZaSZPTV.Add(new PrioritetaElementaZaSZPTV(daljOgr));
             }
 
             foreach (SolarniToplotniSistem stc in this.SolarniToplotniSistem)
