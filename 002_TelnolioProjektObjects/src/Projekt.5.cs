@@ -164,8 +164,8 @@ namespace Telnolio.ProjektObjects
             }
             else
             {
-                int tmpCount = this.Cone.Count + 1;
-                novaConaRow.SifraCone = "CONA" + tmpCount.ToString();
+                int stevilkaCone = this.Cone.Count + 1;
+                novaConaRow.SifraCone = "CONA" + stevilkaCone.ToString();
                 novaConaRow.OpisCone = "";
             }
             novaConaRow.EnostavnaNetoProstornina = false;
