@@ -168,9 +168,9 @@ namespace Telnolio.ProjektObjects
                 povrow.PodsistemOgrevalaVentilatorRow.Delete();
                 this.Projekt.PodsistemOgrevalaVentilatorji.Remove(povrow);
             }
-            foreach (PodsistemOgrevalaMesecniRezultat porrow in podsistemOgrevala.MesecniRezultati)
+            foreach (PodsistemOgrevalaMesecniRezultat mesecniRezultat in podsistemOgrevala.MesecniRezultati)
             {
-                porrow.PodsistemOgrevalaMesecniRezultatRow.Delete();
+                mesecniRezultat.PodsistemOgrevalaMesecniRezultatRow.Delete();
             }
             // Error entries for this element are removed before the child lists are cleared.
             this.Projekt.BrisiNapakeElementaCone(podsistemOgrevala);
@@ -385,7 +385,7 @@ namespace Telnolio.ProjektObjects
 
             if (dodatniElementiVentilatorjev)
             {
-                foreach (SifrantiDataSet.MociPrigrajenihElementovVentilatorjevHVACRow nemrr in this.SifrantiDataSet.MociPrigrajenihElementovVentilatorjevHVAC.Rows)
+                foreach (SifrantiDataSet.MociPrigrajenihElementovVentilatorjevHVACRow mpevr in this.SifrantiDataSet.MociPrigrajenihElementovVentilatorjevHVAC.Rows)
                 {
                     ProjektDataSet.HVACSistemiDodatniElementiVentilatorjaDovodaRow hvacsistemiDodatniElementiVentilatorjaDovodaRow = ProjektDataSet.HVACSistemiDodatniElementiVentilatorjaDovoda.NewHVACSistemiDodatniElementiVentilatorjaDovodaRow();
                     hvacsistemiDodatniElementiVentilatorjaDovodaRow.ProjektID = this.Projekt.ProjektID;
@@ -393,7 +393,7 @@ namespace Telnolio.ProjektObjects
                     hvacsistemiDodatniElementiVentilatorjaDovodaRow.ElementID = hvacsistemiRow.ElementID;
                     hvacsistemiDodatniElementiVentilatorjaDovodaRow.Tip = (byte)4;
                     hvacsistemiDodatniElementiVentilatorjaDovodaRow.Stevilo = 0;
-                    hvacsistemiDodatniElementiVentilatorjaDovodaRow.MocPrigrajenegaElementaVentilatorjaHVACID = nemrr.MocPrigrajenegaElementaVentilatorjaHVACID;
+                    hvacsistemiDodatniElementiVentilatorjaDovodaRow.MocPrigrajenegaElementaVentilatorjaHVACID = mpevr.MocPrigrajenegaElementaVentilatorjaHVACID;
                     ProjektDataSet.HVACSistemiDodatniElementiVentilatorjaDovoda.AddHVACSistemiDodatniElementiVentilatorjaDovodaRow(hvacsistemiDodatniElementiVentilatorjaDovodaRow);
 
                     ProjektDataSet.HVACSistemiDodatniElementiVentilatorjaOdvodaRow hvacsistemiDodatniElementiVentilatorjaOdvodaRow = ProjektDataSet.HVACSistemiDodatniElementiVentilatorjaOdvoda.NewHVACSistemiDodatniElementiVentilatorjaOdvodaRow();
@@ -402,7 +402,7 @@ namespace Telnolio.ProjektObjects
                     hvacsistemiDodatniElementiVentilatorjaOdvodaRow.ElementID = hvacsistemiRow.ElementID;
                     hvacsistemiDodatniElementiVentilatorjaOdvodaRow.Tip = (byte)5;
                     hvacsistemiDodatniElementiVentilatorjaOdvodaRow.Stevilo = 0;
-                    hvacsistemiDodatniElementiVentilatorjaOdvodaRow.MocPrigrajenegaElementaVentilatorjaHVACID = nemrr.MocPrigrajenegaElementaVentilatorjaHVACID;
+                    hvacsistemiDodatniElementiVentilatorjaOdvodaRow.MocPrigrajenegaElementaVentilatorjaHVACID = mpevr.MocPrigrajenegaElementaVentilatorjaHVACID;
                     ProjektDataSet.HVACSistemiDodatniElementiVentilatorjaOdvoda.AddHVACSistemiDodatniElementiVentilatorjaOdvodaRow(hvacsistemiDodatniElementiVentilatorjaOdvodaRow);
                 }
             }
@@ -456,14 +456,14 @@ namespace Telnolio.ProjektObjects
                 hsdevh.HVACSistemiDodatniElementiVentilatorjaDovodaRow.Delete();
                 this.Projekt.HVACSistemiDodatniElementVentilatorjaDovoda.Remove(hsdevh);
             }
-            foreach (HVACSistemiDodatniElementVentilatorjaOdvoda hsdevh in hvacSistem.DodatniElementiVentilatorjaOdvoda)
+            foreach (HVACSistemiDodatniElementVentilatorjaOdvoda hsdevo in hvacSistem.DodatniElementiVentilatorjaOdvoda)
             {
-                hsdevh.HVACSistemiDodatniElementiVentilatorjaOdvodaRow.Delete();
-                this.Projekt.HVACSistemiDodatniElementVentilatorjaOdvoda.Remove(hsdevh);
+                hsdevo.HVACSistemiDodatniElementiVentilatorjaOdvodaRow.Delete();
+                this.Projekt.HVACSistemiDodatniElementVentilatorjaOdvoda.Remove(hsdevo);
             }
-            foreach (HVACSistemiMesecniRezultat porrow in hvacSistem.MesecniRezultati)
+            foreach (HVACSistemiMesecniRezultat mesecniRezultat in hvacSistem.MesecniRezultati)
             {
-                porrow.HVACSistemiMesecniRezultatRow.Delete();
+                mesecniRezultat.HVACSistemiMesecniRezultatRow.Delete();
             }
             hvacSistem.GrelniRegisterRazvod.Clear();
             hvacSistem.GrelniRegisterRazvodHranilnika.Clear();
@@ -533,8 +533,8 @@ namespace Telnolio.ProjektObjects
                 {
                     while (this.DovedenaEnergijaZaHlajenje.Count > 0)
                     {
-                        DovedenaEnergijaZaHlajenje dehz = this.DovedenaEnergijaZaHlajenje[0];
-                        this.BrisiDovedenoEnergijoZaHlajenje(ref dehz);
+                        DovedenaEnergijaZaHlajenje dezh = this.DovedenaEnergijaZaHlajenje[0];
+                        this.BrisiDovedenoEnergijoZaHlajenje(ref dezh);
                     }
                     this.DovedenaEnergijaZaHlajenje.Clear();
                 }
