@@ -144,10 +144,10 @@ namespace Telnolio.ProjektObjects
         {
             base.ExportToXML(parentElement);
             
-            XmlNode myself = parentElement.LastChild;
+            XmlNode spteNode = parentElement.LastChild;
 
             XmlElement rezultatiElement = parentElement.OwnerDocument.CreateElement("MesecniRezultati");
-            myself.AppendChild(rezultatiElement);
+            spteNode.AppendChild(rezultatiElement);
 
             // MesecniRezultati
             foreach (SPTEMesecniRezultati curRezultat in MesecniRezultati)
@@ -157,7 +157,7 @@ namespace Telnolio.ProjektObjects
 
             // VnesenaToplotaVRazvodneSisteme
             XmlElement razvodElement = parentElement.OwnerDocument.CreateElement("VnesenaToplotaVRazvodneSisteme");
-            myself.AppendChild(razvodElement);
+            spteNode.AppendChild(razvodElement);
 
             foreach (VnesenaToplotaSPTEVRazvodniSistemOgreval curRazvod in VnesenaToplotaVRazvodneSisteme)
             {
@@ -396,19 +396,19 @@ namespace Telnolio.ProjektObjects
             }
 
             // Najdemo najzahtevnejši ogrevalni sistem
-            PodsistemOgrevala cona = Projekt.GetNajboljZahtevenOgrevalniSistemZaElement(this);
+            PodsistemOgrevala podsistemOgrevala = Projekt.GetNajboljZahtevenOgrevalniSistemZaElement(this);
 
-            SistemZaPripravoTopleVode sistemZaPriproboTopleVode = null;
+            SistemZaPripravoTopleVode sistemZaPripravoTopleVode = null;
             if (Projekt.SistemZaPripravoTopleVodeIzbran)
             {
-                sistemZaPriproboTopleVode = Projekt.SistemZaPripravoTopleVode[0];
+                sistemZaPripravoTopleVode = Projekt.SistemZaPripravoTopleVode[0];
             }
 
             // A unit that also prepares hot water needs a project hot-water system; without one
             // there is no demand to share its heat with.
             if (GeneratorToploteSFunkcijoPripraveTopleVode)
             {
-                if (sistemZaPriproboTopleVode == null)
+                if (sistemZaPripravoTopleVode == null)
                 {
                     NapakaID = 3106;
                     Projekt.DodajNapakoElementaProjekta(this, NapakaID);
@@ -447,7 +447,7 @@ namespace Telnolio.ProjektObjects
                 double ur360 = MesecniRezultati[mesec].Dni / 7.0 * DniNaTeden * Ur;
 
                 //Ogrevanje ur dnevno
-                if (cona.Cona.MesecniRezultati[mesec].th != 0)
+                if (podsistemOgrevala.Cona.MesecniRezultati[mesec].th != 0)
                 {
                     double delitelj = 1;
 
