@@ -644,9 +644,9 @@ namespace Telnolio.ProjektObjects
 
 
                 #region Zberi potrebne objekte
-                SistemZaPripravoTopleVode sifZPTV = null;
+                SistemZaPripravoTopleVode szptv = null;
                 if (Projekt.SistemZaPripravoTopleVode.Count == 1)
-                    sifZPTV = Projekt.SistemZaPripravoTopleVode[0];
+                    szptv = Projekt.SistemZaPripravoTopleVode[0];
 
                 if (VnesenaToplotaVRazvodneSisteme.Count == 0)
                 {
@@ -745,7 +745,7 @@ namespace Telnolio.ProjektObjects
                         MesecniRezultati[i].Whsaux = 0;
                         MesecniRezultati[i].Welektrika = 0;
 
-                        if ((GeneratorToploteSFunkcijoPripraveTopleVode) && (sifZPTV != null))
+                        if ((GeneratorToploteSFunkcijoPripraveTopleVode) && (szptv != null))
                         {
                             Qwing += Projekt.GetPreostanekQwoutgZaElement(this, i);
                             MesecniRezultati[i].Qwoutg = Projekt.GetPreostanekQwoutgZaElement(this, i);
@@ -782,7 +782,7 @@ namespace Telnolio.ProjektObjects
                         MesecniRezultati[i].QPikahind = MesecniRezultati[i].Qhind / ogrSis.Cona.MesecniRezultati[i].th;
 
                         // Ce je generator toplote s fukcijo priprave tople vode, potem pristejemo se pripravo tople vode
-                        if ((GeneratorToploteSFunkcijoPripraveTopleVode) && (sifZPTV != null))
+                        if ((GeneratorToploteSFunkcijoPripraveTopleVode) && (szptv != null))
                         {
                             MesecniRezultati[i].Qwoutg = Projekt.GetPreostanekQwoutgZaElement(this, i);
                             Qwing += MesecniRezultati[i].Qwoutg;
@@ -831,9 +831,9 @@ namespace Telnolio.ProjektObjects
                             MesecniRezultati[i].QPikahgl = (MesecniRezultati[i].Betahg - Kotel.BetahgtestPint) / (1 - Kotel.BetahgtestPint) * (MesecniRezultati[i].QPikahglPncor - MesecniRezultati[i].QPikahglPintcor) + MesecniRezultati[i].QPikahglPintcor;
                         }
                         #endregion
-                        if (sifZPTV != null && GeneratorToploteSFunkcijoPripraveTopleVode)
+                        if (szptv != null && GeneratorToploteSFunkcijoPripraveTopleVode)
                         {
-                            MesecniRezultati[i].Qhgl = MesecniRezultati[i].QPikahgl * (Kotel.ConaNamestitve.MesecniRezultati[i].throd - sifZPTV.MesecniRezultati[i].tw100Odstotkov) * Kotel.ConaNamestitve.MesecniRezultati[i].DniOgrevanja;
+                            MesecniRezultati[i].Qhgl = MesecniRezultati[i].QPikahgl * (Kotel.ConaNamestitve.MesecniRezultati[i].throd - szptv.MesecniRezultati[i].tw100Odstotkov) * Kotel.ConaNamestitve.MesecniRezultati[i].DniOgrevanja;
                         }
                         else
                         {
@@ -842,8 +842,8 @@ namespace Telnolio.ProjektObjects
                         MesecniRezultati[i].Whgaux = 0;
 
                         double throw100prc = 0;
-                        if (sifZPTV != null && GeneratorToploteSFunkcijoPripraveTopleVode)
-                            throw100prc = sifZPTV.MesecniRezultati[i].tw100Odstotkov;
+                        if (szptv != null && GeneratorToploteSFunkcijoPripraveTopleVode)
+                            throw100prc = szptv.MesecniRezultati[i].tw100Odstotkov;
 
                         foreach (PodsistemKurilnaNapravaPomoznaElektricnaNaprava pkpen in PomozneElektricneNaprave)
                         {
