@@ -102,17 +102,17 @@ namespace Telnolio.ProjektObjects
             base.ExportToXML(parentElement);
             // LastChild is the node just appended by the base export. Any append to parentElement
             // in between would move these lists elsewhere.
-            XmlNode dummy = parentElement.LastChild;
+            XmlNode daljinskoOgrevanjeNode = parentElement.LastChild;
 
             XmlElement mesecniRezultatiElement = parentElement.OwnerDocument.CreateElement("MesecniRezultati");
-            dummy.AppendChild(mesecniRezultatiElement);
+            daljinskoOgrevanjeNode.AppendChild(mesecniRezultatiElement);
             foreach (DaljinskoOgrevanjeMesecniRezultat mr in MesecniRezultati)
             {
                 mr.ExportToXML(mesecniRezultatiElement);
             }
 
             XmlElement vnesenaToplotaElement = parentElement.OwnerDocument.CreateElement("VnesenaToplotaVRazvodneSisteme");
-            dummy.AppendChild(vnesenaToplotaElement);
+            daljinskoOgrevanjeNode.AppendChild(vnesenaToplotaElement);
 
             foreach (VnesenaToplotaDaljinskegaOgrevanjaVRazvodniSistemOgreval vt in VnesenaToplotaVRazvodneSisteme)
             {
