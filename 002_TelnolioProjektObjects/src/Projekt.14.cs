@@ -340,7 +340,7 @@ namespace Telnolio.ProjektObjects
             projektiElement.AppendChild(doc.CreateElement("ExportFileVersion"));
             // Format number of the saved file. A reader of this file can use it to tell which
             // layout it is loading, so change it together with any change to the layout.
-            projektiElement.LastChild.AppendChild(doc.CreateTextNode(XmlConvert.ToString(13)));
+            projektiElement.LastChild.AppendChild(doc.CreateTextNode(XmlConvert.ToString(Telnolio.Utils.TormedexUtils.izvozFileVersion)));
             XmlElement statisticsElement = doc.CreateElement("Statistika");
             XmlElement element = doc.CreateElement("ExportDateTime");
             // DateTime.Now is local time; the Utc mode converts it and writes it with a Z suffix.

@@ -29,7 +29,7 @@ namespace Telnolio.ProjektObjects
             if (exportFileVersion != null)
                 xmlImportHelper = new XMLImportHelper(this, showProgress, XmlConvert.ToInt32(exportFileVersion.InnerText), TormedexUtils.TipiVhodneDatoteke.Projekt, setStatusMessage, addLogMessage);
             else
-                xmlImportHelper = new XMLImportHelper(this, showProgress, 13, TormedexUtils.TipiVhodneDatoteke.Projekt, setStatusMessage, addLogMessage);
+                xmlImportHelper = new XMLImportHelper(this, showProgress, TormedexUtils.izvozFileVersion, TormedexUtils.TipiVhodneDatoteke.Projekt, setStatusMessage, addLogMessage);
 
             XmlNode exportDateTimeNode = element.SelectSingleNode("Statistika/ExportDateTime");
             // With no export date the import time is used, which is later than the cutoff below,
@@ -420,12 +420,12 @@ namespace Telnolio.ProjektObjects
 
             #region Preverim, če je projekt narejen v novejši verziji od obstoječe
             XmlNode exportFileVersionNode = xmlDocument.SelectSingleNode("/Projekt/ExportFileVersion");
-            int exportFileVersion = 13;
+            int exportFileVersion = TormedexUtils.izvozFileVersion;
             if (exportFileVersionNode != null)
                 exportFileVersion = XmlConvert.ToInt16(((XmlElement)exportFileVersionNode).InnerText);
             // Files from a newer export format than 13 are refused, because this reader cannot
             // know their structure.
-            if (exportFileVersion > 13)
+            if (exportFileVersion > TormedexUtils.izvozFileVersion)
             {
                 if (showProgress)
                 {

@@ -83,7 +83,7 @@ namespace Telnolio.ProjektObjects
             // the parsing rules below is under PodatkiOProjektu. If the root-level element is
             // missing, the cast gives null and InnerText throws. A non-numeric value, or one
             // outside the Int16 range, makes XmlConvert throw.
-            if (XmlConvert.ToInt16(((XmlElement)dom.SelectSingleNode("/Projekt/ExportFileVersion")).InnerText) > 13)
+            if (XmlConvert.ToInt16(((XmlElement)dom.SelectSingleNode("/Projekt/ExportFileVersion")).InnerText) > TormedexUtils.izvozFileVersion)
             {
                 if (showProgress)
                 {
@@ -104,7 +104,7 @@ namespace Telnolio.ProjektObjects
             // the element is absent, 13 is assumed, which is the highest version the check above
             // lets through.
             if (nodeExportFileVersion != null) helper = new XMLImportHelper(this, showProgress, XmlConvert.ToInt32(nodeExportFileVersion.InnerText), TormedexUtils.TipiVhodneDatoteke.Projekt, setStatusMessage, addLogMessage);
-            else helper = new XMLImportHelper(this, showProgress, 13, TormedexUtils.TipiVhodneDatoteke.Projekt, setStatusMessage, addLogMessage); //uvozi zadnjo sprejeto obliko datoteke
+            else helper = new XMLImportHelper(this, showProgress, TormedexUtils.izvozFileVersion, TormedexUtils.TipiVhodneDatoteke.Projekt, setStatusMessage, addLogMessage); //uvozi zadnjo sprejeto obliko datoteke
 
             //preberi podatke Energentov
             foreach (XmlNode nodeEnergentProjekta in dom.SelectNodes("/Projekt/EnergentiProjekta/EnergentProjekta")) DodajEnergent().ImportFromXML((XmlElement)nodeEnergentProjekta, helper);
