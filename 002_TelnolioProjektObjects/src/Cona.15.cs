@@ -316,12 +316,12 @@ namespace Telnolio.ProjektObjects
                 // 1200 * 0.2 * 300 * 0.5 / 3600 = 10 W/K.
                 foreach (PrezracevalneIzgubeMetodaA pim in PrezracevalneIzgubeMetodaA)
                 {
-                    HveadjMetodaA += 1200 * (1 - pim.Izkoristek / 100) * 1 * NetoOgrevanaProstornina * pim.StopnjaIzmenjaveZraka / 3600;
+                    HveadjMetodaA += TormedexUtils.ProstorninskaToplotnaKapacitetaZraka * (1 - pim.Izkoristek / 100) * 1 * NetoOgrevanaProstornina * pim.StopnjaIzmenjaveZraka / 3600;
                 }
 
                 foreach (PrezracevalneIzgubeMetodaB pib in PrezracevalneIzgubeMetodaB)
                 {
-                    HveadjMetodaB += 1200 * (1 - pib.Izkoristek / 100) * 1 * NetoOgrevanaProstornina * pib.StopnjaIzmenjaveZraka / 3600;
+                    HveadjMetodaB += TormedexUtils.ProstorninskaToplotnaKapacitetaZraka * (1 - pib.Izkoristek / 100) * 1 * NetoOgrevanaProstornina * pib.StopnjaIzmenjaveZraka / 3600;
                 }
 
                 // Only the sources of the selected internal-gain method are summed. An ID that

@@ -105,9 +105,9 @@ namespace Telnolio.ProjektObjects
                     Cm += kmn.Cm;
 
                 foreach (var pzm in PrezracevalneIzgubeMetodaA)
-                    HveadjMetodaA += 1200 * (1 - pzm.Izkoristek/100) * 1 * NetoOgrevanaProstornina * pzm.StopnjaIzmenjaveZraka / 3600;
+                    HveadjMetodaA += TormedexUtils.ProstorninskaToplotnaKapacitetaZraka * (1 - pzm.Izkoristek/100) * 1 * NetoOgrevanaProstornina * pzm.StopnjaIzmenjaveZraka / 3600;
                 foreach (var pza in PrezracevalneIzgubeMetodaB)
-                    HveadjMetodaB += 1200 * (1 - pza.Izkoristek/100) * 1 * NetoOgrevanaProstornina * pza.StopnjaIzmenjaveZraka / 3600;
+                    HveadjMetodaB += TormedexUtils.ProstorninskaToplotnaKapacitetaZraka * (1 - pza.Izkoristek/100) * 1 * NetoOgrevanaProstornina * pza.StopnjaIzmenjaveZraka / 3600;
 
                 // Only the gain records matching the project's chosen method are summed. Records
                 // of the other method are ignored.
