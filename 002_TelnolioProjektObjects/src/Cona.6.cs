@@ -768,7 +768,7 @@ namespace Telnolio.ProjektObjects
                 // zone is overwritten either way.
                 if (value)
                 {
-                    NotranjaTemperatura = 13;
+                    NotranjaTemperatura = TormedexUtils.temperaturaNeogrevanegaProstora;
                 }
                 else
                 {

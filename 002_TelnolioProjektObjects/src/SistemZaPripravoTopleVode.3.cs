@@ -323,7 +323,7 @@ namespace Telnolio.ProjektObjects
                     double thetaLZunanji = 57.5;
                     if (red.IzbranaCona.NiOgrevana)
                     {
-                        thetaU = 13.0;
+                        thetaU = TormedexUtils.temperaturaNeogrevanegaProstora;
                     }
                     else
                     {
