@@ -333,119 +333,119 @@ namespace Telnolio.ProjektObjects
             {
                 if (xmlField.IsEmpty)
                 {
-                    this.qPikaC = (double)0;
+                    this.qPikaC = 0;
                 }
                 else
                 {
                     this.qPikaC = XmlConvert.ToDouble(xmlField.InnerText);
                 }
             }
-            else this.qPikaC = (double)0;
+            else this.qPikaC = 0;
 
             xmlField = (XmlElement)element.SelectSingleNode("TipZnizanjaTemperatureObKoncuTednaID");
             if (xmlField != null)
             {
                 if (xmlField.IsEmpty)
                 {
-                    this.tipZnizanjaTemperatureObKoncuTednaID = (int)1;
+                    this.tipZnizanjaTemperatureObKoncuTednaID = 1;
                 }
                 else
                 {
                     this.tipZnizanjaTemperatureObKoncuTednaID = XmlConvert.ToInt32(xmlField.InnerText);
                 }
             }
-            else this.tipZnizanjaTemperatureObKoncuTednaID = (int)1;
+            else this.tipZnizanjaTemperatureObKoncuTednaID = 1;
             xmlField = (XmlElement)element.SelectSingleNode("NeprekinjenoDelovanje");
             if (xmlField != null)
             {
                 if (xmlField.IsEmpty)
                 {
-                    this.neprekinjenoDelovanje = (bool)false;
+                    this.neprekinjenoDelovanje = false;
                 }
                 else
                 {
                     this.neprekinjenoDelovanje = XmlConvert.ToBoolean(xmlField.InnerText);
                 }
             }
-            else this.neprekinjenoDelovanje = (bool)false;
+            else this.neprekinjenoDelovanje = false;
             xmlField = (XmlElement)element.SelectSingleNode("QPikaN");
             if (xmlField != null)
             {
                 if (xmlField.IsEmpty)
                 {
-                    this.qPikaN = (double)0;
+                    this.qPikaN = 0;
                 }
                 else
                 {
                     this.qPikaN = XmlConvert.ToDouble(xmlField.InnerText);
                 }
             }
-            else this.qPikaN = (double)0;
+            else this.qPikaN = 0;
             xmlField = (XmlElement)element.SelectSingleNode("thd");
             if (xmlField != null)
             {
                 if (xmlField.IsEmpty)
                 {
-                    this._thd = (double)0;
+                    this._thd = 0;
                 }
                 else
                 {
                     this._thd = XmlConvert.ToDouble(xmlField.InnerText);
                 }
             }
-            else this._thd = (double)0;
+            else this._thd = 0;
             xmlField = (XmlElement)element.SelectSingleNode("tcd");
             if (xmlField != null)
             {
                 if (xmlField.IsEmpty)
                 {
-                    this._tcd = (double)0;
+                    this._tcd = 0;
                 }
                 else
                 {
                     this._tcd = XmlConvert.ToDouble(xmlField.InnerText);
                 }
             }
-            else this._tcd = (double)0;
+            else this._tcd = 0;
             xmlField = (XmlElement)element.SelectSingleNode("Thetaznmin");
             if (xmlField != null)
             {
                 if (xmlField.IsEmpty)
                 {
-                    this.thetaznmin = (double)0;
+                    this.thetaznmin = 0;
                 }
                 else
                 {
                     this.thetaznmin = XmlConvert.ToDouble(xmlField.InnerText);
                 }
             }
-            else this.thetaznmin = (double)0;
+            else this.thetaznmin = 0;
             xmlField = (XmlElement)element.SelectSingleNode("FiVL");
             if (xmlField != null)
             {
                 if (xmlField.IsEmpty)
                 {
-                    this.fiVL = (double)0;
+                    this.fiVL = 0;
                 }
                 else
                 {
                     this.fiVL = XmlConvert.ToDouble(xmlField.InnerText);
                 }
             }
-            else this.fiVL = (double)0;
+            else this.fiVL = 0;
             xmlField = (XmlElement)element.SelectSingleNode("FiVC");
             if (xmlField != null)
             {
                 if (xmlField.IsEmpty)
                 {
-                    this.fiVC = (double)0;
+                    this.fiVC = 0;
                 }
                 else
                 {
                     this.fiVC = XmlConvert.ToDouble(xmlField.InnerText);
                 }
             }
-            else this.fiVC = (double)0;
+            else this.fiVC = 0;
             xmlField = (XmlElement)element.SelectSingleNode("EnergentZaHlajenjeEnergentProjektaID");
             if (xmlField != null)
             {
@@ -480,66 +480,66 @@ namespace Telnolio.ProjektObjects
             {
                 if (xmlField.IsEmpty)
                 {
-                    this.podsistemOgrevalaConaDo4MFormObiskan = (bool)false;
+                    this.podsistemOgrevalaConaDo4MFormObiskan = false;
                 }
                 else
                 {
                     this.podsistemOgrevalaConaDo4MFormObiskan = XmlConvert.ToBoolean(xmlField.InnerText);
                 }
             }
-            else this.podsistemOgrevalaConaDo4MFormObiskan = (bool)false;
+            else this.podsistemOgrevalaConaDo4MFormObiskan = false;
             xmlField = (XmlElement)element.SelectSingleNode("PodsistemOgrevalaConaNad4MFormObiskan");
             if (xmlField != null)
             {
                 if (xmlField.IsEmpty)
                 {
-                    this.podsistemOgrevalaConaNad4MFormObiskan = (bool)false;
+                    this.podsistemOgrevalaConaNad4MFormObiskan = false;
                 }
                 else
                 {
                     this.podsistemOgrevalaConaNad4MFormObiskan = XmlConvert.ToBoolean(xmlField.InnerText);
                 }
             }
-            else this.podsistemOgrevalaConaNad4MFormObiskan = (bool)false;
+            else this.podsistemOgrevalaConaNad4MFormObiskan = false;
             xmlField = (XmlElement)element.SelectSingleNode("DovedenaEnergijaZaHlajenjeFormObiskan");
             if (xmlField != null)
             {
                 if (xmlField.IsEmpty)
                 {
-                    this.dovedenaEnergijaZaHlajenjeFormObiskan = (bool)false;
+                    this.dovedenaEnergijaZaHlajenjeFormObiskan = false;
                 }
                 else
                 {
                     this.dovedenaEnergijaZaHlajenjeFormObiskan = XmlConvert.ToBoolean(xmlField.InnerText);
                 }
             }
-            else this.dovedenaEnergijaZaHlajenjeFormObiskan = (bool)false;
+            else this.dovedenaEnergijaZaHlajenjeFormObiskan = false;
             xmlField = (XmlElement)element.SelectSingleNode("HVACSistemFormObiskan");
             if (xmlField != null)
             {
                 if (xmlField.IsEmpty)
                 {
-                    this.hVACSistemFormObiskan = (bool)false;
+                    this.hVACSistemFormObiskan = false;
                 }
                 else
                 {
                     this.hVACSistemFormObiskan = XmlConvert.ToBoolean(xmlField.InnerText);
                 }
             }
-            else this.hVACSistemFormObiskan = (bool)false;
+            else this.hVACSistemFormObiskan = false;
             xmlField = (XmlElement)element.SelectSingleNode("RazsvetljavaFormObiskan");
             if (xmlField != null)
             {
                 if (xmlField.IsEmpty)
                 {
-                    this.razsvetljavaFormObiskan = (bool)false;
+                    this.razsvetljavaFormObiskan = false;
                 }
                 else
                 {
                     this.razsvetljavaFormObiskan = XmlConvert.ToBoolean(xmlField.InnerText);
                 }
             }
-            else this.razsvetljavaFormObiskan = (bool)false;
+            else this.razsvetljavaFormObiskan = false;
             // Heating subsystems are added unconditionally and existing ones are kept, so each
             // import appends another set.
             foreach (XmlNode node in element.SelectNodes("PodsistemOgrevala/PodsistemOgrevala"))
@@ -618,7 +618,7 @@ namespace Telnolio.ProjektObjects
             ovojStavbeRow.ConaID = ConaID;
             ovojStavbeRow.ElementTip = 1;
             ovojStavbeRow.Povrsina = 0;
-            ovojStavbeRow.UsmeritevID = (byte)1;
+            ovojStavbeRow.UsmeritevID = 1;
             ovojStavbeRow.Naklon = 0;
             ovojStavbeRow.NapakaID = 100000;
             // Computed before the new element joins the list, so it lands 10000 above the current
