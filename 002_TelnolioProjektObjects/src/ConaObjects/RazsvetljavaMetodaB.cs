@@ -305,17 +305,17 @@ namespace Telnolio.ProjektObjects.ConaObjects {
 			this.elementID = this.razsvetljavaMetodaBRow.ElementID;
 			// Missing project, zone or error ids load as 1; missing numeric inputs load as 0,
 			// which makes the calculation yield 0.
-			if(this.razsvetljavaMetodaBRow.IsProjektIDNull()) this.projektID = (int)1; else this.projektID = this.razsvetljavaMetodaBRow.ProjektID;
-			if(this.razsvetljavaMetodaBRow.IsConaIDNull()) this.conaID = (int)1; else this.conaID = this.razsvetljavaMetodaBRow.ConaID;
-			if(this.razsvetljavaMetodaBRow.IsElementTipNull()) this.elementTip = (int)0; else this.elementTip = this.razsvetljavaMetodaBRow.ElementTip;
+			if(this.razsvetljavaMetodaBRow.IsProjektIDNull()) this.projektID = 1; else this.projektID = this.razsvetljavaMetodaBRow.ProjektID;
+			if(this.razsvetljavaMetodaBRow.IsConaIDNull()) this.conaID = 1; else this.conaID = this.razsvetljavaMetodaBRow.ConaID;
+			if(this.razsvetljavaMetodaBRow.IsElementTipNull()) this.elementTip = 0; else this.elementTip = this.razsvetljavaMetodaBRow.ElementTip;
 			if(this.razsvetljavaMetodaBRow.IsSifraElementaNull()) this.sifraElementa = string.Empty; else this.sifraElementa = this.razsvetljavaMetodaBRow.SifraElementa;
 			if(this.razsvetljavaMetodaBRow.IsOpisElementaNull()) this.opisElementa = string.Empty; else this.opisElementa = this.razsvetljavaMetodaBRow.OpisElementa;
-			if(this.razsvetljavaMetodaBRow.IsUrNull()) this.ur = (double)0.0; else this.ur = this.razsvetljavaMetodaBRow.Ur;
-			if(this.razsvetljavaMetodaBRow.IsDniNaTedenNull()) this.dniNaTeden = (double)0.0; else this.dniNaTeden = this.razsvetljavaMetodaBRow.DniNaTeden;
-			if(this.razsvetljavaMetodaBRow.IsNapakaIDNull()) this.napakaID = (int)1; else this.napakaID = this.razsvetljavaMetodaBRow.NapakaID;
-			if(this.razsvetljavaMetodaBRow.IsMocNull()) this.moc = (double)0.0; else this.moc = this.razsvetljavaMetodaBRow.Moc;
-			if(this.razsvetljavaMetodaBRow.IsSteviloNull()) this.stevilo = (int)0; else this.stevilo = this.razsvetljavaMetodaBRow.Stevilo;
-			if(this.razsvetljavaMetodaBRow.IsWlightNull()) this.wlight = (double)0.0; else this.wlight = this.razsvetljavaMetodaBRow.Wlight;
+			if(this.razsvetljavaMetodaBRow.IsUrNull()) this.ur = 0.0; else this.ur = this.razsvetljavaMetodaBRow.Ur;
+			if(this.razsvetljavaMetodaBRow.IsDniNaTedenNull()) this.dniNaTeden = 0.0; else this.dniNaTeden = this.razsvetljavaMetodaBRow.DniNaTeden;
+			if(this.razsvetljavaMetodaBRow.IsNapakaIDNull()) this.napakaID = 1; else this.napakaID = this.razsvetljavaMetodaBRow.NapakaID;
+			if(this.razsvetljavaMetodaBRow.IsMocNull()) this.moc = 0.0; else this.moc = this.razsvetljavaMetodaBRow.Moc;
+			if(this.razsvetljavaMetodaBRow.IsSteviloNull()) this.stevilo = 0; else this.stevilo = this.razsvetljavaMetodaBRow.Stevilo;
+			if(this.razsvetljavaMetodaBRow.IsWlightNull()) this.wlight = 0.0; else this.wlight = this.razsvetljavaMetodaBRow.Wlight;
 			if(this.razsvetljavaMetodaBRow.IsSkupenOpisNull()) this.skupenOpis = string.Empty; else this.skupenOpis = this.razsvetljavaMetodaBRow.SkupenOpis;
 		}
 		
@@ -414,22 +414,22 @@ namespace Telnolio.ProjektObjects.ConaObjects {
 			// built from those two values.
 			importHelper.AddLogMessage(string.Format("Uvažanje razsvetljave, podroben izračun: {0}", this.SkupenOpis));
 			e = (XmlElement)element.SelectSingleNode("Ur");
-			if (e != null) { if(e.IsEmpty) this.ur = (double)0.0; else this.ur = XmlConvert.ToDouble(e.InnerText); } else this.ur = (double)0.0;
+			if (e != null) { if(e.IsEmpty) this.ur = 0.0; else this.ur = XmlConvert.ToDouble(e.InnerText); } else this.ur = 0.0;
 
 			e = (XmlElement)element.SelectSingleNode("DniNaTeden");
-			if (e != null) { if(e.IsEmpty) this.dniNaTeden = (double)0.0; else this.dniNaTeden = XmlConvert.ToDouble(e.InnerText); } else this.dniNaTeden = (double)0.0;
+			if (e != null) { if(e.IsEmpty) this.dniNaTeden = 0.0; else this.dniNaTeden = XmlConvert.ToDouble(e.InnerText); } else this.dniNaTeden = 0.0;
 
 			e = (XmlElement)element.SelectSingleNode("NapakaID");
-			if (e != null) { if(e.IsEmpty) this.napakaID = (int)1; else this.napakaID = XmlConvert.ToInt32(e.InnerText); } else this.napakaID = (int)1;
+			if (e != null) { if(e.IsEmpty) this.napakaID = 1; else this.napakaID = XmlConvert.ToInt32(e.InnerText); } else this.napakaID = 1;
 
 			e = (XmlElement)element.SelectSingleNode("Moc");
-			if (e != null) { if(e.IsEmpty) this.moc = (double)0.0; else this.moc = XmlConvert.ToDouble(e.InnerText); } else this.moc = (double)0.0;
+			if (e != null) { if(e.IsEmpty) this.moc = 0.0; else this.moc = XmlConvert.ToDouble(e.InnerText); } else this.moc = 0.0;
 
 			e = (XmlElement)element.SelectSingleNode("Stevilo");
-			if (e != null) { if(e.IsEmpty) this.stevilo = (int)0; else this.stevilo = XmlConvert.ToInt32(e.InnerText); } else this.stevilo = (int)0;
+			if (e != null) { if(e.IsEmpty) this.stevilo = 0; else this.stevilo = XmlConvert.ToInt32(e.InnerText); } else this.stevilo = 0;
 
 			e = (XmlElement)element.SelectSingleNode("Wlight");
-			if (e != null) { if(e.IsEmpty) this.wlight = (double)0.0; else this.wlight = XmlConvert.ToDouble(e.InnerText); } else this.wlight = (double)0.0;
+			if (e != null) { if(e.IsEmpty) this.wlight = 0.0; else this.wlight = XmlConvert.ToDouble(e.InnerText); } else this.wlight = 0.0;
 
 			e = (XmlElement)element.SelectSingleNode("SkupenOpis");
 			if (e != null) { if(e.IsEmpty) this.skupenOpis = string.Empty; else this.skupenOpis = e.InnerText; } else this.skupenOpis = string.Empty;
