@@ -144,17 +144,17 @@ namespace Telnolio.ProjektObjects.ConaObjects {
 			// RezultatID and ElementID are read without a null check; the other fields fall back
 			// to 1 or 0 when null.
 			this.rezultatID = this.razsvetljavaMetodaBMesecniRezultatRow.RezultatID;
-			if(this.razsvetljavaMetodaBMesecniRezultatRow.IsProjektIDNull()) this.projektID = (int)1; else this.projektID = this.razsvetljavaMetodaBMesecniRezultatRow.ProjektID;
+			if(this.razsvetljavaMetodaBMesecniRezultatRow.IsProjektIDNull()) this.projektID = 1; else this.projektID = this.razsvetljavaMetodaBMesecniRezultatRow.ProjektID;
 			this.elementID = this.razsvetljavaMetodaBMesecniRezultatRow.ElementID;
-			if(this.razsvetljavaMetodaBMesecniRezultatRow.IsConaIDNull()) this.conaID = (int)1; else this.conaID = this.razsvetljavaMetodaBMesecniRezultatRow.ConaID;
-			if(this.razsvetljavaMetodaBMesecniRezultatRow.IsMesecIDNull()) this.mesecID = (int)1; else this.mesecID = this.razsvetljavaMetodaBMesecniRezultatRow.MesecID;
+			if(this.razsvetljavaMetodaBMesecniRezultatRow.IsConaIDNull()) this.conaID = 1; else this.conaID = this.razsvetljavaMetodaBMesecniRezultatRow.ConaID;
+			if(this.razsvetljavaMetodaBMesecniRezultatRow.IsMesecIDNull()) this.mesecID = 1; else this.mesecID = this.razsvetljavaMetodaBMesecniRezultatRow.MesecID;
 			// The heating start and end values are bytes; the rows are filled from the project's
 			// month list, not from this calculation.
-			if(this.razsvetljavaMetodaBMesecniRezultatRow.IsZacetekOgrevanjaVMesecuNull()) this.zacetekOgrevanjaVMesecu = (byte)0; else this.zacetekOgrevanjaVMesecu = this.razsvetljavaMetodaBMesecniRezultatRow.ZacetekOgrevanjaVMesecu;
-			if(this.razsvetljavaMetodaBMesecniRezultatRow.IsKonecOgrevanjaVMesecuNull()) this.konecOgrevanjaVMesecu = (byte)0; else this.konecOgrevanjaVMesecu = this.razsvetljavaMetodaBMesecniRezultatRow.KonecOgrevanjaVMesecu;
-			if(this.razsvetljavaMetodaBMesecniRezultatRow.IsDniOgrevanjaNull()) this.dniOgrevanja = (int)0; else this.dniOgrevanja = this.razsvetljavaMetodaBMesecniRezultatRow.DniOgrevanja;
-			if(this.razsvetljavaMetodaBMesecniRezultatRow.IsDniNull()) this.dni = (int)0; else this.dni = this.razsvetljavaMetodaBMesecniRezultatRow.Dni;
-			if(this.razsvetljavaMetodaBMesecniRezultatRow.IsWlightNull()) this.wlight = (double)0.0; else this.wlight = this.razsvetljavaMetodaBMesecniRezultatRow.Wlight;
+			if(this.razsvetljavaMetodaBMesecniRezultatRow.IsZacetekOgrevanjaVMesecuNull()) this.zacetekOgrevanjaVMesecu = 0; else this.zacetekOgrevanjaVMesecu = this.razsvetljavaMetodaBMesecniRezultatRow.ZacetekOgrevanjaVMesecu;
+			if(this.razsvetljavaMetodaBMesecniRezultatRow.IsKonecOgrevanjaVMesecuNull()) this.konecOgrevanjaVMesecu = 0; else this.konecOgrevanjaVMesecu = this.razsvetljavaMetodaBMesecniRezultatRow.KonecOgrevanjaVMesecu;
+			if(this.razsvetljavaMetodaBMesecniRezultatRow.IsDniOgrevanjaNull()) this.dniOgrevanja = 0; else this.dniOgrevanja = this.razsvetljavaMetodaBMesecniRezultatRow.DniOgrevanja;
+			if(this.razsvetljavaMetodaBMesecniRezultatRow.IsDniNull()) this.dni = 0; else this.dni = this.razsvetljavaMetodaBMesecniRezultatRow.Dni;
+			if(this.razsvetljavaMetodaBMesecniRezultatRow.IsWlightNull()) this.wlight = 0.0; else this.wlight = this.razsvetljavaMetodaBMesecniRezultatRow.Wlight;
 		}
 		
 		protected override void InternalSaveToRow() {
