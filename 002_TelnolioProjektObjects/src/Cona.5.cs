@@ -89,7 +89,7 @@ namespace Telnolio.ProjektObjects
                     podsistemOgrevalaRegulatorjiRow.ProjektID = this.Projekt.ProjektID;
                     podsistemOgrevalaRegulatorjiRow.ConaID = this.ConaID;
                     podsistemOgrevalaRegulatorjiRow.ElementID = podsistemOgrevalaRow.ElementID;
-                    podsistemOgrevalaRegulatorjiRow.Tip = (byte)1;
+                    podsistemOgrevalaRegulatorjiRow.Tip = 1;
                     podsistemOgrevalaRegulatorjiRow.Stevilo = 0;
                     podsistemOgrevalaRegulatorjiRow.NazivnaElektricnaMocRegulatorjaID = nemrr.NazivnaElektricnaMocRegulatorjaID;
                     podsistemOgrevalaRegulatorjiRow.ConaID = this.ConaID;
@@ -101,7 +101,7 @@ namespace Telnolio.ProjektObjects
                     podsistemOgrevalaVentilatorjiRow.ProjektID = this.Projekt.ProjektID;
                     podsistemOgrevalaVentilatorjiRow.ConaID = this.ConaID;
                     podsistemOgrevalaVentilatorjiRow.ElementID = podsistemOgrevalaRow.ElementID;
-                    podsistemOgrevalaVentilatorjiRow.Tip = (byte)2;
+                    podsistemOgrevalaVentilatorjiRow.Tip = 2;
                     podsistemOgrevalaVentilatorjiRow.Stevilo = 0;
                     podsistemOgrevalaVentilatorjiRow.NazivnaElektricnaMocVentilatorjaID = nemvr.NazivnaElektricnaMocVentilatorjaID;
                     podsistemOgrevalaVentilatorjiRow.ConaID = this.ConaID;
@@ -391,7 +391,7 @@ namespace Telnolio.ProjektObjects
                     hvacsistemiDodatniElementiVentilatorjaDovodaRow.ProjektID = this.Projekt.ProjektID;
                     hvacsistemiDodatniElementiVentilatorjaDovodaRow.ConaID = this.ConaID;
                     hvacsistemiDodatniElementiVentilatorjaDovodaRow.ElementID = hvacsistemiRow.ElementID;
-                    hvacsistemiDodatniElementiVentilatorjaDovodaRow.Tip = (byte)4;
+                    hvacsistemiDodatniElementiVentilatorjaDovodaRow.Tip = 4;
                     hvacsistemiDodatniElementiVentilatorjaDovodaRow.Stevilo = 0;
                     hvacsistemiDodatniElementiVentilatorjaDovodaRow.MocPrigrajenegaElementaVentilatorjaHVACID = mpevr.MocPrigrajenegaElementaVentilatorjaHVACID;
                     ProjektDataSet.HVACSistemiDodatniElementiVentilatorjaDovoda.AddHVACSistemiDodatniElementiVentilatorjaDovodaRow(hvacsistemiDodatniElementiVentilatorjaDovodaRow);
@@ -400,7 +400,7 @@ namespace Telnolio.ProjektObjects
                     hvacsistemiDodatniElementiVentilatorjaOdvodaRow.ProjektID = this.Projekt.ProjektID;
                     hvacsistemiDodatniElementiVentilatorjaOdvodaRow.ConaID = this.ConaID;
                     hvacsistemiDodatniElementiVentilatorjaOdvodaRow.ElementID = hvacsistemiRow.ElementID;
-                    hvacsistemiDodatniElementiVentilatorjaOdvodaRow.Tip = (byte)5;
+                    hvacsistemiDodatniElementiVentilatorjaOdvodaRow.Tip = 5;
                     hvacsistemiDodatniElementiVentilatorjaOdvodaRow.Stevilo = 0;
                     hvacsistemiDodatniElementiVentilatorjaOdvodaRow.MocPrigrajenegaElementaVentilatorjaHVACID = mpevr.MocPrigrajenegaElementaVentilatorjaHVACID;
                     ProjektDataSet.HVACSistemiDodatniElementiVentilatorjaOdvoda.AddHVACSistemiDodatniElementiVentilatorjaOdvodaRow(hvacsistemiDodatniElementiVentilatorjaOdvodaRow);
@@ -438,17 +438,17 @@ namespace Telnolio.ProjektObjects
             // list it walks.
             while (hvacSistem.GrelniRegisterRazvod.Count > 0)
             {
-                HVACSistemiRazvodGrelnegaRegistra hsrgr = (HVACSistemiRazvodGrelnegaRegistra)hvacSistem.GrelniRegisterRazvod[0];
+                HVACSistemiRazvodGrelnegaRegistra hsrgr = hvacSistem.GrelniRegisterRazvod[0];
                 hvacSistem.BrisiGrelniRegisterRazvod(ref hsrgr);
             }
             while (hvacSistem.GrelniRegisterRazvodHranilnika.Count > 0)
             {
-                HVACSistemiGrelniRegisterRazvodHranilnika hsrgrh = (HVACSistemiGrelniRegisterRazvodHranilnika)hvacSistem.GrelniRegisterRazvodHranilnika[0];
+                HVACSistemiGrelniRegisterRazvodHranilnika hsrgrh = hvacSistem.GrelniRegisterRazvodHranilnika[0];
                 hvacSistem.BrisiGrelniRegisterHranilnikRazvod(ref hsrgrh);
             }
             while (hvacSistem.RezimiDelovanja.Count > 0)
             {
-                HVACSistemiRezimDelovanja hsrd = (HVACSistemiRezimDelovanja)hvacSistem.RezimiDelovanja[0];
+                HVACSistemiRezimDelovanja hsrd = hvacSistem.RezimiDelovanja[0];
                 hvacSistem.BrisiRezimDelovanja(ref hsrd);
             }
             foreach (HVACSistemiDodatniElementVentilatorjaDovoda hsdevh in hvacSistem.DodatniElementiVentilatorjaDovoda)
