@@ -30,7 +30,7 @@ namespace Telnolio.ProjektObjects.ConaObjects
       newRecord.ElementID = ElementID;
       // The type code on this path is always 4. The exhaust-side counterpart uses 5, so the two
       // paths must keep different codes.
-      newRecord.Tip = (byte)4;
+      newRecord.Tip = 4;
       // A new supply-fan element starts with a count of zero and power reference 1 until the user
       // edits it.
       newRecord.Stevilo = 0;
@@ -73,7 +73,7 @@ namespace Telnolio.ProjektObjects.ConaObjects
       newRecord.ElementID = ElementID;
       // The type code on this path is always 5, which tells exhaust-fan rows apart from the
       // supply-fan rows written with 4.
-      newRecord.Tip = (byte)5;
+      newRecord.Tip = 5;
       newRecord.Stevilo = 0;
       newRecord.MocPrigrajenegaElementaVentilatorjaHVACID = 1;
       ProjektDataSet.HVACSistemiDodatniElementiVentilatorjaOdvoda.AddHVACSistemiDodatniElementiVentilatorjaOdvodaRow(newRecord);
