@@ -126,7 +126,7 @@ namespace Telnolio.ProjektObjects
             pvSistemRow.RPZnan = false;
             pvSistemRow.FT = 0.0;
             pvSistemRow.Naklon = 45.0;
-            pvSistemRow.UsmeritevID = (byte)5;
+            pvSistemRow.UsmeritevID = 5;
             pvSistemRow.NamenPVREIID = 1;
             // NapakaID 100000 is one of the two values the DodajNapako methods skip, so a new
             // system is not listed as an error until it has been calculated.
