@@ -499,7 +499,7 @@ namespace Telnolio.ProjektObjects
                         MesecniRezultati[i].ThetaDS = vrstaToplotnePodpostajeDORow.DDS * vrstaToplotnePodpostajeDORow.ThetaPDS + (1 - vrstaToplotnePodpostajeDORow.DDS) * MesecniRezultati[i].Thetahem;
                         // Operating days in the month are scaled by days per week. For example, 31
                         // days at 5 days a week give 31 / 7 · 5 ≈ 22.14.
-                        double DniObrT = (double)(MesecniRezultati[i].Dni / 7.0 * DniObratovanjeToplotnePodpostajeNaTeden);
+                        double DniObrT = MesecniRezultati[i].Dni / 7.0 * DniObratovanjeToplotnePodpostajeNaTeden;
                         // QfDOl
                         MesecniRezultati[i].QfDOl = HDS * (MesecniRezultati[i].ThetaDS - conaOgrevalnegaSistemaZOptimalnimiZahtevami.NotranjaTemperatura) * DniObrT / 365.0;
 
@@ -528,7 +528,7 @@ namespace Telnolio.ProjektObjects
                         // weighting as for heating.
                         double thetasekzptv = vrstaToplotnePodpostajeDORow.DDS * vrstaToplotnePodpostajeDORow.ThetaPDS + (1 - vrstaToplotnePodpostajeDORow.DDS) * ThetaDSSZPTV;
                         // QwDOl
-                        double DniObrT = (double)(MesecniRezultati[i].Dni / 7.0 * DniObratovanjeToplotnePodpostajeNaTeden);
+                        double DniObrT = MesecniRezultati[i].Dni / 7.0 * DniObratovanjeToplotnePodpostajeNaTeden;
                         // The loss is measured against the temperature of the installation zone,
                         // not the zone of the heating system.
                         MesecniRezultati[i].QwDOl = HDS * (thetasekzptv - ConaNamestitve.NotranjaTemperatura) * DniObrT / 365.0;
