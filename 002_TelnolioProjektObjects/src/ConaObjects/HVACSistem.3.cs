@@ -63,7 +63,7 @@ namespace Telnolio.ProjektObjects.ConaObjects
                             {
 
                                 SifrantiDataSet.MociPrigrajenihElementovVentilatorjevHVACRow mocprigrajenihVentilatorjevrow = SifrantiDataSet.MociPrigrajenihElementovVentilatorjevHVAC.FindByMocPrigrajenegaElementaVentilatorjaHVACID(el.MocPrigrajenegaElementaVentilatorjaHVACID);
-                                PSFPDov += (double)mocprigrajenihVentilatorjevrow.PSFP * el.Stevilo;
+                                PSFPDov += mocprigrajenihVentilatorjevrow.PSFP * el.Stevilo;
                             }
                         }
                         // The exhaust side mirrors the supply side: the fan row supplies PSFP and
@@ -77,7 +77,7 @@ namespace Telnolio.ProjektObjects.ConaObjects
                             foreach (HVACSistemiDodatniElementVentilatorjaOdvoda el in DodatniElementiVentilatorjaOdvoda)
                             {
                                 SifrantiDataSet.MociPrigrajenihElementovVentilatorjevHVACRow mocprigrajenihVentilatorjevrow = SifrantiDataSet.MociPrigrajenihElementovVentilatorjevHVAC.FindByMocPrigrajenegaElementaVentilatorjaHVACID(el.MocPrigrajenegaElementaVentilatorjaHVACID);
-                                PSFPOdv += (double)mocprigrajenihVentilatorjevrow.PSFP * el.Stevilo;
+                                PSFPOdv += mocprigrajenihVentilatorjevrow.PSFP * el.Stevilo;
                             }
                         }
 
@@ -307,15 +307,15 @@ namespace Telnolio.ProjektObjects.ConaObjects
                                 break;
                             case TormedexUtils.TipiNapraveGledeNaVracanjeToplote.VracanjeSnezibilneToplotePloscatPrenosnik:
                             case TormedexUtils.TipiNapraveGledeNaVracanjeToplote.VracanjeSenzibilneToplotePloscatPrenosnikKrizniProtitocni:
-                                deltahPTh = (double)tipinapravegledenavracanjetoploterow.etaPT * 0.2833 * (double)(zahtevagledevlaznostihvacrow.Thetaizima - zahtevagledevlaznostihvacrow.Thetaezima);
-                                deltahPTc = (double)tipinapravegledenavracanjetoploterow.etaPT * 0.2833 * (double)(zahtevagledevlaznostihvacrow.Thetaepoletje - zahtevagledevlaznostihvacrow.Thetaipoletje);
-                                deltahPTst = 2501 * (double)tipinapravegledenavracanjetoploterow.etaPT * (double)(zahtevagledevlaznostihvacrow.xizima - zahtevagledevlaznostihvacrow.xezima);
+                                deltahPTh = tipinapravegledenavracanjetoploterow.etaPT * 0.2833 * (zahtevagledevlaznostihvacrow.Thetaizima - zahtevagledevlaznostihvacrow.Thetaezima);
+                                deltahPTc = tipinapravegledenavracanjetoploterow.etaPT * 0.2833 * (zahtevagledevlaznostihvacrow.Thetaepoletje - zahtevagledevlaznostihvacrow.Thetaipoletje);
+                                deltahPTst = 2501 * tipinapravegledenavracanjetoploterow.etaPT * (zahtevagledevlaznostihvacrow.xizima - zahtevagledevlaznostihvacrow.xezima);
                                 break;
                             case TormedexUtils.TipiNapraveGledeNaVracanjeToplote.VracanjeSenzibilneInLatentneToploteRotacijskiBrezSorpcijskegaMateriala:
                             case TormedexUtils.TipiNapraveGledeNaVracanjeToplote.VracanjeSenzibilneInLatentneToploteRotacijskiSSorpcijskimMaterialom:
-                                deltahPTh = (double)tipinapravegledenavracanjetoploterow.etaPT * ((double)zahtevagledevlaznostihvacrow.hizima - (double)zahtevagledevlaznostihvacrow.hezima);
-                                deltahPTc = (double)tipinapravegledenavracanjetoploterow.etaPT * ((double)zahtevagledevlaznostihvacrow.hepoletje - (double)zahtevagledevlaznostihvacrow.hipoletje);
-                                deltahPTst = 2501 * (double)tipinapravegledenavracanjetoploterow.etaPT * (double)(zahtevagledevlaznostihvacrow.xizima - zahtevagledevlaznostihvacrow.xezima);
+                                deltahPTh = tipinapravegledenavracanjetoploterow.etaPT * (zahtevagledevlaznostihvacrow.hizima - zahtevagledevlaznostihvacrow.hezima);
+                                deltahPTc = tipinapravegledenavracanjetoploterow.etaPT * (zahtevagledevlaznostihvacrow.hepoletje - zahtevagledevlaznostihvacrow.hipoletje);
+                                deltahPTst = 2501 * tipinapravegledenavracanjetoploterow.etaPT * (zahtevagledevlaznostihvacrow.xizima - zahtevagledevlaznostihvacrow.xezima);
                                 break;
                         }
 
