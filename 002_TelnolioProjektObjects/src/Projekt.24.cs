@@ -186,11 +186,11 @@ namespace Telnolio.ProjektObjects
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("BrutoOgrevanaProstornina");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.BrutoOgrevanaProstornina)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.BrutoOgrevanaProstornina)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("NetoOgrevanaProstornina");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.NetoOgrevanaProstornina)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.NetoOgrevanaProstornina)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("EnostavnaUporabnaPovrsina");
@@ -200,31 +200,31 @@ namespace Telnolio.ProjektObjects
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("UporabnaPovrsinaStavbe");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.UporabnaPovrsinaStavbe)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.UporabnaPovrsinaStavbe)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("ProjektnaTemperatura");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.ProjektnaTemperatura)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.ProjektnaTemperatura)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("NotranjaTemperatura");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.NotranjaTemperatura)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.NotranjaTemperatura)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("ZunanjaTemperatura");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.ZunanjaTemperatura)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.ZunanjaTemperatura)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("NotranjaVlaznost");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.NotranjaVlaznost)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.NotranjaVlaznost)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("ZunanjaVlaznost");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.ZunanjaVlaznost)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.ZunanjaVlaznost)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("FaktorPrekinitveOgrevanja");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.FaktorPrekinitveOgrevanja)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.FaktorPrekinitveOgrevanja)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("SteviloStanovanjskihEnot");
@@ -239,7 +239,7 @@ namespace Telnolio.ProjektObjects
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("SoncniKolektorPovrsina");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.SoncniKolektorPovrsina)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.SoncniKolektorPovrsina)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("NacinUpostevanjaToplotnihMostovID");
@@ -270,51 +270,51 @@ namespace Telnolio.ProjektObjects
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("CelotnaZunanjaPovrsina");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.CelotnaZunanjaPovrsina)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.CelotnaZunanjaPovrsina)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("CelotnaZunanjaPovrsinaOvojNeprozorniElementi");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.CelotnaZunanjaPovrsinaOvojNeprozorniElementi)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.CelotnaZunanjaPovrsinaOvojNeprozorniElementi)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("CelotnaZunanjaPovrsinaOvojProzorniElementi");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.CelotnaZunanjaPovrsinaOvojProzorniElementi)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.CelotnaZunanjaPovrsinaOvojProzorniElementi)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("CelotnaZunanjaPovrsinaTlaNaTerenu");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.CelotnaZunanjaPovrsinaTlaNaTerenu)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.CelotnaZunanjaPovrsinaTlaNaTerenu)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("CelotnaZunanjaPovrsinaTlaDvignjenaNadTeren");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.CelotnaZunanjaPovrsinaTlaDvignjenaNadTeren)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.CelotnaZunanjaPovrsinaTlaDvignjenaNadTeren)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("CelotnaZunanjaPovrsinaNeogrevanaKlet");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.CelotnaZunanjaPovrsinaNeogrevanaKlet)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.CelotnaZunanjaPovrsinaNeogrevanaKlet)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("CelotnaZunanjaPovrsinaOgrevanaKlet");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.CelotnaZunanjaPovrsinaOgrevanaKlet)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.CelotnaZunanjaPovrsinaOgrevanaKlet)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("FaktorOblike");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.FaktorOblike)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.FaktorOblike)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("TemperaturniPrimankljaj");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.TemperaturniPrimankljaj)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.TemperaturniPrimankljaj)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("DovoljenaLetnaPotrebnaToplotaZaOgrevanje");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.DovoljenaLetnaPotrebnaToplotaZaOgrevanje)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.DovoljenaLetnaPotrebnaToplotaZaOgrevanje)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("DovoljenaLetnaDovedenaToplota");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.DovoljenaLetnaDovedenaToplota)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.DovoljenaLetnaDovedenaToplota)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("DovoljeniHtMaxCrtica");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.DovoljeniHtMaxCrtica)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.DovoljeniHtMaxCrtica)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("ObjektNad1500MNM");
@@ -322,118 +322,118 @@ namespace Telnolio.ProjektObjects
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Q");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Q)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Q)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QAu");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QAu)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QAu)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QVe");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QVe)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QVe)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Qp");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Qp)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Qp)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QpAu");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QpAu)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QpAu)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QpVe");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QpVe)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QpVe)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("CO2");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.CO2)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.CO2)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("CO2Au");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.CO2Au)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.CO2Au)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("CO2Ve");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.CO2Ve)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.CO2Ve)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("HtCrtica");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.HtCrtica)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.HtCrtica)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("HtCrticaMax");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.HtCrticaMax)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.HtCrticaMax)));
 			el.AppendChild(subEl);
 			
 			// Hd here and HD further down are two different elements, because XML names are
 			// case-sensitive. Renaming either to the other's spelling would create two siblings
 			// with one name, and a lookup by name would return only the first.
 			subEl = el.OwnerDocument.CreateElement("Hd");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Hd)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Hd)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("HdOvojStavbe");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.HdOvojStavbe)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.HdOvojStavbe)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("HdLinijskiToplotniMostovi");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.HdLinijskiToplotniMostovi)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.HdLinijskiToplotniMostovi)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("HdTockovniToplotniMostovi");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.HdTockovniToplotniMostovi)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.HdTockovniToplotniMostovi)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Ht");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Ht)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Ht)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Hv");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Hv)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Hv)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("HvMetodaA");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.HvMetodaA)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.HvMetodaA)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("HvMetodaB");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.HvMetodaB)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.HvMetodaB)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Hs");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Hs)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Hs)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("HsTlaNaTerenu");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.HsTlaNaTerenu)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.HsTlaNaTerenu)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("HsTlaDvignjenaNadTeren");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.HsTlaDvignjenaNadTeren)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.HsTlaDvignjenaNadTeren)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("HsOgrevanaKlet");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.HsOgrevanaKlet)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.HsOgrevanaKlet)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("HsNeogrevanaKlet");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.HsNeogrevanaKlet)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.HsNeogrevanaKlet)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Hlh");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Hlh)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Hlh)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Cm");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Cm)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Cm)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("A");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.A)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.A)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QVeMax");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QVeMax)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QVeMax)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Komentar");
@@ -451,7 +451,7 @@ namespace Telnolio.ProjektObjects
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QCnd");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QCnd)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QCnd)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("PreracunajProjekt");
@@ -459,159 +459,159 @@ namespace Telnolio.ProjektObjects
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Qf");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Qf)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Qf)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Qfhskupni");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Qfhskupni)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Qfhskupni)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Qhf");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Qhf)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Qhf)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QhZvezdicaf");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QhZvezdicaf)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QhZvezdicaf)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Qfcskupni");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Qfcskupni)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Qfcskupni)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Qcf");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Qcf)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Qcf)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QcZvezdicaf");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QcZvezdicaf)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QcZvezdicaf)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QfV");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QfV)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QfV)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Qvaux");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Qvaux)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Qvaux)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Qfst");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Qfst)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Qfst)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QstZvezdicaf");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QstZvezdicaf)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QstZvezdicaf)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Qfw");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Qfw)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Qfw)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Qwf");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Qwf)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Qwf)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Qhoutg");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Qhoutg)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Qhoutg)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QhZvezdicaoutg");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QhZvezdicaoutg)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QhZvezdicaoutg)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Qcoutg");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Qcoutg)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Qcoutg)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QcZvezdicaoutg");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QcZvezdicaoutg)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QcZvezdicaoutg)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Qwoutg");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Qwoutg)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Qwoutg)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Qfh");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Qfh)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Qfh)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QhZvezdicaaux");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QhZvezdicaaux)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QhZvezdicaaux)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Qfc");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Qfc)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Qfc)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Qcaux");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Qcaux)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Qcaux)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QcZvezdicaaux");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QcZvezdicaaux)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QcZvezdicaaux)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Qstaux");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Qstaux)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Qstaux)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Qwaux");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Qwaux)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Qwaux)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Qfl");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Qfl)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Qfl)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Qlf");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Qlf)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Qlf)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Qlaux");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Qlaux)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Qlaux)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Qfaux");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Qfaux)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Qfaux)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Qhaux");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Qhaux)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Qhaux)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QstZvezdicaaux");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QstZvezdicaaux)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QstZvezdicaaux)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Qrhh");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Qrhh)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Qrhh)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Qrwh");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Qrwh)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Qrwh)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Qth");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Qth)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Qth)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Qtc");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Qtc)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Qtc)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Qrww");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Qrww)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Qrww)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Qtw");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Qtw)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Qtw)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QfcZvezdica");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QfcZvezdica)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QfcZvezdica)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QfhZvezdica");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QfhZvezdica)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QfhZvezdica)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("PodatkiOProjektuFormObiskan");
@@ -651,245 +651,245 @@ namespace Telnolio.ProjektObjects
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QHnd");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QHnd)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QHnd)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QHht");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QHht)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QHht)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QHgn");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QHgn)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QHgn)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QCgn");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QCgn)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QCgn)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QCht");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QCht)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QCht)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QHtr");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QHtr)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QHtr)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QHve");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QHve)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QHve)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QHint");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QHint)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QHint)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QHsol");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QHsol)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QHsol)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QCtr");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QCtr)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QCtr)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QCve");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QCve)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QCve)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QCint");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QCint)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QCint)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QCsol");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QCsol)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QCsol)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QHveMetodaA");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QHveMetodaA)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QHveMetodaA)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QHveMetodaB");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QHveMetodaB)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QHveMetodaB)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QCveMetodaA");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QCveMetodaA)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QCveMetodaA)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QCveMetodaB");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QCveMetodaB)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QCveMetodaB)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QHintMetodaA");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QHintMetodaA)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QHintMetodaA)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QHintMetodaB");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QHintMetodaB)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QHintMetodaB)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QCintMetodaA");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QCintMetodaA)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QCintMetodaA)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QCintMetodaB");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QCintMetodaB)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QCintMetodaB)));
 			el.AppendChild(subEl);
 			
 			// HD is distinct from the earlier Hd; only the letter case tells the two apart.
 			subEl = el.OwnerDocument.CreateElement("HD");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.HD)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.HD)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("HgISO13790");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.HgISO13790)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.HgISO13790)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("HU");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.HU)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.HU)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("HA");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.HA)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.HA)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("HtradjOvojStavbe");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.HtradjOvojStavbe)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.HtradjOvojStavbe)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("HtradjLinijskiToplotniMostovi");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.HtradjLinijskiToplotniMostovi)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.HtradjLinijskiToplotniMostovi)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("HtradjTockovniToplotniMostovi");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.HtradjTockovniToplotniMostovi)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.HtradjTockovniToplotniMostovi)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("HtradjTlaDvignjenaNadTeren");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.HtradjTlaDvignjenaNadTeren)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.HtradjTlaDvignjenaNadTeren)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("HtradjTlaNaTerenu");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.HtradjTlaNaTerenu)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.HtradjTlaNaTerenu)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("HtradjOgrevanaKlet");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.HtradjOgrevanaKlet)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.HtradjOgrevanaKlet)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("HtradjNeogrevanaKlet");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.HtradjNeogrevanaKlet)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.HtradjNeogrevanaKlet)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Htradj");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Htradj)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Htradj)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("btrD");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.btrD)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.btrD)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("btrg");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.btrg)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.btrg)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("btrU");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.btrU)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.btrU)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("btrA");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.btrA)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.btrA)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Hveadj");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Hveadj)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Hveadj)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("HveadjMetodaA");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.HveadjMetodaA)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.HveadjMetodaA)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("HveadjMetodaB");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.HveadjMetodaB)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.HveadjMetodaB)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QHtrOvojStavbe");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QHtrOvojStavbe)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QHtrOvojStavbe)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QHtrLinijskiToplotniMostovi");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QHtrLinijskiToplotniMostovi)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QHtrLinijskiToplotniMostovi)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QHtrTockovniToplotniMostovi");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QHtrTockovniToplotniMostovi)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QHtrTockovniToplotniMostovi)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QHtrTlaDvignjenaNadTeren");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QHtrTlaDvignjenaNadTeren)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QHtrTlaDvignjenaNadTeren)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QHtrOgrevanaKlet");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QHtrOgrevanaKlet)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QHtrOgrevanaKlet)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QHtrNeogrevanaKlet");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QHtrNeogrevanaKlet)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QHtrNeogrevanaKlet)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QCtrOvojStavbe");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QCtrOvojStavbe)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QCtrOvojStavbe)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QCtrLinijskiToplotniMostovi");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QCtrLinijskiToplotniMostovi)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QCtrLinijskiToplotniMostovi)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QCtrTockovniToplotniMostovi");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QCtrTockovniToplotniMostovi)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QCtrTockovniToplotniMostovi)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QCtrTlaDvignjenaNadTeren");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QCtrTlaDvignjenaNadTeren)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QCtrTlaDvignjenaNadTeren)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QCtrOgrevanaKlet");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QCtrOgrevanaKlet)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QCtrOgrevanaKlet)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QCtrNeogrevanaKlet");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QCtrNeogrevanaKlet)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QCtrNeogrevanaKlet)));
 			el.AppendChild(subEl);
 			
 			// hg, all lowercase, is a separate element name from HgISO13790 above.
 			subEl = el.OwnerDocument.CreateElement("hg");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.hg)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.hg)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Fiintmn");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Fiintmn)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Fiintmn)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Fiintmnu");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Fiintmnu)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Fiintmnu)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Fisol");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Fisol)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Fisol)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("tauH");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.tauH)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.tauH)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("tauC");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.tauC)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.tauC)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("aH");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.aH)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.aH)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("aC");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.aC)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.aC)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("NapakaID");
@@ -900,23 +900,23 @@ namespace Telnolio.ProjektObjects
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("EmisijeCO2");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.EmisijeCO2)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.EmisijeCO2)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("EmisijeCO2NaEnotoUporabnePovrsine");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.EmisijeCO2NaEnotoUporabnePovrsine)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.EmisijeCO2NaEnotoUporabnePovrsine)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("EmisijeCO2NaEnotoOgrevaneProstornine");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.EmisijeCO2NaEnotoOgrevaneProstornine)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.EmisijeCO2NaEnotoOgrevaneProstornine)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("CenaEnergentov");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.CenaEnergentov)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.CenaEnergentov)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Wlight");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Wlight)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Wlight)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("NizkoEnergijskaStavba");
@@ -924,39 +924,39 @@ namespace Telnolio.ProjektObjects
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QfVe");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QfVe)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QfVe)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QfVeMax");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QfVeMax)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QfVeMax)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QfAu");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QfAu)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QfAu)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QfhQfw");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QfhQfw)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QfhQfw)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QHndAu");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QHndAu)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QHndAu)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QHndVe");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QHndVe)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QHndVe)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QHndVemax");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QHndVemax)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QHndVemax)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QCndAu");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QCndAu)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QCndAu)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QCndVemax");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QCndVemax)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QCndVemax)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("PreracunajProjektOpis");
@@ -985,316 +985,316 @@ namespace Telnolio.ProjektObjects
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QCndVe");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QCndVe)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QCndVe)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("NotranjaTemperaturaZrakaGretje");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.NotranjaTemperaturaZrakaGretje)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.NotranjaTemperaturaZrakaGretje)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("NotranjaTemperaturaZrakaHlajenje");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.NotranjaTemperaturaZrakaHlajenje)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.NotranjaTemperaturaZrakaHlajenje)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("FiVTMax");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.FiVTMax)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.FiVTMax)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("FiVVMax");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.FiVVMax)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.FiVVMax)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("FiVLMax");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.FiVLMax)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.FiVLMax)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("UmMax");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.UmMax)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.UmMax)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("FiVCMax");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.FiVCMax)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.FiVCMax)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("PVHMax");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.PVHMax)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.PVHMax)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("PVCeMax");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.PVCeMax)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.PVCeMax)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("FiVT");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.FiVT)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.FiVT)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("FiVV");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.FiVV)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.FiVV)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("FiVL");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.FiVL)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.FiVL)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Um");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Um)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Um)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("FiVC");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.FiVC)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.FiVC)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("PVH");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.PVH)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.PVH)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("PVCe");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.PVCe)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.PVCe)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QPE");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QPE)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QPE)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("TemperaturniPresezek");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.TemperaturniPresezek)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.TemperaturniPresezek)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QHPE");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QHPE)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QHPE)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QCPE");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QCPE)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QCPE)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QVHp");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QVHp)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QVHp)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QVHMax");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QVHMax)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QVHMax)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("PVHp");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.PVHp)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.PVHp)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QVCMax");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QVCMax)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QVCMax)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QVCp");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QVCp)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QVCp)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("PVCp");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.PVCp)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.PVCp)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Pc1");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Pc1)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Pc1)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Pc1Max");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Pc1Max)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Pc1Max)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("PcH");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.PcH)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.PcH)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("EcH");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.EcH)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.EcH)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("EcHMax");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.EcHMax)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.EcHMax)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("aEcH");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.aEcH)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.aEcH)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("bEcH");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.bEcH)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.bEcH)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("UrNaDanEcH");
 			// Hours per day are written through the double overload, so a value such as 10.5 keeps
 			// its fraction in the text.
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.UrNaDanEcH)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.UrNaDanEcH)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("DniNaTedenEcH");
 			// Counts such as days per week also go through the double overload: 5 is written as 5,
 			// and a fractional 5.5 as 5.5.
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.DniNaTedenEcH)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.DniNaTedenEcH)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Pc2");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Pc2)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Pc2)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Pc2MAX");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Pc2MAX)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Pc2MAX)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("PcC");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.PcC)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.PcC)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("PcCPrimarniHladilniKrog");
 			// The primary and secondary cooling circuits each get their own power, energy, limit,
 			// a and b coefficients, hours per day and days per week. PcCSekundarniHladilniKrog is
 			// written much further down, apart from the rest of its group.
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.PcCPrimarniHladilniKrog)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.PcCPrimarniHladilniKrog)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("EcCPrimarniHladilniKrog");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.EcCPrimarniHladilniKrog)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.EcCPrimarniHladilniKrog)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("EcCPrimarniHladilniKrogMax");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.EcCPrimarniHladilniKrogMax)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.EcCPrimarniHladilniKrogMax)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("aEcCPrimarniHladilniKrog");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.aEcCPrimarniHladilniKrog)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.aEcCPrimarniHladilniKrog)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("bEcCPrimarniHladilniKrog");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.bEcCPrimarniHladilniKrog)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.bEcCPrimarniHladilniKrog)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("UrNaDanEcCPrimarniHladilniKrog");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.UrNaDanEcCPrimarniHladilniKrog)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.UrNaDanEcCPrimarniHladilniKrog)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("DniNaTedenEcCPrimarniHladilniKrog");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.DniNaTedenEcCPrimarniHladilniKrog)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.DniNaTedenEcCPrimarniHladilniKrog)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("EcCSekundarniHladilniKrog");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.EcCSekundarniHladilniKrog)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.EcCSekundarniHladilniKrog)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("EcCSekundarniHladilniKrogMax");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.EcCSekundarniHladilniKrogMax)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.EcCSekundarniHladilniKrogMax)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("aEcCSekundarniHladilniKrog");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.aEcCSekundarniHladilniKrog)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.aEcCSekundarniHladilniKrog)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("bEcCSekundarniHladilniKrog");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.bEcCSekundarniHladilniKrog)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.bEcCSekundarniHladilniKrog)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("UrNaDanEcCSekundarniHladilniKrog");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.UrNaDanEcCSekundarniHladilniKrog)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.UrNaDanEcCSekundarniHladilniKrog)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("DniNaTedenEcCSekundarniHladilniKrog");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.DniNaTedenEcCSekundarniHladilniKrog)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.DniNaTedenEcCSekundarniHladilniKrog)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Pdop");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Pdop)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Pdop)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Podp");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Podp)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Podp)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Vdop");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Vdop)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Vdop)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Vodp");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Vodp)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Vodp)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("PVdop");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.PVdop)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.PVdop)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("PVodp");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.PVodp)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.PVodp)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Evdop");
 			// The supply and exhaust groups, Evdop and Evodp, mirror each other element for
 			// element, each through the double overload.
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Evdop)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Evdop)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("EvdopMax");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.EvdopMax)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.EvdopMax)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("aEvdop");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.aEvdop)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.aEvdop)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("bEvdop");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.bEvdop)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.bEvdop)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("UrNaDanEvdop");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.UrNaDanEvdop)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.UrNaDanEvdop)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("DniNaTedenEvdop");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.DniNaTedenEvdop)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.DniNaTedenEvdop)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Evodp");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Evodp)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Evodp)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("EvodpMax");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.EvodpMax)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.EvodpMax)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("aEvodp");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.aEvodp)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.aEvodp)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("bEvodp");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.bEvodp)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.bEvodp)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("UrNaDanEvodp");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.UrNaDanEvodp)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.UrNaDanEvodp)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("DniNaTedenEvodp");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.DniNaTedenEvodp)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.DniNaTedenEvodp)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Thetaeph");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Thetaeph)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Thetaeph)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Thetaepc");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Thetaepc)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Thetaepc)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Thetaiph");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Thetaiph)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Thetaiph)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Thetaipc");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Thetaipc)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Thetaipc)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("ASSEMin");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.ASSEMin)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.ASSEMin)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("nc");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.nc)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.nc)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("ZacetekKurilneSezone");
@@ -1320,107 +1320,107 @@ namespace Telnolio.ProjektObjects
 			// order, January to December, each named with the Slovenian month name. Nothing in the
 			// output numbers the months, so each value is identified only by its element name.
 			subEl = el.OwnerDocument.CreateElement("PovprecnaTemperaturaJanuar");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.PovprecnaTemperaturaJanuar)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.PovprecnaTemperaturaJanuar)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("PovprecnaTemperaturaFebruar");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.PovprecnaTemperaturaFebruar)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.PovprecnaTemperaturaFebruar)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("PovprecnaTemperaturaMarec");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.PovprecnaTemperaturaMarec)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.PovprecnaTemperaturaMarec)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("PovprecnaTemperaturaApril");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.PovprecnaTemperaturaApril)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.PovprecnaTemperaturaApril)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("PovprecnaTemperaturaMaj");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.PovprecnaTemperaturaMaj)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.PovprecnaTemperaturaMaj)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("PovprecnaTemperaturaJunij");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.PovprecnaTemperaturaJunij)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.PovprecnaTemperaturaJunij)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("PovprecnaTemperaturaJulij");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.PovprecnaTemperaturaJulij)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.PovprecnaTemperaturaJulij)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("PovprecnaTemperaturaAvgust");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.PovprecnaTemperaturaAvgust)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.PovprecnaTemperaturaAvgust)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("PovprecnaTemperaturaSeptember");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.PovprecnaTemperaturaSeptember)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.PovprecnaTemperaturaSeptember)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("PovprecnaTemperaturaOktober");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.PovprecnaTemperaturaOktober)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.PovprecnaTemperaturaOktober)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("PovprecnaTemperaturaNovember");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.PovprecnaTemperaturaNovember)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.PovprecnaTemperaturaNovember)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("PovprecnaTemperaturaDecember");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.PovprecnaTemperaturaDecember)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.PovprecnaTemperaturaDecember)));
 			el.AppendChild(subEl);
 			
 			// Monthly humidity follows the same twelve-element pattern as the temperatures, again
 			// in calendar order and again identified only by name.
 			subEl = el.OwnerDocument.CreateElement("VlagaJanuar");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.VlagaJanuar)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.VlagaJanuar)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("VlagaFebruar");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.VlagaFebruar)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.VlagaFebruar)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("VlagaMarec");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.VlagaMarec)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.VlagaMarec)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("VlagaApril");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.VlagaApril)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.VlagaApril)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("VlagaMaj");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.VlagaMaj)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.VlagaMaj)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("VlagaJunij");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.VlagaJunij)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.VlagaJunij)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("VlagaJulij");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.VlagaJulij)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.VlagaJulij)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("VlagaAvgust");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.VlagaAvgust)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.VlagaAvgust)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("VlagaSeptember");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.VlagaSeptember)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.VlagaSeptember)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("VlagaOktober");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.VlagaOktober)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.VlagaOktober)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("VlagaNovember");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.VlagaNovember)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.VlagaNovember)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("VlagaDecember");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.VlagaDecember)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.VlagaDecember)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("LetniTemperaturniPrimankljaj");
 			// The yearly value is written next to the monthly figures as a separate number.
 			// Nothing here derives it from them or checks it against them.
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.LetniTemperaturniPrimankljaj)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.LetniTemperaturniPrimankljaj)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("LastniPodnebniPodatki");
@@ -1430,7 +1430,7 @@ namespace Telnolio.ProjektObjects
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("PrezracevanjeN");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.PrezracevanjeN)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.PrezracevanjeN)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("SprejemnikSoncneEnergijeFormObiskan");
@@ -1462,35 +1462,35 @@ namespace Telnolio.ProjektObjects
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("TemperaturaDovedenegaZraka");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.TemperaturaDovedenegaZraka)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.TemperaturaDovedenegaZraka)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("PcCSekundarniHladilniKrog");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.PcCSekundarniHladilniKrog)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.PcCSekundarniHladilniKrog)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("DonosSSE");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.DonosSSE)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.DonosSSE)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QEPE");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QEPE)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QEPE)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QE");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QE)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QE)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("EmisijeCO2H");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.EmisijeCO2H)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.EmisijeCO2H)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("EmisijeCO2C");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.EmisijeCO2C)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.EmisijeCO2C)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("EmisijeCO2E");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.EmisijeCO2E)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.EmisijeCO2E)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Narejen");
@@ -1544,11 +1544,11 @@ namespace Telnolio.ProjektObjects
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QHndAumax");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QHndAumax)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QHndAumax)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Ql");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Ql)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Ql)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("VrstaStavbeULRS422002ID");
@@ -1557,7 +1557,7 @@ namespace Telnolio.ProjektObjects
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("PrezracevanjeEta");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.PrezracevanjeEta)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.PrezracevanjeEta)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("DovoljeneGostoteMociSvetilkCCSIID1");
@@ -1575,47 +1575,47 @@ namespace Telnolio.ProjektObjects
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("MocSvetilk1");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.MocSvetilk1)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.MocSvetilk1)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("MocSvetilk2");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.MocSvetilk2)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.MocSvetilk2)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("MocSvetilk3");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.MocSvetilk3)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.MocSvetilk3)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("TesnostStavbe");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.TesnostStavbe)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.TesnostStavbe)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("ASSE");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.ASSE)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.ASSE)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("APV");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.APV)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.APV)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("HranilnikLedu");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.HranilnikLedu)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.HranilnikLedu)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Fii");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Fii)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Fii)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("FiTi");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.FiTi)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.FiTi)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("FiVi");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.FiVi)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.FiVi)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QPikaN");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QPikaN)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QPikaN)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("LetoIzgradnje");
@@ -1625,41 +1625,41 @@ namespace Telnolio.ProjektObjects
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Teph");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Teph)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Teph)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Tepc");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Tepc)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Tepc)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QfhAu");
 			// Each per-area value here is written as stored. Nothing in this method recomputes it
 			// from the matching total and the area.
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QfhAu)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QfhAu)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QfcAu");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QfcAu)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QfcAu)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QfVAu");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QfVAu)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QfVAu)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QfstAu");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QfstAu)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QfstAu)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QfwAu");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QfwAu)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QfwAu)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QflAu");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QflAu)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QflAu)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QfauxAu");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QfauxAu)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QfauxAu)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("DatumPGD");
@@ -1677,7 +1677,7 @@ namespace Telnolio.ProjektObjects
 			// through the double overload, Izpolnjuje through the overload of its own type, and
 			// Opis is raw text.
 			subEl = el.OwnerDocument.CreateElement("ZOVE01Dosezeno");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.ZOVE01Dosezeno)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.ZOVE01Dosezeno)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("ZOVE01Izpolnjuje");
@@ -1689,7 +1689,7 @@ namespace Telnolio.ProjektObjects
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("ZOVE02Dosezeno");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.ZOVE02Dosezeno)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.ZOVE02Dosezeno)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("ZOVE02Izpolnjuje");
@@ -1701,7 +1701,7 @@ namespace Telnolio.ProjektObjects
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("ZOVE03Dosezeno");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.ZOVE03Dosezeno)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.ZOVE03Dosezeno)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("ZOVE03Izpolnjuje");
@@ -1713,7 +1713,7 @@ namespace Telnolio.ProjektObjects
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("ZOVE04Dosezeno");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.ZOVE04Dosezeno)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.ZOVE04Dosezeno)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("ZOVE04Izpolnjuje");
@@ -1725,7 +1725,7 @@ namespace Telnolio.ProjektObjects
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("ZOVE05Dosezeno");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.ZOVE05Dosezeno)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.ZOVE05Dosezeno)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("ZOVE05Izpolnjuje");
@@ -1737,7 +1737,7 @@ namespace Telnolio.ProjektObjects
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("ZOVE06Dosezeno");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.ZOVE06Dosezeno)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.ZOVE06Dosezeno)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("ZOVE06Izpolnjuje");
@@ -1749,7 +1749,7 @@ namespace Telnolio.ProjektObjects
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("ZOVE07Dosezeno");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.ZOVE07Dosezeno)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.ZOVE07Dosezeno)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("ZOVE07Izpolnjuje");
@@ -1761,7 +1761,7 @@ namespace Telnolio.ProjektObjects
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("ZOVE08Dosezeno");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.ZOVE08Dosezeno)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.ZOVE08Dosezeno)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("ZOVE08Izpolnjuje");
@@ -1773,7 +1773,7 @@ namespace Telnolio.ProjektObjects
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("ZOVE09Dosezeno");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.ZOVE09Dosezeno)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.ZOVE09Dosezeno)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("ZOVE09Izpolnjuje");
@@ -1785,7 +1785,7 @@ namespace Telnolio.ProjektObjects
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("ZOVE10Dosezeno");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.ZOVE10Dosezeno)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.ZOVE10Dosezeno)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("ZOVE10Izpolnjuje");
@@ -1797,11 +1797,11 @@ namespace Telnolio.ProjektObjects
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QCndAumax");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QCndAumax)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QCndAumax)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QpAumax");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QpAumax)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QpAumax)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("Izpolnjuje16ClenULRS522010");
@@ -1809,7 +1809,7 @@ namespace Telnolio.ProjektObjects
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QPV");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QPV)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QPV)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("PVSistemFormObiskan");
@@ -1817,7 +1817,7 @@ namespace Telnolio.ProjektObjects
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QfPV");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QfPV)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QfPV)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("OznakaElaborata");
@@ -1880,19 +1880,19 @@ namespace Telnolio.ProjektObjects
 			subEl = el.OwnerDocument.CreateElement("QHint13790Tokovi");
 			// The Tokovi and Podrobno variants for heating and cooling are four separate values,
 			// each written through the double overload.
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QHint13790Tokovi)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QHint13790Tokovi)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QCint13790Tokovi");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QCint13790Tokovi)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QCint13790Tokovi)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QHint13790Podrobno");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QHint13790Podrobno)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QHint13790Podrobno)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QCint13790Podrobno");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QCint13790Podrobno)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QCint13790Podrobno)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("KotliFormObiskan");
@@ -1900,13 +1900,13 @@ namespace Telnolio.ProjektObjects
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("z");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.z)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.z)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("ZOVE01Vir1Dosezeno");
 			// Only ZOVE01 has the extra Vir1 to Vir3 pairs, each a Dosezeno value through the
 			// double overload followed by an Opis text.
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.ZOVE01Vir1Dosezeno)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.ZOVE01Vir1Dosezeno)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("ZOVE01Vir1Opis");
@@ -1914,7 +1914,7 @@ namespace Telnolio.ProjektObjects
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("ZOVE01Vir2Dosezeno");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.ZOVE01Vir2Dosezeno)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.ZOVE01Vir2Dosezeno)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("ZOVE01Vir2Opis");
@@ -1922,7 +1922,7 @@ namespace Telnolio.ProjektObjects
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("ZOVE01Vir3Dosezeno");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.ZOVE01Vir3Dosezeno)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.ZOVE01Vir3Dosezeno)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("ZOVE01Vir3Opis");
@@ -1958,58 +1958,58 @@ namespace Telnolio.ProjektObjects
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QfDO");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QfDO)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QfDO)));
 			// District heating, cogeneration and geothermal totals are each followed by their h,
 			// w, l and E parts as separate elements. Nothing here checks that the parts add up to
 			// the total.
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QfDOh");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QfDOh)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QfDOh)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QfDOw");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QfDOw)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QfDOw)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QfDOl");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QfDOl)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QfDOl)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QfSPTE");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QfSPTE)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QfSPTE)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QfSPTEh");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QfSPTEh)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QfSPTEh)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QfSPTEw");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QfSPTEw)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QfSPTEw)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QfSPTEE");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QfSPTEE)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QfSPTEE)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QfSPTEl");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QfSPTEl)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QfSPTEl)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QfGTE");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QfGTE)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QfGTE)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QfGTEh");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QfGTEh)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QfGTEh)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QfGTEw");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QfGTEw)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QfGTEw)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("QfGTEl");
-			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.QfGTEl)));
+			subEl.AppendChild(el.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.QfGTEl)));
 			el.AppendChild(subEl);
 			
 			subEl = el.OwnerDocument.CreateElement("EIUkrepiIzboljsanjaOvoja");
