@@ -70,7 +70,7 @@ namespace Telnolio.ProjektObjects
             xe.AppendChild(e);
 
             e = xe.OwnerDocument.CreateElement("EnostavnaNetoProstornina");
-            // Written without the double cast, so the text follows this property's own type rather
+            // Not a double: the bool overload is used, so the text follows this property's own type rather
             // than the double format used by the neighbouring values.
             e.AppendChild(xe.OwnerDocument.CreateTextNode(XmlConvert.ToString(EnostavnaNetoProstornina)));
             xe.AppendChild(e);
@@ -84,7 +84,7 @@ namespace Telnolio.ProjektObjects
             xe.AppendChild(e);
 
             e = xe.OwnerDocument.CreateElement("EnostavnaUporabnaPovrsina");
-            // Also written with its own type's overload; the cast to double is applied only to the
+            // Also written with its own type's overload; the double overload is used only for the
             // computed quantities.
             e.AppendChild(xe.OwnerDocument.CreateTextNode(XmlConvert.ToString(EnostavnaUporabnaPovrsina)));
             xe.AppendChild(e);
