@@ -1167,7 +1167,7 @@ namespace Telnolio.ProjektObjects
             parentElement.AppendChild(xmlNode);
 
             xmlNode = doc.CreateElement("gt_moc");
-            xmlNode.AppendChild(doc.CreateTextNode(XmlConvert.ToString(((double)Kotel.QPikahgPn))));
+            xmlNode.AppendChild(doc.CreateTextNode(XmlConvert.ToString(Kotel.QPikahgPn)));
             parentElement.AppendChild(xmlNode);
 
             xmlNode = doc.CreateElement("reg_gt");
@@ -1182,15 +1182,15 @@ namespace Telnolio.ProjektObjects
             parentElement.AppendChild(xmlNode);
 
             xmlNode = doc.CreateElement("q_h_in_g");
-            xmlNode.AppendChild(doc.CreateTextNode(XmlConvert.ToString(((double)Qhing))));
+            xmlNode.AppendChild(doc.CreateTextNode(XmlConvert.ToString(Qhing)));
             parentElement.AppendChild(xmlNode);
 
             xmlNode = doc.CreateElement("q_h_out_g");
-            xmlNode.AppendChild(doc.CreateTextNode(XmlConvert.ToString(((double)Qhoutg))));
+            xmlNode.AppendChild(doc.CreateTextNode(XmlConvert.ToString(Qhoutg)));
             parentElement.AppendChild(xmlNode);
 
             xmlNode = doc.CreateElement("w_h_g_aux");
-            xmlNode.AppendChild(doc.CreateTextNode(XmlConvert.ToString(((double)Welektrika))));
+            xmlNode.AppendChild(doc.CreateTextNode(XmlConvert.ToString(Welektrika)));
             parentElement.AppendChild(xmlNode);
 
             xmlNode = doc.CreateElement("q_w_in_g");
@@ -1851,11 +1851,11 @@ namespace Telnolio.ProjektObjects
             element.AppendChild(xmlNode);
 
             xmlNode = element.OwnerDocument.CreateElement("V");
-            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(((double)V))));
+            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(V)));
             element.AppendChild(xmlNode);
 
             xmlNode = element.OwnerDocument.CreateElement("PP");
-            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(((double)PP))));
+            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(PP)));
             element.AppendChild(xmlNode);
 
             xmlNode = element.OwnerDocument.CreateElement("PPZnan");
@@ -1863,27 +1863,27 @@ namespace Telnolio.ProjektObjects
             element.AppendChild(xmlNode);
 
             xmlNode = element.OwnerDocument.CreateElement("UCrticaV");
-            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(((double)UCrticaV))));
+            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(UCrticaV)));
             element.AppendChild(xmlNode);
 
             xmlNode = element.OwnerDocument.CreateElement("UCrticaS");
-            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(((double)UCrticaS))));
+            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(UCrticaS)));
             element.AppendChild(xmlNode);
 
             xmlNode = element.OwnerDocument.CreateElement("UCrticaA");
-            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(((double)UCrticaA))));
+            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(UCrticaA)));
             element.AppendChild(xmlNode);
 
             xmlNode = element.OwnerDocument.CreateElement("UCrticaUV");
-            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(((double)UCrticaUV))));
+            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(UCrticaUV)));
             element.AppendChild(xmlNode);
 
             xmlNode = element.OwnerDocument.CreateElement("UCrticaUS");
-            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(((double)UCrticaUS))));
+            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(UCrticaUS)));
             element.AppendChild(xmlNode);
 
             xmlNode = element.OwnerDocument.CreateElement("UCrticaUA");
-            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(((double)UCrticaUA))));
+            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(UCrticaUA)));
             element.AppendChild(xmlNode);
 
             xmlNode = element.OwnerDocument.CreateElement("TipRegulacijePKNID");
@@ -1897,7 +1897,7 @@ namespace Telnolio.ProjektObjects
             element.AppendChild(xmlNode);
 
             xmlNode = element.OwnerDocument.CreateElement("Qhing");
-            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(((double)Qhing))));
+            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(Qhing)));
             element.AppendChild(xmlNode);
 
             xmlNode = element.OwnerDocument.CreateElement("GeneratorToploteSFunkcijoPripraveTopleVode");
@@ -1905,27 +1905,27 @@ namespace Telnolio.ProjektObjects
             element.AppendChild(xmlNode);
 
             xmlNode = element.OwnerDocument.CreateElement("Whgrhh");
-            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(((double)Whgrhh))));
+            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(Whgrhh)));
             element.AppendChild(xmlNode);
 
             xmlNode = element.OwnerDocument.CreateElement("pauxg");
-            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(((double)pauxg))));
+            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(pauxg)));
             element.AppendChild(xmlNode);
 
             xmlNode = element.OwnerDocument.CreateElement("etahydraulic");
-            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(((double)etahydraulic))));
+            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(etahydraulic)));
             element.AppendChild(xmlNode);
 
             xmlNode = element.OwnerDocument.CreateElement("Qhgrhhaux");
-            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(((double)Qhgrhhaux))));
+            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(Qhgrhhaux)));
             element.AppendChild(xmlNode);
 
             xmlNode = element.OwnerDocument.CreateElement("Qhgrhhenv");
-            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(((double)Qhgrhhenv))));
+            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(Qhgrhhenv)));
             element.AppendChild(xmlNode);
 
             xmlNode = element.OwnerDocument.CreateElement("Qrhhg");
-            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(((double)Qrhhg))));
+            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(Qrhhg)));
             element.AppendChild(xmlNode);
 
             xmlNode = element.OwnerDocument.CreateElement("AkumulatorToplote");
@@ -1937,11 +1937,11 @@ namespace Telnolio.ProjektObjects
             element.AppendChild(xmlNode);
 
             xmlNode = element.OwnerDocument.CreateElement("qs");
-            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(((double)qs))));
+            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(qs)));
             element.AppendChild(xmlNode);
 
             xmlNode = element.OwnerDocument.CreateElement("fpovezave");
-            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(((double)fpovezave))));
+            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(fpovezave)));
             element.AppendChild(xmlNode);
 
             xmlNode = element.OwnerDocument.CreateElement("KotelInAkumulatorVIstemProstoru");
@@ -1949,15 +1949,15 @@ namespace Telnolio.ProjektObjects
             element.AppendChild(xmlNode);
 
             xmlNode = element.OwnerDocument.CreateElement("Qhsrhh");
-            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(((double)Qhsrhh))));
+            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(Qhsrhh)));
             element.AppendChild(xmlNode);
 
             xmlNode = element.OwnerDocument.CreateElement("EmisijeCO2");
-            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(((double)EmisijeCO2))));
+            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(EmisijeCO2)));
             element.AppendChild(xmlNode);
 
             xmlNode = element.OwnerDocument.CreateElement("KolicinaEnergenta");
-            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(((double)KolicinaEnergenta))));
+            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(KolicinaEnergenta)));
             element.AppendChild(xmlNode);
 
             xmlNode = element.OwnerDocument.CreateElement("KotelID");
@@ -1971,35 +1971,35 @@ namespace Telnolio.ProjektObjects
             element.AppendChild(xmlNode);
 
             xmlNode = element.OwnerDocument.CreateElement("Thetahg");
-            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(((double)Thetahg))));
+            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(Thetahg)));
             element.AppendChild(xmlNode);
 
             xmlNode = element.OwnerDocument.CreateElement("QPikahglPncor");
-            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(((double)QPikahglPncor))));
+            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(QPikahglPncor)));
             element.AppendChild(xmlNode);
 
             xmlNode = element.OwnerDocument.CreateElement("QPikahglPintcor");
-            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(((double)QPikahglPintcor))));
+            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(QPikahglPintcor)));
             element.AppendChild(xmlNode);
 
             xmlNode = element.OwnerDocument.CreateElement("QPikahglP0Cor");
-            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(((double)QPikahglP0Cor))));
+            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(QPikahglP0Cor)));
             element.AppendChild(xmlNode);
 
             xmlNode = element.OwnerDocument.CreateElement("Betahg");
-            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(((double)Betahg))));
+            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(Betahg)));
             element.AppendChild(xmlNode);
 
             xmlNode = element.OwnerDocument.CreateElement("CenaEnergenta");
-            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(((double)CenaEnergenta))));
+            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(CenaEnergenta)));
             element.AppendChild(xmlNode);
 
             xmlNode = element.OwnerDocument.CreateElement("Qhoutg");
-            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(((double)Qhoutg))));
+            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(Qhoutg)));
             element.AppendChild(xmlNode);
 
             xmlNode = element.OwnerDocument.CreateElement("Qhsl");
-            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(((double)Qhsl))));
+            xmlNode.AppendChild(element.OwnerDocument.CreateTextNode(XmlConvert.ToString(Qhsl)));
             element.AppendChild(xmlNode);
 
             xmlNode = element.OwnerDocument.CreateElement("Prioriteta");
