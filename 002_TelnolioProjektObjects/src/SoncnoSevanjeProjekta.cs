@@ -269,72 +269,72 @@ namespace Telnolio.ProjektObjects
 			#endregion 
 			#region Naklon
 			tmpElement = currentElement.OwnerDocument.CreateElement("Naklon");
-			tmpElement.AppendChild(currentElement.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Naklon)));
+			tmpElement.AppendChild(currentElement.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Naklon)));
 			currentElement.AppendChild(tmpElement);
 			#endregion 
 			#region Januar
 			tmpElement = currentElement.OwnerDocument.CreateElement("Januar");
-			tmpElement.AppendChild(currentElement.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Januar)));
+			tmpElement.AppendChild(currentElement.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Januar)));
 			currentElement.AppendChild(tmpElement);
 			#endregion 
 			#region Februar
 			tmpElement = currentElement.OwnerDocument.CreateElement("Februar");
-			tmpElement.AppendChild(currentElement.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Februar)));
+			tmpElement.AppendChild(currentElement.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Februar)));
 			currentElement.AppendChild(tmpElement);
 			#endregion 
 			#region Marec
 			tmpElement = currentElement.OwnerDocument.CreateElement("Marec");
-			tmpElement.AppendChild(currentElement.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Marec)));
+			tmpElement.AppendChild(currentElement.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Marec)));
 			currentElement.AppendChild(tmpElement);
 			#endregion 
 			#region April
 			tmpElement = currentElement.OwnerDocument.CreateElement("April");
-			tmpElement.AppendChild(currentElement.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.April)));
+			tmpElement.AppendChild(currentElement.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.April)));
 			currentElement.AppendChild(tmpElement);
 			#endregion 
 			#region Maj
 			tmpElement = currentElement.OwnerDocument.CreateElement("Maj");
-			tmpElement.AppendChild(currentElement.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Maj)));
+			tmpElement.AppendChild(currentElement.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Maj)));
 			currentElement.AppendChild(tmpElement);
 			#endregion 
 			#region Junij
 			tmpElement = currentElement.OwnerDocument.CreateElement("Junij");
-			tmpElement.AppendChild(currentElement.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Junij)));
+			tmpElement.AppendChild(currentElement.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Junij)));
 			currentElement.AppendChild(tmpElement);
 			#endregion 
 			#region Julij
 			tmpElement = currentElement.OwnerDocument.CreateElement("Julij");
-			tmpElement.AppendChild(currentElement.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Julij)));
+			tmpElement.AppendChild(currentElement.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Julij)));
 			currentElement.AppendChild(tmpElement);
 			#endregion 
 			#region Avgust
 			tmpElement = currentElement.OwnerDocument.CreateElement("Avgust");
-			tmpElement.AppendChild(currentElement.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Avgust)));
+			tmpElement.AppendChild(currentElement.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Avgust)));
 			currentElement.AppendChild(tmpElement);
 			#endregion 
 			#region September
 			tmpElement = currentElement.OwnerDocument.CreateElement("September");
-			tmpElement.AppendChild(currentElement.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.September)));
+			tmpElement.AppendChild(currentElement.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.September)));
 			currentElement.AppendChild(tmpElement);
 			#endregion 
 			#region Oktober
 			tmpElement = currentElement.OwnerDocument.CreateElement("Oktober");
-			tmpElement.AppendChild(currentElement.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Oktober)));
+			tmpElement.AppendChild(currentElement.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Oktober)));
 			currentElement.AppendChild(tmpElement);
 			#endregion 
 			#region November
 			tmpElement = currentElement.OwnerDocument.CreateElement("November");
-			tmpElement.AppendChild(currentElement.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.November)));
+			tmpElement.AppendChild(currentElement.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.November)));
 			currentElement.AppendChild(tmpElement);
 			#endregion 
 			#region December
 			tmpElement = currentElement.OwnerDocument.CreateElement("December");
-			tmpElement.AppendChild(currentElement.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.December)));
+			tmpElement.AppendChild(currentElement.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.December)));
 			currentElement.AppendChild(tmpElement);
 			#endregion 
 			#region Skupaj
 			tmpElement = currentElement.OwnerDocument.CreateElement("Skupaj");
-			tmpElement.AppendChild(currentElement.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.Skupaj)));
+			tmpElement.AppendChild(currentElement.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.Skupaj)));
 			currentElement.AppendChild(tmpElement);
 			#endregion 
 
