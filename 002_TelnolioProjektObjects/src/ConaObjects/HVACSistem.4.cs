@@ -405,7 +405,7 @@ namespace Telnolio.ProjektObjects.ConaObjects
             // 600 with nHVAC = 0.5 gives 1200. When nHVAC is exactly zero, 0 is written, so the
             // output never holds a division by zero (Infinity or NaN).
             if (nHVAC != 0)
-                element.AppendChild(doc.CreateTextNode(XmlConvert.ToString((double)Cona.BrutoOgrevanaProstornina / nHVAC)));
+                element.AppendChild(doc.CreateTextNode(XmlConvert.ToString(Cona.BrutoOgrevanaProstornina / nHVAC)));
             else
                 element.AppendChild(doc.CreateTextNode(XmlConvert.ToString(0d)));
             parentElement.AppendChild(element);

@@ -358,13 +358,13 @@ namespace Telnolio.ProjektObjects.ConaObjects
             // XmlConvert writes doubles in culture-invariant form, so files read the same way on
             // any regional setting.
             temp.AppendChild(mainElement.OwnerDocument.CreateTextNode(
-                XmlConvert.ToString((double)StopnjaIzmenjaveZraka)));
+                XmlConvert.ToString(StopnjaIzmenjaveZraka)));
             mainElement.AppendChild(temp);
 
             // Izkoristek
             temp = mainElement.OwnerDocument.CreateElement("Izkoristek");
             temp.AppendChild(mainElement.OwnerDocument.CreateTextNode(
-                XmlConvert.ToString((double)Izkoristek)));
+                XmlConvert.ToString(Izkoristek)));
             mainElement.AppendChild(temp);
 
             // NapakaID
@@ -377,19 +377,19 @@ namespace Telnolio.ProjektObjects.ConaObjects
             // Hveadj
             temp = mainElement.OwnerDocument.CreateElement("Hveadj");
             temp.AppendChild(mainElement.OwnerDocument.CreateTextNode(
-                XmlConvert.ToString((double)Hveadj)));
+                XmlConvert.ToString(Hveadj)));
             mainElement.AppendChild(temp);
 
             // PVdop
             temp = mainElement.OwnerDocument.CreateElement("PVdop");
             temp.AppendChild(mainElement.OwnerDocument.CreateTextNode(
-                XmlConvert.ToString((double)PVdop)));
+                XmlConvert.ToString(PVdop)));
             mainElement.AppendChild(temp);
 
             // PVodp
             temp = mainElement.OwnerDocument.CreateElement("PVodp");
             temp.AppendChild(mainElement.OwnerDocument.CreateTextNode(
-                XmlConvert.ToString((double)PVodp)));
+                XmlConvert.ToString(PVodp)));
             mainElement.AppendChild(temp);
 
 

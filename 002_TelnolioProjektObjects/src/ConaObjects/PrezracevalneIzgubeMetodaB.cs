@@ -436,31 +436,31 @@ namespace Telnolio.ProjektObjects.ConaObjects
             // StopnjaIzmenjaveZraka
             temp = mainElement.OwnerDocument.CreateElement("StopnjaIzmenjaveZraka");
             temp.AppendChild(mainElement.OwnerDocument.CreateTextNode(
-                XmlConvert.ToString((double)StopnjaIzmenjaveZraka)));
+                XmlConvert.ToString(StopnjaIzmenjaveZraka)));
             mainElement.AppendChild(temp);
 
             // Izkoristek
             temp = mainElement.OwnerDocument.CreateElement("Izkoristek");
             temp.AppendChild(mainElement.OwnerDocument.CreateTextNode(
-                XmlConvert.ToString((double)Izkoristek)));
+                XmlConvert.ToString(Izkoristek)));
             mainElement.AppendChild(temp);
 
             // Kolicina
             temp = mainElement.OwnerDocument.CreateElement("Kolicina");
             temp.AppendChild(mainElement.OwnerDocument.CreateTextNode(
-                XmlConvert.ToString((double)Kolicina)));
+                XmlConvert.ToString(Kolicina)));
             mainElement.AppendChild(temp);
 
             // Ur
             temp = mainElement.OwnerDocument.CreateElement("Ur");
             temp.AppendChild(mainElement.OwnerDocument.CreateTextNode(
-                XmlConvert.ToString((double)Ur)));
+                XmlConvert.ToString(Ur)));
             mainElement.AppendChild(temp);
 
             // DniNaTeden
             temp = mainElement.OwnerDocument.CreateElement("DniNaTeden");
             temp.AppendChild(mainElement.OwnerDocument.CreateTextNode(
-                XmlConvert.ToString((double)DniNaTeden)));
+                XmlConvert.ToString(DniNaTeden)));
             mainElement.AppendChild(temp);
 
             // NapakaID
@@ -473,7 +473,7 @@ namespace Telnolio.ProjektObjects.ConaObjects
             // Hveadj
             temp = mainElement.OwnerDocument.CreateElement("Hveadj");
             temp.AppendChild(mainElement.OwnerDocument.CreateTextNode(
-                XmlConvert.ToString((double)Hveadj)));
+                XmlConvert.ToString(Hveadj)));
             mainElement.AppendChild(temp);
 
             // SifraElementa
