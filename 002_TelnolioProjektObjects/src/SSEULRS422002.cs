@@ -132,7 +132,7 @@ namespace Telnolio.ProjektObjects {
 			#endregion 
 			#region ASSE
 			tmpElement = currentElement.OwnerDocument.CreateElement("ASSE");
-			tmpElement.AppendChild(currentElement.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.ASSE)));
+			tmpElement.AppendChild(currentElement.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.ASSE)));
 			currentElement.AppendChild(tmpElement);
 			#endregion 
 			#region NapakaID

@@ -145,7 +145,7 @@ namespace Telnolio.ProjektObjects {
 			#endregion 
 			#region ASSE
 			tmpElement = currentElement.OwnerDocument.CreateElement("ASSE");
-			tmpElement.AppendChild(currentElement.OwnerDocument.CreateTextNode(XmlConvert.ToString((double)this.ASSE)));
+			tmpElement.AppendChild(currentElement.OwnerDocument.CreateTextNode(XmlConvert.ToString(this.ASSE)));
 			currentElement.AppendChild(tmpElement);
 			#endregion 
 			#region NapakaID
