@@ -61,71 +61,71 @@ namespace Telnolio.ProjektObjects
                     }
                     Cm += ovoj.Cm;
                 }
-                foreach (Telnolio.ProjektObjects.ConaObjects.LinijskiToplotniMost ovoj in LinijskiToplotniMostovi)
+                foreach (Telnolio.ProjektObjects.ConaObjects.LinijskiToplotniMost ltm in LinijskiToplotniMostovi)
                 {
-                    HtradjLinijskiToplotniMostovi += ovoj.Htradj;
+                    HtradjLinijskiToplotniMostovi += ltm.Htradj;
                 }
-                foreach (Telnolio.ProjektObjects.ConaObjects.TockovniToplotniMost ovoj in TockovniToplotniMostovi)
+                foreach (Telnolio.ProjektObjects.ConaObjects.TockovniToplotniMost ttm in TockovniToplotniMostovi)
                 {
-                    HtradjTockovniToplotniMostovi += ovoj.Htradj;
+                    HtradjTockovniToplotniMostovi += ttm.Htradj;
                 }
-                foreach (Telnolio.ProjektObjects.ConaObjects.TlaNaTerenu ovoj in TlaNaTerenu)
+                foreach (Telnolio.ProjektObjects.ConaObjects.TlaNaTerenu tnt in TlaNaTerenu)
                 {
-                    HtradjTlaNaTerenu += ovoj.Htradj;
-                    celotnaZunanjaPovrsinaTlaNaTerenu += ovoj.A;
+                    HtradjTlaNaTerenu += tnt.Htradj;
+                    celotnaZunanjaPovrsinaTlaNaTerenu += tnt.A;
                 }
-                foreach (Telnolio.ProjektObjects.ConaObjects.TlaDvignjenaNadTeren ovoj in TlaDvignjenaNadTeren)
+                foreach (Telnolio.ProjektObjects.ConaObjects.TlaDvignjenaNadTeren tdnt in TlaDvignjenaNadTeren)
                 {
-                    HtradjTlaDvignjenaNadTeren += ovoj.Htradj;
-                    celotnaZunanjaPovrsinaTlaDvignjenaNadTeren += ovoj.A;
+                    HtradjTlaDvignjenaNadTeren += tdnt.Htradj;
+                    celotnaZunanjaPovrsinaTlaDvignjenaNadTeren += tdnt.A;
                 }
-                foreach (Telnolio.ProjektObjects.ConaObjects.OgrevanaKlet ovoj in OgrevaneKleti)
+                foreach (Telnolio.ProjektObjects.ConaObjects.OgrevanaKlet ogrKlet in OgrevaneKleti)
                 {
-                    HtradjOgrevanaKlet += ovoj.Htradj;
-                    celotnaZunanjaPovrsinaOgrevanaKlet += ovoj.A;
-                    celotnaZunanjaPovrsinaOgrevanaKlet += ovoj.Z * ovoj.P;
+                    HtradjOgrevanaKlet += ogrKlet.Htradj;
+                    celotnaZunanjaPovrsinaOgrevanaKlet += ogrKlet.A;
+                    celotnaZunanjaPovrsinaOgrevanaKlet += ogrKlet.Z * ogrKlet.P;
                 }
-                foreach (Telnolio.ProjektObjects.ConaObjects.NeogrevanaKlet ovoj in NeogrevaneKleti)
+                foreach (Telnolio.ProjektObjects.ConaObjects.NeogrevanaKlet neogrKlet in NeogrevaneKleti)
                 {
-                    HtradjNeogrevanaKlet += ovoj.Htradj;
-                    celotnaZunanjaPovrsinaNeogrevanaKlet += ovoj.A;
+                    HtradjNeogrevanaKlet += neogrKlet.Htradj;
+                    celotnaZunanjaPovrsinaNeogrevanaKlet += neogrKlet.A;
                 }
-                foreach (Telnolio.ProjektObjects.ConaObjects.KapacitivnostNotranjihZidov ovoj in KapacitivnostiNotranjihZidov)
+                foreach (Telnolio.ProjektObjects.ConaObjects.KapacitivnostNotranjihZidov knz in KapacitivnostiNotranjihZidov)
                 {
-                    Cm += ovoj.Cm;
+                    Cm += knz.Cm;
                 }
                 //ventilacija pri metodi A prezračevanja
-                foreach (Telnolio.ProjektObjects.ConaObjects.PrezracevalneIzgubeMetodaA ovoj in PrezracevalneIzgubeMetodaA)
+                foreach (Telnolio.ProjektObjects.ConaObjects.PrezracevalneIzgubeMetodaA pim in PrezracevalneIzgubeMetodaA)
                 {
                     // H_ve = 1200 J/(m3K) * (1 - recovery%/100) * V * n / 3600 gives W/K. For
                     // example, V = 300 m3, n = 0.5 1/h and 0 % recovery give 50 W/K, and 80 %
                     // recovery gives 10 W/K.
-                    HveadjMetodaA += 1200.0 * (1.0 - ovoj.Izkoristek / 100.0) * 1.0 * NetoOgrevanaProstornina * ovoj.StopnjaIzmenjaveZraka / 3600.0;
+                    HveadjMetodaA += 1200.0 * (1.0 - pim.Izkoristek / 100.0) * 1.0 * NetoOgrevanaProstornina * pim.StopnjaIzmenjaveZraka / 3600.0;
                 }
                 //ventilacija pri metodi B prezračevanja
-                foreach (Telnolio.ProjektObjects.ConaObjects.PrezracevalneIzgubeMetodaB ovoj in PrezracevalneIzgubeMetodaB)
+                foreach (Telnolio.ProjektObjects.ConaObjects.PrezracevalneIzgubeMetodaB pib in PrezracevalneIzgubeMetodaB)
                 {
-                    HveadjMetodaB += 1200.0 * (1.0 - ovoj.Izkoristek / 100.0) * 1.0 * NetoOgrevanaProstornina * ovoj.StopnjaIzmenjaveZraka / 3600.0;
+                    HveadjMetodaB += 1200.0 * (1.0 - pib.Izkoristek / 100.0) * 1.0 * NetoOgrevanaProstornina * pib.StopnjaIzmenjaveZraka / 3600.0;
                 }
                 // Only the lists belonging to the project's chosen internal-gain method are
                 // summed. The other method's lists are ignored even when they hold entries.
                 switch ((TormedexUtils.TipiIzracunovNotranjihDobitkov)Projekt.TipIzracunaNotranjihDobitkovID)
                 {
                     case TormedexUtils.TipiIzracunovNotranjihDobitkov.Osnoven:
-                        foreach (Telnolio.ProjektObjects.ConaObjects.DobitekNotranjihVirovMetodaA ovoj in DobitkiNotranjihVirovMetodaA)
+                        foreach (Telnolio.ProjektObjects.ConaObjects.DobitekNotranjihVirovMetodaA dnv in DobitkiNotranjihVirovMetodaA)
                         {
-                            Fiintmn += ovoj.Fiintmn + ovoj.Fiintmnu;
+                            Fiintmn += dnv.Fiintmn + dnv.Fiintmnu;
                         }
                         break;
 
                     case TormedexUtils.TipiIzracunovNotranjihDobitkov.SISTENISO13790:
-                        foreach (Telnolio.ProjektObjects.ConaObjects.DobitekNotranjihVirov13790Tokovi ovoj in DobitkiNotranjihVirov13790Tokovi)
+                        foreach (Telnolio.ProjektObjects.ConaObjects.DobitekNotranjihVirov13790Tokovi dnvt in DobitkiNotranjihVirov13790Tokovi)
                         {
-                            Fiintmn += ovoj.Fiintmn + ovoj.Fiintmnu;
+                            Fiintmn += dnvt.Fiintmn + dnvt.Fiintmnu;
                         }
-                        foreach (Telnolio.ProjektObjects.ConaObjects.DobitekNotranjihVirov13790Podrobno ovoj in DobitkiNotranjihVirov13790Podrobno)
+                        foreach (Telnolio.ProjektObjects.ConaObjects.DobitekNotranjihVirov13790Podrobno dnvp in DobitkiNotranjihVirov13790Podrobno)
                         {
-                            Fiintmn += ovoj.Fiintmn + ovoj.Fiintmnu;
+                            Fiintmn += dnvp.Fiintmn + dnvp.Fiintmnu;
                         }
                         break;
                 }
