@@ -112,12 +112,12 @@ namespace Telnolio.ProjektObjects
                     // divided by 3600 to turn per-hour exchange into per-second. Izkoristek is a
                     // percentage, and the unrecovered share is 1 - Izkoristek/100. Example: 300 m3
                     // at 0.5 per hour with 0 % recovery gives 1200*300*0.5/3600 = 50.
-                    HveadjMetodaA += 1200 * (1 - (prezracevalnaIzguba.Izkoristek / 100)) * 1 * NetoOgrevanaProstornina * prezracevalnaIzguba.StopnjaIzmenjaveZraka / 3600;
+                    HveadjMetodaA += Telnolio.Utils.TormedexUtils.ProstorninskaToplotnaKapacitetaZraka * (1 - (prezracevalnaIzguba.Izkoristek / 100)) * 1 * NetoOgrevanaProstornina * prezracevalnaIzguba.StopnjaIzmenjaveZraka / 3600;
 
                 }
                 foreach (PrezracevalneIzgubeMetodaB prezracevalnaIzguba in PrezracevalneIzgubeMetodaB )
                 {
-                    HveadjMetodaB += 1200 * (1 - (prezracevalnaIzguba.Izkoristek / 100)) * 1 * NetoOgrevanaProstornina * prezracevalnaIzguba.StopnjaIzmenjaveZraka / 3600;
+                    HveadjMetodaB += Telnolio.Utils.TormedexUtils.ProstorninskaToplotnaKapacitetaZraka * (1 - (prezracevalnaIzguba.Izkoristek / 100)) * 1 * NetoOgrevanaProstornina * prezracevalnaIzguba.StopnjaIzmenjaveZraka / 3600;
                 }
 
                 TemperaturniPrimankljaj = Projekt.LetniTemperaturniPrimankljaj;

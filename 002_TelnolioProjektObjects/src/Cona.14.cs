@@ -100,12 +100,12 @@ namespace Telnolio.ProjektObjects
                     // H_ve = 1200 J/(m3K) * (1 - recovery%/100) * V * n / 3600 gives W/K. For
                     // example, V = 300 m3, n = 0.5 1/h and 0 % recovery give 50 W/K, and 80 %
                     // recovery gives 10 W/K.
-                    HveadjMetodaA += 1200.0 * (1.0 - pim.Izkoristek / 100.0) * 1.0 * NetoOgrevanaProstornina * pim.StopnjaIzmenjaveZraka / 3600.0;
+                    HveadjMetodaA += TormedexUtils.ProstorninskaToplotnaKapacitetaZraka * (1.0 - pim.Izkoristek / 100.0) * 1.0 * NetoOgrevanaProstornina * pim.StopnjaIzmenjaveZraka / 3600.0;
                 }
                 //ventilacija pri metodi B prezračevanja
                 foreach (Telnolio.ProjektObjects.ConaObjects.PrezracevalneIzgubeMetodaB pib in PrezracevalneIzgubeMetodaB)
                 {
-                    HveadjMetodaB += 1200.0 * (1.0 - pib.Izkoristek / 100.0) * 1.0 * NetoOgrevanaProstornina * pib.StopnjaIzmenjaveZraka / 3600.0;
+                    HveadjMetodaB += TormedexUtils.ProstorninskaToplotnaKapacitetaZraka * (1.0 - pib.Izkoristek / 100.0) * 1.0 * NetoOgrevanaProstornina * pib.StopnjaIzmenjaveZraka / 3600.0;
                 }
                 // Only the lists belonging to the project's chosen internal-gain method are
                 // summed. The other method's lists are ignored even when they hold entries.
