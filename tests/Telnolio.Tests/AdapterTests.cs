@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Telnolio.Tests
 {
-    /// <summary>The first commit's table adapters and the codebook adapters on a database made from the SQL text.</summary>
+    /// <summary>The designer-style table adapters and the codebook adapters on a database made from the SQL text.</summary>
     public class AdapterTests
     {
         [Fact]

@@ -7,7 +7,7 @@ using Xunit;
 namespace Telnolio.Tests
 {
     /// <summary>
-    /// Jobs 3 and 4: the Dodaj/Podvoji/Brisi methods of the zones, their elements and the project's
+    /// The Dodaj/Podvoji/Brisi methods of the zones, their elements and the project's
     /// systems, through save and reopen.
     /// </summary>
     public class ElementiTests

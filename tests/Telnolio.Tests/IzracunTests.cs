@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Telnolio.Tests
 {
-    /// <summary>Job 8: the whole-project calculation, its results and its data checks.</summary>
+    /// <summary>The whole-project calculation, its results and its data checks.</summary>
     public class IzracunTests
     {
         // Shipped general materials (ProjektData.sql).

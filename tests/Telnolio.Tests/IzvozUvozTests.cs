@@ -11,7 +11,7 @@ using Xunit;
 namespace Telnolio.Tests
 {
     /// <summary>
-    /// Jobs 9 to 12: project export and import (plain and zipped), the energy-certificate files and
+    /// Project export and import (plain and zipped), the energy-certificate files and
     /// images, duplicating a project, and taking the installation data of an exported project.
     /// </summary>
     public class IzvozUvozTests

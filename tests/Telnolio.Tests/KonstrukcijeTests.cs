@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Telnolio.Tests
 {
-    /// <summary>Jobs 5 and 6: materials and constructions, their U-value and diffusion check, export and import.</summary>
+    /// <summary>Materials and constructions, their U-value and diffusion check, export and import.</summary>
     public class KonstrukcijeTests
     {
         // Shipped general materials (ProjektData.sql): MaterialID = group * 4000000 + n.

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Telnolio.Tests
 {
-    /// <summary>Jobs 1, 2 and 7: new, open, save and delete a project, and its climate data.</summary>
+    /// <summary>New, open, save and delete a project, and its climate data.</summary>
     public class ProjektTests
     {
         [Fact]
