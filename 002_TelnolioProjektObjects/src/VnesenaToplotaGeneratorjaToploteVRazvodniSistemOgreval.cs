@@ -1,178 +1,438 @@
+using System.Collections.Generic;
+using System.Xml;
 using Telnolio.DataSets;
-using Telnolio.DataSets.ProjektDataSetTableAdapters;
 
 namespace Telnolio.ProjektObjects
 {
     /// <summary>
-    /// Predstavlja vneseno toploto iz generatorja v razvodni sistem ogrevala.
+    /// Abstract link between one heat source (the owning Element) and one heating distribution
+    /// subsystem, with the share (Delez) of heat that source feeds into it. Every ID field uses -1
+    /// for "no link". Subclasses differ only in which owner type they cast Element to.
     /// </summary>
-    public class VnesenaToplotaGeotermalneEnergijeVRazvodniSistemOgreval : VnesenaToplotaGeneratorjaToploteVRazvodniSistemOgreval
+    public abstract class VnesenaToplotaGeneratorjaToploteVRazvodniSistemOgreval : ElementPodrobnost
     {
         #region Lastnosti
 
-        /// <summary>
-        /// Element geotermalne energije, ki mu pripada.
-        /// </summary>
-        public GeotermalnaEnergija GeotermalnaEnergija
+        protected DataSets.ProjektDataSet.VnesenaToplotaGeneratorjevToploteVRazvodneSistemeOgrevalRow vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow;
+        public DataSets.ProjektDataSet.VnesenaToplotaGeneratorjevToploteVRazvodneSistemeOgrevalRow VnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow
         {
-            // Uses an "as" cast, so this is null when the base Element is not a
-            // GeotermalnaEnergija.
-            get
-            {
-                return Element as GeotermalnaEnergija;
-            }
+            get { return vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow; }
+            set { vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow = value; }
         }
 
-        /// <summary>
-        /// Projekt, ki ga element pripada.
-        /// </summary>
-        public Projekt Projekt
+        protected PodsistemRazvodOgrevalnegaSistema podsistemRazvodOgrevalnegaSistema;
+        public PodsistemRazvodOgrevalnegaSistema PodsistemRazvodOgrevalnegaSistema
         {
-            get
-            {
-                // Throws NullReferenceException if Element is not a GeotermalnaEnergija, because
-                // the cast above then yields null.
-                return GeotermalnaEnergija.Projekt;
-            }
+            get { return podsistemRazvodOgrevalnegaSistema; }
         }
 
+        protected int razvodOgrevalnegaSistemaID;
+        protected int vnesenaToplotaGeneratorjaToploteVRazvodniSistemID;
+        protected int projektID;
+        protected int generatorToploteElementID;
+        private double delez;
         #endregion
-
         #region Konstruktorji
-
-        /// <summary>
-        /// Reads the row only after the base constructor has stored it and the element, so
-        /// LoadFromRow can use both.
-        /// </summary>
-        public VnesenaToplotaGeotermalneEnergijeVRazvodniSistemOgreval(ProjektDataSet.VnesenaToplotaGeneratorjevToploteVRazvodneSistemeOgrevalRow vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow, Element element)
-            : base(vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow, element)
+        public VnesenaToplotaGeneratorjaToploteVRazvodniSistemOgreval(DataSets.ProjektDataSet.VnesenaToplotaGeneratorjevToploteVRazvodneSistemeOgrevalRow vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow, Element element)
+            : base(element)
         {
-            LoadFromRow();
+            this.vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow = vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow;
+            // The subsystem object is not resolved here. InitUsedObjects does that once all
+            // project elements exist, so a lookup now could miss subsystems that are not loaded
+            // yet.
+            podsistemRazvodOgrevalnegaSistema = null;
         }
 
         #endregion
 
         #region Metode
-        public override void ReloadID()
+
+        #region Virtualne Metode
+
+        /// <summary>
+        /// Null database columns become -1 for IDs, 0 for the share and 1 for NapakaID. The XML
+        /// import below uses the same defaults, so both load paths agree.
+        /// </summary>
+        protected override void InternalLoadFromRow()
         {
-            // Copies the row's ID back into the field, so a key assigned when the row was saved is
-            // picked up here.
-            vnesenaToplotaGeneratorjaToploteVRazvodniSistemID = VnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow.VnesenaToplotaGeneratorjaToploteVRazvodniSistemID;
-            projektID = Projekt.ProjektID;
-            generatorToploteElementID = GeotermalnaEnergija.ElementID;
+            vnesenaToplotaGeneratorjaToploteVRazvodniSistemID = vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow.VnesenaToplotaGeneratorjaToploteVRazvodniSistemID;
+            if (vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow.IsProjektIDNull())
+                projektID = -1;
+            else
+                projektID = vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow.ProjektID;
+
+            if (vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow.IsGeneratorToploteElementIDNull())
+                generatorToploteElementID = -1;
+            else
+                generatorToploteElementID = vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow.GeneratorToploteElementID;
+
+            if (vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow.IsRazvodOgrevalnegaSistemaIDNull())
+                razvodOgrevalnegaSistemaID = -1;
+            else
+                razvodOgrevalnegaSistemaID = vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow.RazvodOgrevalnegaSistemaID;
+
+            if (vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow.IsDelezNull())
+                delez = 0;
+            else
+                delez = vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow.Delez;
+
+            if (vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow.IsNapakaIDNull())
+                napakaID = 1;
+            else
+                napakaID = vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow.NapakaID;
         }
 
-        public override void UpdateLinks()
+        protected override void InternalSaveToRow()
         {
-            if (PodsistemRazvodOgrevalnegaSistema == null)
+            vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow.ProjektID = projektID;
+            vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow.GeneratorToploteElementID = generatorToploteElementID;
+            // A -1 distribution ID is written back as a database null, so a later
+            // InternalLoadFromRow reads it again as -1.
+            if (razvodOgrevalnegaSistemaID == -1)
+                vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow.SetRazvodOgrevalnegaSistemaIDNull();
+            else
+                vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow.RazvodOgrevalnegaSistemaID = razvodOgrevalnegaSistemaID;
+            vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow.Delez = delez;
+
+            vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow.NapakaID = napakaID;
+        }
+
+        protected override void InternalExportToXML(XmlElement parentElement)
+        {
+            // Each ID is written as its own child element. An ID equal to -1 becomes an empty
+            // element, which InternalImportFromXML reads back as -1.
+            XmlElement vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalElement = parentElement.OwnerDocument.CreateElement("VnesenaToplotaGeneratorjaToploteVRazvodniSistemOgreval");
+            XmlElement newElement = null;
+            
+            newElement = vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalElement.OwnerDocument.CreateElement("VnesenaToplotaGeneratorjaToploteVRazvodniSistemID");
+            if (VnesenaToplotaGeneratorjaToploteVRazvodniSistemID != -1)
+                newElement.AppendChild(vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalElement.OwnerDocument.CreateTextNode(XmlConvert.ToString(VnesenaToplotaGeneratorjaToploteVRazvodniSistemID)));
+            vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalElement.AppendChild(newElement);
+
+            newElement = vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalElement.OwnerDocument.CreateElement("ProjektID");
+            if (ProjektID != -1)
+                newElement.AppendChild(vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalElement.OwnerDocument.CreateTextNode(XmlConvert.ToString(ProjektID)));
+            vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalElement.AppendChild(newElement);
+
+            newElement = vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalElement.OwnerDocument.CreateElement("GeneratorToploteElementID");
+            if (GeneratorToploteElementID != -1)
+                newElement.AppendChild(vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalElement.OwnerDocument.CreateTextNode(XmlConvert.ToString(GeneratorToploteElementID)));
+            vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalElement.AppendChild(newElement);
+
+            newElement = vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalElement.OwnerDocument.CreateElement("RazvodOgrevalnegaSistemaID");
+            if (RazvodOgrevalnegaSistemaID != -1)
+                newElement.AppendChild(vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalElement.OwnerDocument.CreateTextNode(XmlConvert.ToString(RazvodOgrevalnegaSistemaID)));
+            vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalElement.AppendChild(newElement);
+
+            // The share is always written with a value. A missing or empty Delez element on import
+            // gives 0.
+            newElement = vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalElement.OwnerDocument.CreateElement("Delez");
+            newElement.AppendChild(vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalElement.OwnerDocument.CreateTextNode(XmlConvert.ToString(Delez)));
+            vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalElement.AppendChild(newElement);
+
+            newElement = vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalElement.OwnerDocument.CreateElement("NapakaID");
+            if (NapakaID != -1)
+                newElement.AppendChild(vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalElement.OwnerDocument.CreateTextNode(XmlConvert.ToString(NapakaID)));
+            vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalElement.AppendChild(newElement);
+
+            parentElement.AppendChild(vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalElement);
+
+        }
+
+        /// <summary>
+        /// Only the distribution link, share and NapakaID are read here. The row, project and
+        /// generator IDs are filled by ReloadID from the owning objects.
+        /// </summary>
+        protected override void InternalImportFromXML(System.Xml.XmlElement element, XMLImportHelper importHelper)
+        {
+            XmlElement childElement = null;
+
+            childElement = (XmlElement)element.SelectSingleNode("RazvodOgrevalnegaSistemaID");
+            if (childElement != null)
             {
-                // -1 marks that no distribution subsystem is linked; InitUsedObjects passes this
-                // ID to the project lookup.
-                razvodOgrevalnegaSistemaID = -1;
+                if (childElement.IsEmpty)
+                    razvodOgrevalnegaSistemaID = -1;
+                else
+                    razvodOgrevalnegaSistemaID = importHelper.GetNewElementID(XmlConvert.ToInt32(childElement.InnerText));
             }
             else
+                razvodOgrevalnegaSistemaID = -1;
+
+            childElement = (XmlElement)element.SelectSingleNode("Delez");
+            if (childElement != null)
             {
-                razvodOgrevalnegaSistemaID = PodsistemRazvodOgrevalnegaSistema.ElementID;
+                if (childElement.IsEmpty)
+                    delez = 0;
+                else
+                    delez = XmlConvert.ToDouble(childElement.InnerText);
+
+            }
+            else
+                delez = 0;
+
+            childElement = (XmlElement)element.SelectSingleNode("NapakaID");
+            if (childElement != null)
+            {
+                if (childElement.IsEmpty)
+                    napakaID = 1;
+                else
+                    napakaID = XmlConvert.ToInt32(childElement.InnerText);
+            }
+            else
+                napakaID = 1;
+
+        }
+        #endregion
+
+        #region Navidezne Metode get
+        /// <summary>
+        /// Vrne izčrpen opis elementa.
+        /// </summary>
+        public string SkupenOpisRazvoda
+        {
+            // Shows "-" when no subsystem is linked, for example when the ID is -1 or the lookup
+            // found nothing.
+            get
+            {
+                if (this.PodsistemRazvodOgrevalnegaSistema != null)
+                    return this.PodsistemRazvodOgrevalnegaSistema.SkupenOpis;
+                else
+                    return "-";
             }
         }
 
         /// <summary>
-        /// Prireja podsistem razvoda ogrevalnega sistema, ki ga element uporablja.
+        /// Vrne povezavo na razvod ogrevalnega sistema (ID elementa)
         /// </summary>
-        public override void InitUsedObjects()
+        public int RazvodOgrevalnegaSistemaID
         {
-            // Resolves the stored ID to an object. It expects the project's subsystems to be
-            // loaded already, otherwise the link stays null.
-            podsistemRazvodOgrevalnegaSistema = Projekt.DobiPodsistemRazvodOgrevalnegaSistema(RazvodOgrevalnegaSistemaID);
-
-            if (PodsistemRazvodOgrevalnegaSistema != null)
+            get { return razvodOgrevalnegaSistemaID; }
+            set
             {
-                // Registers this record with the subsystem. A second call adds it again, since
-                // nothing removes the earlier entry.
-                PodsistemRazvodOgrevalnegaSistema.VnesenaToplota.Add(this);
+                // When the ID changes, this link must first leave the old subsystem's
+                // VnesenaToplota list and then join the new one. Skipping the removal would leave
+                // it counted under both subsystems.
+                bool spremenjeno = !(razvodOgrevalnegaSistemaID == value);
+                Modified = spremenjeno;
+                if (spremenjeno)
+                {
+                    if (PodsistemRazvodOgrevalnegaSistema != null)
+                    {
+                        PodsistemRazvodOgrevalnegaSistema.VnesenaToplota.Remove(this);
+                    }
+                    razvodOgrevalnegaSistemaID = value;
+                    // Element must be an ElementProjekta here, otherwise the cast yields null and
+                    // this line throws. The lookup may return null, for -1 or an unknown ID, and
+                    // then the link is in no subsystem's list.
+                    podsistemRazvodOgrevalnegaSistema = (Element as ElementProjekta).Projekt.DobiPodsistemRazvodOgrevalnegaSistema(razvodOgrevalnegaSistemaID);
+                    if (PodsistemRazvodOgrevalnegaSistema != null)
+                        PodsistemRazvodOgrevalnegaSistema.VnesenaToplota.Add(this);
+                }
             }
         }
+
+        public int VnesenaToplotaGeneratorjaToploteVRazvodniSistemID
+        {
+            get { return vnesenaToplotaGeneratorjaToploteVRazvodniSistemID; }
+            set
+            {
+                Modified = !(vnesenaToplotaGeneratorjaToploteVRazvodniSistemID == value);
+                vnesenaToplotaGeneratorjaToploteVRazvodniSistemID = value;
+            }
+        }
+
+        /// <summary>
+        /// Vrne povezavo na projekt (PRojekt ID)
+        /// </summary>
+        public int ProjektID
+        {
+            get { return projektID; }
+            set
+            {
+                Modified = !(projektID == value);
+                projektID = value;
+            }
+        }
+
+        public int GeneratorToploteElementID
+        {
+            get { return generatorToploteElementID; }
+            set
+            {
+                Modified = !(generatorToploteElementID == value);
+                generatorToploteElementID = value;
+            }
+        }
+
+        public double Delez
+        {
+            get { return delez; }
+            set
+            {
+                Modified = !(delez == value);
+                delez = value;
+            }
+        }
+
+        #endregion
+
         #endregion
     }
 
     /// <summary>
-    /// Predstavlja vneseno toploto iz generatorja v razvodni sistem ogrevala.
+    /// Heat fed by a combustion device (PodsistemKurilnaNaprava) into a distribution subsystem.
     /// </summary>
-    public class VnesenaToplotaSPTEVRazvodniSistemOgreval : VnesenaToplotaGeneratorjaToploteVRazvodniSistemOgreval
+    public class VnesenaToplotaPodsistemaKurilnaNapravaVRazvodniSistemOgreval : VnesenaToplotaGeneratorjaToploteVRazvodniSistemOgreval
     {
-        #region Lastnosti
-
-        /// <summary>
-        /// Element SPTE, ki mu pripada.
-        /// </summary>
-        public SPTE SPTE
+        public PodsistemKurilnaNaprava PodsistemKurilnaNaprava
         {
-            get
-            {
-                return Element as SPTE;
-            }
+            get { return Element as PodsistemKurilnaNaprava; }
         }
 
         /// <summary>
-        /// Projekt, ki ga element pripada.
+        /// Throws if Element is not a PodsistemKurilnaNaprava, because the cast above returns null.
         /// </summary>
-        public Projekt Projekt
-        {
-            get
-            {
-                // Throws NullReferenceException when Element is not an SPTE.
-                return SPTE.Projekt;
-            }
-        }
+        public Projekt Projekt { get { return this.PodsistemKurilnaNaprava.Projekt; } }
 
-        #endregion
-
-        #region Konstruktorji
-
-        public VnesenaToplotaSPTEVRazvodniSistemOgreval(ProjektDataSet.VnesenaToplotaGeneratorjevToploteVRazvodneSistemeOgrevalRow vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow, Element element)
+        public VnesenaToplotaPodsistemaKurilnaNapravaVRazvodniSistemOgreval(DataSets.ProjektDataSet.VnesenaToplotaGeneratorjevToploteVRazvodneSistemeOgrevalRow vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow, Element element)
             : base(vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow, element)
         {
+
+            // Loading runs here rather than in the base constructor, after the base has stored the
+            // row and the owner.
             LoadFromRow();
         }
 
+        #region Metode
+
+        /// <summary>
+        /// Takes the row ID from the data row and the project and generator IDs from the owner. The
+        /// stored values then follow the current database and owner, for example after a save or an
+        /// import.
+        /// </summary>
+        public override void ReloadID()
+        {
+            this.vnesenaToplotaGeneratorjaToploteVRazvodniSistemID = VnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow.VnesenaToplotaGeneratorjaToploteVRazvodniSistemID;
+            this.projektID = Projekt.ProjektID;
+            this.generatorToploteElementID = PodsistemKurilnaNaprava.ElementID;
+        }
+
+        /// <summary>
+        /// Copies the ID from the linked subsystem object, so a subsystem whose ElementID has
+        /// changed is saved with its current ID.
+        /// </summary>
+        public override void UpdateLinks()
+        {
+            if (PodsistemRazvodOgrevalnegaSistema == null)
+                this.razvodOgrevalnegaSistemaID = -1;
+            else
+                this.razvodOgrevalnegaSistemaID = this.PodsistemRazvodOgrevalnegaSistema.ElementID;
+        }
+
+        /// <summary>
+        /// Resolves the subsystem from the stored ID and registers this link in its list. Every
+        /// call adds another entry, so it must run only once per object.
+        /// </summary>
+        public override void InitUsedObjects()
+        {
+            podsistemRazvodOgrevalnegaSistema = Projekt.DobiPodsistemRazvodOgrevalnegaSistema(RazvodOgrevalnegaSistemaID);
+            if (PodsistemRazvodOgrevalnegaSistema != null)
+                PodsistemRazvodOgrevalnegaSistema.VnesenaToplota.Add(this);
+        }
+
         #endregion
+    }
+
+    /// <summary>
+    /// Heat fed by a solar thermal system into a distribution subsystem. It follows the same rules
+    /// as the combustion-device variant.
+    /// </summary>
+    public class VnesenaToplotaSolarnegaToplotnegaSistemaVRazvodniSistemOgreval : VnesenaToplotaGeneratorjaToploteVRazvodniSistemOgreval
+    {
+        public SolarniToplotniSistem SolarniToplotniSistem
+        {
+            get { return Element as SolarniToplotniSistem; }
+        }
+
+        public Projekt Projekt { get { return this.SolarniToplotniSistem.Projekt; } }
+
+        public VnesenaToplotaSolarnegaToplotnegaSistemaVRazvodniSistemOgreval(DataSets.ProjektDataSet.VnesenaToplotaGeneratorjevToploteVRazvodneSistemeOgrevalRow vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow, Element element)
+            : base(vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow, element)
+        {
+
+            LoadFromRow();
+        }
 
         #region Metode
 
         public override void ReloadID()
         {
-            vnesenaToplotaGeneratorjaToploteVRazvodniSistemID = VnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow.VnesenaToplotaGeneratorjaToploteVRazvodniSistemID;
-            projektID = Projekt.ProjektID;
-            generatorToploteElementID = SPTE.ElementID;
+            this.vnesenaToplotaGeneratorjaToploteVRazvodniSistemID = VnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow.VnesenaToplotaGeneratorjaToploteVRazvodniSistemID;
+            this.projektID = Projekt.ProjektID;
+            this.generatorToploteElementID = SolarniToplotniSistem.ElementID;
         }
 
         public override void UpdateLinks()
         {
             if (PodsistemRazvodOgrevalnegaSistema == null)
-            {
-                // -1 stands for no linked subsystem, the same as in the geothermal variant.
-                razvodOgrevalnegaSistemaID = -1;
-            }
+                this.razvodOgrevalnegaSistemaID = -1;
             else
-            {
-                razvodOgrevalnegaSistemaID = PodsistemRazvodOgrevalnegaSistema.ElementID;
-            }
+                this.razvodOgrevalnegaSistemaID = this.PodsistemRazvodOgrevalnegaSistema.ElementID;
         }
 
-        /// <summary>
-        /// Prireja podsistem razvoda ogrevalnega sistema, ki ga element uporablja.
-        /// </summary>
         public override void InitUsedObjects()
         {
             podsistemRazvodOgrevalnegaSistema = Projekt.DobiPodsistemRazvodOgrevalnegaSistema(RazvodOgrevalnegaSistemaID);
-
             if (PodsistemRazvodOgrevalnegaSistema != null)
-            {
-                // Each call appends this record to the subsystem's list again, so calling this
-                // more than once gives duplicates.
                 PodsistemRazvodOgrevalnegaSistema.VnesenaToplota.Add(this);
-            }
         }
+
+        #endregion
+    }
+
+    /// <summary>
+    /// Heat fed by a heat pump into a distribution subsystem. It follows the same rules as the
+    /// combustion-device variant.
+    /// </summary>
+    public class VnesenaToplotaToplotneCrpalkeVRazvodniSistemOgreval : VnesenaToplotaGeneratorjaToploteVRazvodniSistemOgreval
+    {
+        public ToplotnaCrpalka ToplotnaCrpalka
+        {
+            get { return Element as ToplotnaCrpalka; }
+        }
+
+        public Projekt Projekt { get { return this.ToplotnaCrpalka.Projekt; } }
+
+        public VnesenaToplotaToplotneCrpalkeVRazvodniSistemOgreval(DataSets.ProjektDataSet.VnesenaToplotaGeneratorjevToploteVRazvodneSistemeOgrevalRow vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow, Element element)
+            : base(vnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow, element)
+        {
+            LoadFromRow();
+        }
+
+        #region Metode
+
+        public override void ReloadID()
+        {
+            this.vnesenaToplotaGeneratorjaToploteVRazvodniSistemID = VnesenaToplotaGeneratorjaToploteVRazvodniSistemOgrevalRow.VnesenaToplotaGeneratorjaToploteVRazvodniSistemID;
+            this.projektID = Projekt.ProjektID;
+            this.generatorToploteElementID = ToplotnaCrpalka.ElementID;
+        }
+
+        public override void UpdateLinks()
+        {
+            if (PodsistemRazvodOgrevalnegaSistema == null)
+                this.razvodOgrevalnegaSistemaID = -1;
+            else
+                this.razvodOgrevalnegaSistemaID = this.PodsistemRazvodOgrevalnegaSistema.ElementID;
+        }
+
+        public override void InitUsedObjects()
+        {
+            podsistemRazvodOgrevalnegaSistema = Projekt.DobiPodsistemRazvodOgrevalnegaSistema(RazvodOgrevalnegaSistemaID);
+            if (PodsistemRazvodOgrevalnegaSistema != null)
+                PodsistemRazvodOgrevalnegaSistema.VnesenaToplota.Add(this);
+        }
+
         #endregion
     }
 }
