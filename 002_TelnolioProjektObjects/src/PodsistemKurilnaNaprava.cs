@@ -771,7 +771,7 @@ namespace Telnolio.ProjektObjects
                             case TormedexUtils.TipiRegulacijePodsistemaKurilnaNaprava.VOdvisnostiOdZunanjeTemperatureInKonstanteNotranjeTemperature:
                                 double k = 0;
                                 if (Kotel.VrstaRegulacijeKotlaPKNID == 2)
-                                    k = (Projekt.ZunanjaTemperatura - Projekt.ZunanjaTemperatura) / (ogrSis.Cona.NotranjaTemperatura - Projekt.ZunanjaTemperatura);
+                                    k = (Projekt.GetPovprecnaTemperaturaMeseca(MesecniRezultati[i].MesecID) - Projekt.ZunanjaTemperatura) / (ogrSis.Cona.NotranjaTemperatura - Projekt.ZunanjaTemperatura);
                                 MesecniRezultati[i].Thetahem = StRe.Thetahdn + k * (ogrSis.Cona.NotranjaTemperatura - StRe.Thetahdn);
                                 break;
                         }

@@ -137,6 +137,14 @@ namespace Telnolio.Tests
             Assert.True(projekt.IzracunajCelotenProjekt());
             Assert.True(projekt.QHnd > qhnd * 1.1);
             Assert.Equal(0, SporocilnaOkna.Prikazanih);
+
+            // A boiler guided by the outdoor temperature runs cooler in milder months.
+            kotel.VrstaRegulacijeKotlaPKNID = 2;
+            kurilnaNaprava.TipRegulacijePKNID = (int)TormedexUtils.TipiRegulacijePodsistemaKurilnaNaprava.VOdvisnostiOdZunanjeTemperatureInKonstanteNotranjeTemperature;
+            Assert.True(projekt.IzracunajCelotenProjekt());
+            var ogrevani = kurilnaNaprava.MesecniRezultati.Where(m => m.Thetahem != 0).OrderBy(m => projekt.GetPovprecnaTemperaturaMeseca(m.MesecID)).ToList();
+            Assert.True(ogrevani.Count > 2);
+            Assert.True(ogrevani.First().Thetahem > ogrevani.Last().Thetahem);
         }
 
         [Fact]
