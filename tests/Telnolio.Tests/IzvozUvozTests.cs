@@ -254,6 +254,11 @@ namespace Telnolio.Tests
             Assert.Equal("1", reiXml.SelectSingleNode("/reiXmlPrenos/rei/cone_num").InnerText);
             Assert.Equal("Južna stena", reiXml.SelectSingleNode("/reiXmlPrenos/rei/cone/cona/konstrukcije/konstrukcija/konstrukcija_ime").InnerText);
             Assert.Single(reiXml.SelectNodes("/reiXmlPrenos/rei/ogrevalni_sistemi/ogrevalni_sistem").Cast<XmlNode>());
+            // A room regulation not chosen yet is written empty.
+            projekt.Cone[0].PodsistemOgrevala[0].RegulacijaTemperatureProstoraPOFaktorID = -1;
+            Assert.True(projekt.ExportREIToXML(rei));
+            reiXml.Load(rei);
+            Assert.Equal("", reiXml.SelectSingleNode("/reiXmlPrenos/rei/cone/cona/os_ogrevala/os_ogrevala_cone/ogre_reg_1").InnerText);
 
             foreach (byte[] png in new[] { projekt.PotrebnaToplotaZaOgrevanjeImage, projekt.PotrebnaToplotaZaOgrevanjeImage2,
                 projekt.DovedenaEnergijaZaDelovanjeStavbeImage, projekt.DovedenaEnergijaZaDelovanjeStavbeImage2,

@@ -1040,7 +1040,8 @@ namespace Telnolio.ProjektObjects.ConaObjects
             parentElement.AppendChild(el);
             el = doc.CreateElement("ogre_reg_1");
             SifrantiDataSet.RegulacijaTemperatureProstoraPOFaktorjiRow faktor = SifrantiDataSet.RegulacijaTemperatureProstoraPOFaktorji.FindByRegulacijaTemperatureProstoraPOFaktorID(RegulacijaTemperatureProstoraPOFaktorID);
-            el.AppendChild(doc.CreateTextNode(XmlConvert.ToString(faktor.REITip)));
+            if (faktor != null)
+                el.AppendChild(doc.CreateTextNode(XmlConvert.ToString(faktor.REITip)));
             parentElement.AppendChild(el);
 
             el = doc.CreateElement("ogrevala_2");
@@ -1048,7 +1049,8 @@ namespace Telnolio.ProjektObjects.ConaObjects
             parentElement.AppendChild(el);
             el = doc.CreateElement("ogre_reg_2");
             faktor = SifrantiDataSet.RegulacijaTemperatureProstoraPOFaktorji.FindByRegulacijaTemperatureProstoraPOFaktorID(RegulacijaTemperatureProstoraPOFaktorID);
-            el.AppendChild(doc.CreateTextNode(XmlConvert.ToString(faktor.REITip)));
+            if (faktor != null)
+                el.AppendChild(doc.CreateTextNode(XmlConvert.ToString(faktor.REITip)));
             parentElement.AppendChild(el);
 
             el = doc.CreateElement("q_h_in_em");
