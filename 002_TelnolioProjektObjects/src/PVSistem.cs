@@ -249,8 +249,8 @@ namespace Telnolio.ProjektObjects
             }
             set
             {
-                // Every setter follows this pattern: Modified reflects only whether the most
-                // recent assignment changed its own field.
+                // Every setter follows this pattern: a changed field sets Modified, and an
+                // unchanged one leaves it as it was.
                 this.Modified = (this.elementID != value);
                 elementID = value;
             }

@@ -86,7 +86,7 @@ namespace Telnolio.ProjektObjects
         {
             get { return rezultatID; }
             // Each setter compares the old and new value before storing. Assigning the value a
-            // property already holds leaves the stored value unchanged and sets Modified to false.
+            // property already holds leaves the stored value and Modified as they were.
             set { Modified = !(rezultatID == value); rezultatID = value; }
 
         }

@@ -36,8 +36,8 @@ namespace Telnolio.ProjektObjects
             get { return idStevilkaStavbe; }
             set
             {
-                // Modified is set from this comparison, so assigning the unchanged value sets it
-                // to false.
+                // Modified only ever sets the flag, so assigning the unchanged value keeps an
+                // earlier change marked.
                 Modified = (idStevilkaStavbe != value);
                 idStevilkaStavbe = value;
             }

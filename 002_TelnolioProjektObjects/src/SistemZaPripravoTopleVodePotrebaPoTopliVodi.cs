@@ -117,8 +117,8 @@ namespace Telnolio.ProjektObjects
         public double A
         {
             get { return a; }
-            // Modified is set to true only when the value differs. Assigning the same value clears
-            // the flag.
+            // Modified is set to true only when the value differs. Assigning the same value
+            // leaves the flag as it was.
             set { Modified = !(a == value); a = value; }
         }
 

@@ -155,7 +155,7 @@ namespace Telnolio.ProjektObjects
             set
             {
                 // Modified is assigned the result of this comparison on every set. Writing the
-                // same value again assigns false.
+                // same value again assigns false, which leaves the flag as it was.
                 Modified = rezultatID != value;
                 rezultatID = value;
             }

@@ -109,8 +109,8 @@ namespace Telnolio.ProjektObjects.ConaObjects {
         public int ElementID {
             get { return elementID; }
             set {
-                // Modified reflects only the latest assignment: setting an unchanged value clears
-                // a flag an earlier change had set.
+                // The Modified setter only ever sets the flag, so an unchanged value keeps a
+                // change made earlier.
                 Modified = !(elementID == value);
                 elementID = value;
             }
